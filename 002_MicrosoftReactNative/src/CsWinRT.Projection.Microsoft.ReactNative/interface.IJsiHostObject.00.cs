@@ -1,0 +1,61 @@
+using global::System;
+using global::System.Diagnostics;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Reflection;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::WinRT;
+
+#pragma warning disable
+namespace ABI.Microsoft.ReactNative
+{
+    [DynamicInterfaceCastableImplementation]
+    [Guid("EBA8626A-C8C8-5A1B-B4C4-9AE295CA47A5")]
+    internal interface IJsiHostObject : global::Microsoft.ReactNative.IJsiHostObject
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_SetProperty_1(nint thisPtr, nint runtime, global::Microsoft.ReactNative.JsiPropertyIdRef propertyId, global::Microsoft.ReactNative.JsiValueRef value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IJsiHostObject>((nint)thisPtr).SetProperty(JsiRuntime.FromAbi(runtime), propertyId, value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        global::Microsoft.ReactNative.JsiValueRef global::Microsoft.ReactNative.IJsiHostObject.GetProperty(global::Microsoft.ReactNative.JsiRuntime runtime, global::Microsoft.ReactNative.JsiPropertyIdRef propertyId)
+        {
+            var __thisRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IJsiHostObject).TypeHandle);
+            return IJsiHostObjectMethods.GetProperty(
+                __thisRef,
+                runtime,
+                propertyId);
+        }
+
+        void global::Microsoft.ReactNative.IJsiHostObject.SetProperty(global::Microsoft.ReactNative.JsiRuntime runtime, global::Microsoft.ReactNative.JsiPropertyIdRef propertyId, global::Microsoft.ReactNative.JsiValueRef value)
+        {
+            var __thisRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IJsiHostObject).TypeHandle);
+            IJsiHostObjectMethods.SetProperty(
+                __thisRef,
+                runtime,
+                propertyId,
+                value);
+        }
+
+        global::System.Collections.Generic.IList<global::Microsoft.ReactNative.JsiPropertyIdRef> global::Microsoft.ReactNative.IJsiHostObject.GetPropertyIds(global::Microsoft.ReactNative.JsiRuntime runtime)
+        {
+            var __thisRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IJsiHostObject).TypeHandle);
+            return IJsiHostObjectMethods.GetPropertyIds(
+                __thisRef,
+                runtime);
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ABI.Microsoft.ReactNative;
+
+public static class IJSValueWriterMethods
+{
+    public static nint AbiToProjectionVftablePtr => IJSValueWriter.AbiToProjectionVftablePtr;
+}

@@ -1,0 +1,6 @@
+namespace ABI.Microsoft.ReactNative;
+
+public static class IJsiByteBufferMethods
+{
+    public static nint AbiToProjectionVftablePtr => IJsiByteBuffer.AbiToProjectionVftablePtr;
+}

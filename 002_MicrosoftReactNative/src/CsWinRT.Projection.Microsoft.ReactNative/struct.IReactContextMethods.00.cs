@@ -1,0 +1,6 @@
+namespace ABI.Microsoft.ReactNative;
+
+public static class IReactContextMethods
+{
+    public static nint AbiToProjectionVftablePtr => IReactContext.AbiToProjectionVftablePtr;
+}

@@ -1,0 +1,11 @@
+namespace ABI.Microsoft.ReactNative
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class EventEmitterRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::Microsoft.ReactNative.EventEmitter(inspectable.ObjRef);
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Concurrent;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.InteropServices.ComTypes;
+using System.Threading;
+using Microsoft.UI.Xaml;
+using global::System.Linq;
+using global::System.Text;
+using global::WinRT;
+using global::WinRT.Interop;
+namespace ABI.Microsoft.ReactNative
+{
+#pragma warning disable
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [Guid("DA1D7A44-EF44-56E7-82AF-1C5B19E3419C")]
+    public static unsafe partial class ViewShadowNodeFactory
+    {
+        private sealed partial class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable
+        {
+            private readonly ObjectReference<IUnknownVftbl> _nativeDelegate;
+            private volatile ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> _queryInterfaceCache;
+            private volatile ConcurrentDictionary<RuntimeTypeHandle, object> _additionalTypeData;
+            public NativeDelegateWrapper(ObjectReference<IUnknownVftbl> nativeDelegate) => _nativeDelegate = nativeDelegate;
+            IObjectReference IWinRTObject.NativeObject => _nativeDelegate;
+
+            bool IWinRTObject.HasUnwrappableNativeObject => true;
+            private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
+            {
+                Interlocked.CompareExchange(ref _queryInterfaceCache, new ConcurrentDictionary<RuntimeTypeHandle, IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+
+            ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+            private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                Interlocked.CompareExchange(ref _additionalTypeData, new ConcurrentDictionary<RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+
+            ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        }
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        public static IObjectReference CreateMarshaler(global::Microsoft.ReactNative.ViewShadowNodeFactory managedDelegate) => managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.ViewShadowNodeFactory managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, IID, true);
+        public static nint GetAbi(IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ViewShadowNodeFactory>.GetAbi(value);
+        public static global::Microsoft.ReactNative.ViewShadowNodeFactory FromAbi(nint nativeDelegate) => MarshalDelegate.FromAbi<global::Microsoft.ReactNative.ViewShadowNodeFactory>(nativeDelegate);
+        public static global::Microsoft.ReactNative.ViewShadowNodeFactory CreateRcw(nint ptr) => new NativeDelegateWrapper(ComWrappersSupport.GetObjectReferenceForInterface<IUnknownVftbl>(ptr, IID)).Invoke;
+        public static nint FromManaged(global::Microsoft.ReactNative.ViewShadowNodeFactory managedDelegate) => CreateMarshaler2(managedDelegate).Detach();
+        public static void DisposeMarshaler(IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ViewShadowNodeFactory>.DisposeMarshaler(value);
+        public static void DisposeAbi(nint abi) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ViewShadowNodeFactory>.DisposeAbi(abi);
+        public static MarshalInterfaceHelper<global::Microsoft.ReactNative.ViewShadowNodeFactory>.MarshalerArray CreateMarshalerArray(global::Microsoft.ReactNative.ViewShadowNodeFactory[] array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ViewShadowNodeFactory>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ViewShadowNodeFactory>.GetAbiArray(box);
+        public static global::Microsoft.ReactNative.ViewShadowNodeFactory[] FromAbiArray(object box) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ViewShadowNodeFactory>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::Microsoft.ReactNative.ViewShadowNodeFactory[] array, object box) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ViewShadowNodeFactory>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, nint data) FromManagedArray(global::Microsoft.ReactNative.ViewShadowNodeFactory[] array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ViewShadowNodeFactory>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::Microsoft.ReactNative.ViewShadowNodeFactory>.MarshalerArray array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ViewShadowNodeFactory>.DisposeMarshalerArray(array);
+        public static unsafe void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+
+        [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+        private static int Do_Abi_Invoke(nint thisPtr, nint shadowNode)
+        {
+            try
+            {
+
+                ComWrappersSupport.FindObject<global::Microsoft.ReactNative.ViewShadowNodeFactory>(thisPtr).Invoke(global::ABI.Microsoft.ReactNative.ShadowNode.FromAbi(shadowNode));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    internal sealed class ViewShadowNodeFactoryWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::Microsoft.ReactNative.ViewShadowNodeFactory>
+    {
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry GetDelegateInterface()
+        {
+            return new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry { IID = ViewShadowNodeFactory.IID, Vtable = ViewShadowNodeFactory.AbiToProjectionVftablePtr };
+        }
+    }
+}

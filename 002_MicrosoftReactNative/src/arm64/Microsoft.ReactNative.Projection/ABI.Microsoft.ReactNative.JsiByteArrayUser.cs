@@ -1,0 +1,95 @@
+#pragma warning disable
+
+namespace ABI.Microsoft.ReactNative
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Runtime.CompilerServices;
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.Runtime.InteropServices.Guid("C7439C36-8A49-506C-9C28-2CF60A2BB1AA")]
+    public static partial class JsiByteArrayUser
+    {
+        public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.JsiByteArrayUser managedDelegate) =>
+            managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Microsoft.ReactNative.JsiByteArrayUser.IID, true) : null;
+
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.JsiByteArrayUser managedDelegate) =>
+            global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Microsoft.ReactNative.JsiByteArrayUser.IID, true);
+
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) =>
+            global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.JsiByteArrayUser>.GetAbi(value);
+
+        public static global::Microsoft.ReactNative.JsiByteArrayUser FromAbi(IntPtr nativeDelegate) =>
+            global::WinRT.MarshalDelegate.FromAbi<global::Microsoft.ReactNative.JsiByteArrayUser>(nativeDelegate);
+
+        public static global::Microsoft.ReactNative.JsiByteArrayUser CreateRcw(IntPtr ptr) =>
+            new global::Microsoft.ReactNative.JsiByteArrayUser(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke);
+
+        public static IntPtr FromManaged(global::Microsoft.ReactNative.JsiByteArrayUser managedDelegate) =>
+            CreateMarshaler2(managedDelegate).Detach();
+
+        public static unsafe void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.JsiByteArrayUser>.DisposeMarshaler(value);
+        public static unsafe void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.JsiByteArrayUser>.DisposeAbi(abi);
+
+        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.JsiByteArrayUser>.MarshalerArray CreateMarshalerArray(global::Microsoft.ReactNative.JsiByteArrayUser[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.JsiByteArrayUser>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.JsiByteArrayUser>.GetAbiArray(box);
+        public static global::Microsoft.ReactNative.JsiByteArrayUser[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.JsiByteArrayUser>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::Microsoft.ReactNative.JsiByteArrayUser[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.JsiByteArrayUser>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::Microsoft.ReactNative.JsiByteArrayUser[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.JsiByteArrayUser>.FromManagedArray(array, (o) => FromManaged(o));
+        public static unsafe void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.JsiByteArrayUser>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.JsiByteArrayUser>.DisposeMarshalerArray(array);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_Invoke(IntPtr thisPtr, int __bytesSize, IntPtr bytes)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.JsiByteArrayUser>((IntPtr)thisPtr)(global::WinRT.MarshalBlittable<byte>.FromAbiArray((__bytesSize, bytes)));
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        private sealed partial class NativeDelegateWrapper :
+            global::WinRT.IWinRTObject,
+            global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+        {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate) => _nativeDelegate = nativeDelegate;
+
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+            {
+                System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+                return _queryInterfaceCache;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            {
+                System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+                return _additionalTypeData;
+            }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        }
+    }
+
+    internal sealed class JsiByteArrayUserWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::Microsoft.ReactNative.JsiByteArrayUser>
+    {
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry GetDelegateInterface()
+        {
+            return new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry()
+            {
+                IID = global::ABI.Microsoft.ReactNative.JsiByteArrayUser.IID,
+                Vtable = global::ABI.Microsoft.ReactNative.JsiByteArrayUser.AbiToProjectionVftablePtr
+            };
+        }
+    }
+}

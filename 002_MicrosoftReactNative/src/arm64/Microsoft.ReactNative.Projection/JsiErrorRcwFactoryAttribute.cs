@@ -1,0 +1,13 @@
+namespace ABI.Microsoft.ReactNative
+{
+    using global::System;
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class JsiErrorRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::Microsoft.ReactNative.JsiError(inspectable.ObjRef);
+        }
+    }
+}

@@ -1,0 +1,475 @@
+namespace ABI.Microsoft.ReactNative
+{
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    [global::System.Runtime.InteropServices.GuidAttribute("54CD2D69-3697-55D7-A486-F4B75D576A2E")]
+    internal interface IReactPackageBuilder : global::Microsoft.ReactNative.IReactPackageBuilder
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_AddModule_0(nint thisPtr, nint moduleName, nint moduleProvider)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactPackageBuilder>(thisPtr).AddModule(global::WinRT.MarshalString.FromAbi(moduleName), ReactModuleProvider.FromAbi(moduleProvider));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_AddTurboModule_1(nint thisPtr, nint moduleName, nint moduleProvider)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactPackageBuilder>(thisPtr).AddTurboModule(global::WinRT.MarshalString.FromAbi(moduleName), ReactModuleProvider.FromAbi(moduleProvider));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        void global::Microsoft.ReactNative.IReactPackageBuilder.AddModule(string moduleName, global::Microsoft.ReactNative.ReactModuleProvider moduleProvider)
+        {
+            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageBuilder).TypeHandle);
+            IReactPackageBuilderMethods.AddModule(_obj, moduleName, moduleProvider);
+        }
+
+        void global::Microsoft.ReactNative.IReactPackageBuilder.AddTurboModule(string moduleName, global::Microsoft.ReactNative.ReactModuleProvider moduleProvider)
+        {
+            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageBuilder).TypeHandle);
+            IReactPackageBuilderMethods.AddTurboModule(_obj, moduleName, moduleProvider);
+        }
+    }
+    public static class IReactPackageBuilderFabricMethods
+    {
+        public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactPackageBuilderFabric.AbiToProjectionVftablePtr; }
+    }
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    [global::System.Runtime.InteropServices.GuidAttribute("542DB928-E0F5-5702-8E7D-78E341FA16BD")]
+    internal interface IReactPackageBuilderFabric : global::Microsoft.ReactNative.IReactPackageBuilderFabric
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_AddViewComponent_0(nint thisPtr, nint componentName, nint componentProvider)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactPackageBuilderFabric>(thisPtr).AddViewComponent(global::WinRT.MarshalString.FromAbi(componentName), ReactViewComponentProvider.FromAbi(componentProvider));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_AddUriImageProvider_1(nint thisPtr, nint provider)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactPackageBuilderFabric>(thisPtr).AddUriImageProvider(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.IUriImageProvider>.FromAbi(provider));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        void global::Microsoft.ReactNative.IReactPackageBuilderFabric.AddViewComponent(string componentName, global::Microsoft.ReactNative.ReactViewComponentProvider componentProvider)
+        {
+            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageBuilderFabric).TypeHandle);
+            IReactPackageBuilderFabricMethods.AddViewComponent(_obj, componentName, componentProvider);
+        }
+
+        void global::Microsoft.ReactNative.IReactPackageBuilderFabric.AddUriImageProvider(global::Microsoft.ReactNative.Composition.IUriImageProvider provider)
+        {
+            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageBuilderFabric).TypeHandle);
+            IReactPackageBuilderFabricMethods.AddUriImageProvider(_obj, provider);
+        }
+    }
+    public static class IReactPackageProviderMethods
+    {
+        public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactPackageProvider.AbiToProjectionVftablePtr; }
+    }
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    [global::System.Runtime.InteropServices.GuidAttribute("E3293529-A202-5121-A590-968628CD4ADE")]
+    internal interface IReactPackageProvider : global::Microsoft.ReactNative.IReactPackageProvider
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_CreatePackage_0(nint thisPtr, nint packageBuilder)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactPackageProvider>(thisPtr).CreatePackage(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactPackageBuilder>.FromAbi(packageBuilder));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        void global::Microsoft.ReactNative.IReactPackageProvider.CreatePackage(global::Microsoft.ReactNative.IReactPackageBuilder packageBuilder)
+        {
+            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageProvider).TypeHandle);
+            IReactPackageProviderMethods.CreatePackage(_obj, packageBuilder);
+        }
+    }
+    public static class IReactPropertyBagMethods
+    {
+        public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactPropertyBag.AbiToProjectionVftablePtr; }
+    }
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    [global::System.Runtime.InteropServices.GuidAttribute("9DA6D36B-3CE9-5AAE-ADB3-E21EC5E5F9DB")]
+    internal interface IReactPropertyBag : global::Microsoft.ReactNative.IReactPropertyBag
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_CopyFrom_3(nint thisPtr, nint other)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactPropertyBag>(thisPtr).CopyFrom(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactPropertyBag>.FromAbi(other));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        object global::Microsoft.ReactNative.IReactPropertyBag.Get(global::Microsoft.ReactNative.IReactPropertyName name)
+        {
+            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyBag).TypeHandle);
+            return IReactPropertyBagMethods.Get(_obj, name);
+        }
+
+        object global::Microsoft.ReactNative.IReactPropertyBag.GetOrCreate(global::Microsoft.ReactNative.IReactPropertyName name, global::Microsoft.ReactNative.ReactCreatePropertyValue createValue)
+        {
+            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyBag).TypeHandle);
+            return IReactPropertyBagMethods.GetOrCreate(_obj, name, createValue);
+        }
+
+        object global::Microsoft.ReactNative.IReactPropertyBag.Set(global::Microsoft.ReactNative.IReactPropertyName name, object value)
+        {
+            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyBag).TypeHandle);
+            return IReactPropertyBagMethods.Set(_obj, name, value);
+        }
+
+        void global::Microsoft.ReactNative.IReactPropertyBag.CopyFrom(global::Microsoft.ReactNative.IReactPropertyBag other)
+        {
+            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyBag).TypeHandle);
+            IReactPropertyBagMethods.CopyFrom(_obj, other);
+        }
+    }
+    public static class IReactPropertyNameMethods
+    {
+        public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactPropertyName.AbiToProjectionVftablePtr; }
+    }
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    [global::System.Runtime.InteropServices.GuidAttribute("26A812C5-62F8-58B8-9E5B-9C278BDB910A")]
+    internal interface IReactPropertyName : global::Microsoft.ReactNative.IReactPropertyName
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+        string global::Microsoft.ReactNative.IReactPropertyName.LocalName
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyName).TypeHandle);
+                return IReactPropertyNameMethods.get_LocalName(_obj);
+            }
+        }
+
+        global::Microsoft.ReactNative.IReactPropertyNamespace global::Microsoft.ReactNative.IReactPropertyName.Namespace
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyName).TypeHandle);
+                return IReactPropertyNameMethods.get_Namespace(_obj);
+            }
+        }
+    }
+    public static class IReactPropertyNamespaceMethods
+    {
+        public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactPropertyNamespace.AbiToProjectionVftablePtr; }
+    }
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    [global::System.Runtime.InteropServices.GuidAttribute("148C810B-6522-54D7-8E92-3C3183DD510A")]
+    internal interface IReactPropertyNamespace : global::Microsoft.ReactNative.IReactPropertyNamespace
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+        string global::Microsoft.ReactNative.IReactPropertyNamespace.NamespaceName
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyNamespace).TypeHandle);
+                return IReactPropertyNamespaceMethods.get_NamespaceName(_obj);
+            }
+        }
+    }
+    public static class IReactSettingsSnapshotMethods
+    {
+        public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactSettingsSnapshot.AbiToProjectionVftablePtr; }
+    }
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
+    [global::System.Runtime.InteropServices.GuidAttribute("AD572BAF-0DED-5A0E-8C63-B45C91736BC0")]
+    internal interface IReactSettingsSnapshot : global::Microsoft.ReactNative.IReactSettingsSnapshot
+    {
+        public static readonly nint AbiToProjectionVftablePtr;
+        string global::Microsoft.ReactNative.IReactSettingsSnapshot.BundleAppId
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                return IReactSettingsSnapshotMethods.get_BundleAppId(_obj);
+            }
+        }
+
+        string global::Microsoft.ReactNative.IReactSettingsSnapshot.BundleRootPath
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                return IReactSettingsSnapshotMethods.get_BundleRootPath(_obj);
+            }
+        }
+
+        string global::Microsoft.ReactNative.IReactSettingsSnapshot.DebugBundlePath
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                return IReactSettingsSnapshotMethods.get_DebugBundlePath(_obj);
+            }
+        }
+
+        bool global::Microsoft.ReactNative.IReactSettingsSnapshot.DebuggerBreakOnNextLine
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                return IReactSettingsSnapshotMethods.get_DebuggerBreakOnNextLine(_obj);
+            }
+        }
+
+        ushort global::Microsoft.ReactNative.IReactSettingsSnapshot.DebuggerPort
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                return IReactSettingsSnapshotMethods.get_DebuggerPort(_obj);
+            }
+        }
+
+        string global::Microsoft.ReactNative.IReactSettingsSnapshot.JavaScriptBundleFile
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                return IReactSettingsSnapshotMethods.get_JavaScriptBundleFile(_obj);
+            }
+        }
+
+        bool global::Microsoft.ReactNative.IReactSettingsSnapshot.RequestDevBundle
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                return IReactSettingsSnapshotMethods.get_RequestDevBundle(_obj);
+            }
+        }
+
+        bool global::Microsoft.ReactNative.IReactSettingsSnapshot.RequestInlineSourceMap
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                return IReactSettingsSnapshotMethods.get_RequestInlineSourceMap(_obj);
+            }
+        }
+
+        string global::Microsoft.ReactNative.IReactSettingsSnapshot.SourceBundleHost
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                return IReactSettingsSnapshotMethods.get_SourceBundleHost(_obj);
+            }
+        }
+
+        ushort global::Microsoft.ReactNative.IReactSettingsSnapshot.SourceBundlePort
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                return IReactSettingsSnapshotMethods.get_SourceBundlePort(_obj);
+            }
+        }
+
+        bool global::Microsoft.ReactNative.IReactSettingsSnapshot.UseDirectDebugger
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                return IReactSettingsSnapshotMethods.get_UseDirectDebugger(_obj);
+            }
+        }
+
+        bool global::Microsoft.ReactNative.IReactSettingsSnapshot.UseFastRefresh
+        {
+            get
+            {
+                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                return IReactSettingsSnapshotMethods.get_UseFastRefresh(_obj);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_DebuggerBreakOnNextLine_2(nint thisPtr, byte* value)
+        {
+            bool __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactSettingsSnapshot>(thisPtr).DebuggerBreakOnNextLine;
+                *value = (byte)(__value_local ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_DebuggerPort_3(nint thisPtr, ushort* value)
+        {
+            ushort __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactSettingsSnapshot>(thisPtr).DebuggerPort;
+                *value = __value_local;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_RequestDevBundle_11(nint thisPtr, byte* value)
+        {
+            bool __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactSettingsSnapshot>(thisPtr).RequestDevBundle;
+                *value = (byte)(__value_local ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_RequestInlineSourceMap_8(nint thisPtr, byte* value)
+        {
+            bool __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactSettingsSnapshot>(thisPtr).RequestInlineSourceMap;
+                *value = (byte)(__value_local ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_SourceBundlePort_7(nint thisPtr, ushort* value)
+        {
+            ushort __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactSettingsSnapshot>(thisPtr).SourceBundlePort;
+                *value = __value_local;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_UseDirectDebugger_1(nint thisPtr, byte* value)
+        {
+            bool __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactSettingsSnapshot>(thisPtr).UseDirectDebugger;
+                *value = (byte)(__value_local ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_UseFastRefresh_0(nint thisPtr, byte* value)
+        {
+            bool __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactSettingsSnapshot>(thisPtr).UseFastRefresh;
+                *value = (byte)(__value_local ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+    public static class IReactViewComponentBuilderMethods
+    {
+        public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactViewComponentBuilder.AbiToProjectionVftablePtr; }
+    }
+}

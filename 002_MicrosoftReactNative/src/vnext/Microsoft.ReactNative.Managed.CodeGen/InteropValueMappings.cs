@@ -1,0 +1,497 @@
+namespace ABI.Microsoft.ReactNative.Composition.Experimental
+{
+  public static partial class ISpriteVisualMethods
+  {
+    public static System.IntPtr AbiToProjectionVftablePtr
+    {
+      get => global::ABI.Microsoft.ReactNative.Composition.Experimental.ISpriteVisual.AbiToProjectionVftablePtr;
+    }
+  }
+
+  [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+  [global::System.Runtime.InteropServices.Guid("7D219C1F-DEC7-5E29-B7F8-9D309F20002C")]
+  internal interface ISpriteVisual : global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual, global::Microsoft.ReactNative.Composition.Experimental.IVisual
+  {
+    public static readonly System.IntPtr AbiToProjectionVftablePtr;
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_Brush_0(System.IntPtr thisPtr, System.IntPtr brush)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual>(thisPtr).Brush(WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IBrush>.FromAbi(brush));
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_Shadow_1(System.IntPtr thisPtr, System.IntPtr shadow)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual>(thisPtr).Shadow(WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IDropShadow>.FromAbi(shadow));
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual.Brush(global::Microsoft.ReactNative.Composition.Experimental.IBrush brush)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.ISpriteVisualMethods.Brush(objRef, brush);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual.Shadow(global::Microsoft.ReactNative.Composition.Experimental.IDropShadow shadow)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.ISpriteVisualMethods.Shadow(objRef, shadow);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.InsertAt(global::Microsoft.ReactNative.Composition.Experimental.IVisual visual, int index)
+    {
+      ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).InsertAt(visual, index);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.Remove(global::Microsoft.ReactNative.Composition.Experimental.IVisual visual)
+    {
+      ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).Remove(visual);
+    }
+
+    global::Microsoft.ReactNative.Composition.Experimental.IVisual global::Microsoft.ReactNative.Composition.Experimental.IVisual.GetAt(uint index)
+    {
+      return ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).GetAt(index);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.Opacity(float opacity)
+    {
+      ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).Opacity(opacity);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.Scale(global::System.Numerics.Vector3 scale)
+    {
+      ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).Scale(scale);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.TransformMatrix(global::System.Numerics.Matrix4x4 transform)
+    {
+      ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).TransformMatrix(transform);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.RotationAngle(float angle)
+    {
+      ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).RotationAngle(angle);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.IsVisible(bool isVisible)
+    {
+      ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).IsVisible(isVisible);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.Size(global::System.Numerics.Vector2 size)
+    {
+      ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).Size(size);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.Offset(global::System.Numerics.Vector3 offset)
+    {
+      ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).Offset(offset);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.Offset(global::System.Numerics.Vector3 offset, global::System.Numerics.Vector3 relativeAdjustment)
+    {
+      ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).Offset(offset, relativeAdjustment);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.RelativeSizeWithOffset(global::System.Numerics.Vector2 size, global::System.Numerics.Vector2 relativeSizeAdjustment)
+    {
+      ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).RelativeSizeWithOffset(size, relativeSizeAdjustment);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.AnimationClass(global::Microsoft.ReactNative.Composition.Experimental.AnimationClass value)
+    {
+      ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).AnimationClass(value);
+    }
+
+    global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility global::Microsoft.ReactNative.Composition.Experimental.IVisual.BackfaceVisibility
+    {
+      get
+      {
+        return ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).BackfaceVisibility;
+      }
+      set
+      {
+        ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).BackfaceVisibility = value;
+      }
+    }
+
+    string global::Microsoft.ReactNative.Composition.Experimental.IVisual.Comment
+    {
+      get
+      {
+        return ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).Comment;
+      }
+      set
+      {
+        ((global::Microsoft.ReactNative.Composition.Experimental.IVisual)(global::WinRT.IWinRTObject)this).Comment = value;
+      }
+    }
+  }
+
+  public static partial class IVisualMethods
+  {
+    public static System.IntPtr AbiToProjectionVftablePtr
+    {
+      get => global::ABI.Microsoft.ReactNative.Composition.Experimental.IVisual.AbiToProjectionVftablePtr;
+    }
+  }
+
+  [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+  [global::System.Runtime.InteropServices.Guid("54A3CCD3-10D4-5CF1-8528-EE440B6C2252")]
+  internal interface IVisual : global::Microsoft.ReactNative.Composition.Experimental.IVisual
+  {
+    public static readonly System.IntPtr AbiToProjectionVftablePtr;
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_InsertAt_0(System.IntPtr thisPtr, System.IntPtr visual, int index)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).InsertAt(WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IVisual>.FromAbi(visual), index);
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_Remove_1(System.IntPtr thisPtr, System.IntPtr visual)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Remove(WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IVisual>.FromAbi(visual));
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_Opacity_3(System.IntPtr thisPtr, float opacity)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Opacity(opacity);
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_Scale_4(System.IntPtr thisPtr, global::System.Numerics.Vector3 scale)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Scale(scale);
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_TransformMatrix_5(System.IntPtr thisPtr, global::System.Numerics.Matrix4x4 transform)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).TransformMatrix(transform);
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_RotationAngle_6(System.IntPtr thisPtr, float angle)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).RotationAngle(angle);
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_IsVisible_7(System.IntPtr thisPtr, byte isVisible)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).IsVisible(isVisible != 0);
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_Size_8(System.IntPtr thisPtr, global::System.Numerics.Vector2 size)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Size(size);
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_Offset_9(System.IntPtr thisPtr, global::System.Numerics.Vector3 offset)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Offset(offset);
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_Offset_10(System.IntPtr thisPtr, global::System.Numerics.Vector3 offset, global::System.Numerics.Vector3 relativeAdjustment)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Offset(offset, relativeAdjustment);
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_RelativeSizeWithOffset_11(System.IntPtr thisPtr, global::System.Numerics.Vector2 size, global::System.Numerics.Vector2 relativeSizeAdjustment)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).RelativeSizeWithOffset(size, relativeSizeAdjustment);
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_AnimationClass_16(System.IntPtr thisPtr, global::Microsoft.ReactNative.Composition.Experimental.AnimationClass value)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).AnimationClass(value);
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_put_BackfaceVisibility_13(System.IntPtr thisPtr, global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility value)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).BackfaceVisibility = value;
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_get_BackfaceVisibility_12(System.IntPtr thisPtr, global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility* value)
+    {
+      global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility __value = default;
+      *value = default;
+      try
+      {
+        __value = WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).BackfaceVisibility;
+        *value = __value;
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_put_Comment_15(System.IntPtr thisPtr, System.IntPtr value)
+    {
+      try
+      {
+        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Comment = WinRT.MarshalString.FromAbi(value);
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.InsertAt(global::Microsoft.ReactNative.Composition.Experimental.IVisual visual, int index)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.InsertAt(objRef, visual, index);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.Remove(global::Microsoft.ReactNative.Composition.Experimental.IVisual visual)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.Remove(objRef, visual);
+    }
+
+    global::Microsoft.ReactNative.Composition.Experimental.IVisual global::Microsoft.ReactNative.Composition.Experimental.IVisual.GetAt(uint index)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+      return ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.GetAt(objRef, index);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.Opacity(float opacity)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.Opacity(objRef, opacity);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.Scale(global::System.Numerics.Vector3 scale)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.Scale(objRef, scale);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.TransformMatrix(global::System.Numerics.Matrix4x4 transform)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.TransformMatrix(objRef, transform);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.RotationAngle(float angle)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.RotationAngle(objRef, angle);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.IsVisible(bool isVisible)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.IsVisible(objRef, isVisible);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.Size(global::System.Numerics.Vector2 size)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.Size(objRef, size);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.Offset(global::System.Numerics.Vector3 offset)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.Offset(objRef, offset);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.Offset(global::System.Numerics.Vector3 offset, global::System.Numerics.Vector3 relativeAdjustment)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.Offset(objRef, offset, relativeAdjustment);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.RelativeSizeWithOffset(global::System.Numerics.Vector2 size, global::System.Numerics.Vector2 relativeSizeAdjustment)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.RelativeSizeWithOffset(objRef, size, relativeSizeAdjustment);
+    }
+
+    void global::Microsoft.ReactNative.Composition.Experimental.IVisual.AnimationClass(global::Microsoft.ReactNative.Composition.Experimental.AnimationClass value)
+    {
+      global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+      ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.AnimationClass(objRef, value);
+    }
+
+    global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility global::Microsoft.ReactNative.Composition.Experimental.IVisual.BackfaceVisibility
+    {
+      get
+      {
+        global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+        return ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.get_BackfaceVisibility(objRef);
+      }
+      set
+      {
+        global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+        ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.set_BackfaceVisibility(objRef, value);
+      }
+    }
+
+    string global::Microsoft.ReactNative.Composition.Experimental.IVisual.Comment
+    {
+      get
+      {
+        global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+        return ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.get_Comment(objRef);
+      }
+      set
+      {
+        global::WinRT.IObjectReference objRef = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IVisual).TypeHandle);
+        ABI.Microsoft.ReactNative.Composition.Experimental.IVisualMethods.set_Comment(objRef, value);
+      }
+    }
+  }
+}

@@ -1,0 +1,46 @@
+#nullable enable
+namespace ABI.Microsoft.ReactNative.Composition
+{
+    using global::System.Runtime.InteropServices;
+
+    [DynamicInterfaceCastableImplementation]
+    [Guid("19D1B4BC-833B-5F4F-889B-BE3145C27650")]
+    interface IPortalStateData : global::Microsoft.ReactNative.Composition.IPortalStateData
+    {
+        public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_PointScaleFactor_1(global::System.IntPtr thisPtr, float* value)
+        {
+            float __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.IPortalStateData>(thisPtr).PointScaleFactor;
+                *value = (float)__value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        global::Microsoft.ReactNative.LayoutConstraints global::Microsoft.ReactNative.Composition.IPortalStateData.LayoutConstraints
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.IPortalStateData).TypeHandle);
+                return global::ABI.Microsoft.ReactNative.Composition.IPortalStateDataMethods.get_LayoutConstraints(_obj);
+            }
+        }
+        float global::Microsoft.ReactNative.Composition.IPortalStateData.PointScaleFactor
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.IPortalStateData).TypeHandle);
+                return global::ABI.Microsoft.ReactNative.Composition.IPortalStateDataMethods.get_PointScaleFactor(_obj);
+            }
+        }
+    }
+}

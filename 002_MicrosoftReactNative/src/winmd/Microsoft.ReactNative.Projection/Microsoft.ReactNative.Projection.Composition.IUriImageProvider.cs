@@ -1,0 +1,53 @@
+#nullable enable
+namespace ABI.Microsoft.ReactNative.Composition
+{
+    using global::System.Runtime.InteropServices;
+    using global::Microsoft.ReactNative.Composition;
+
+
+    public static class IUriImageProviderMethods
+    {
+        public static global::System.IntPtr AbiToProjectionVftablePtr
+        {
+            get
+            {
+                return global::ABI.Microsoft.ReactNative.Composition.IUriImageProvider.AbiToProjectionVftablePtr;
+            }
+        }
+    }
+
+    [DynamicInterfaceCastableImplementation]
+    [Guid("759190AE-7178-5908-ABFB-7AE00122EA17")]
+    interface IUriImageProvider : global::Microsoft.ReactNative.Composition.IUriImageProvider
+    {
+        public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_CanLoadImageUri_0(global::System.IntPtr thisPtr, global::System.IntPtr context, global::System.IntPtr uri, byte* result)
+        {
+            bool __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.IUriImageProvider>(thisPtr).CanLoadImageUri(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactContext>.FromAbi(context), ABI.System.Uri.FromAbi(uri));
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        bool global::Microsoft.ReactNative.Composition.IUriImageProvider.CanLoadImageUri(global::Microsoft.ReactNative.IReactContext context, global::System.Uri uri)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.IUriImageProvider).TypeHandle);
+            return global::ABI.Microsoft.ReactNative.Composition.IUriImageProviderMethods.CanLoadImageUri(_obj, context, uri);
+        }
+        global::Windows.Foundation.IAsyncOperation<global::Microsoft.ReactNative.Composition.ImageResponse> global::Microsoft.ReactNative.Composition.IUriImageProvider.GetImageResponseAsync(global::Microsoft.ReactNative.IReactContext context, global::Microsoft.ReactNative.Composition.ImageSource imageSource)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.IUriImageProvider).TypeHandle);
+            return global::ABI.Microsoft.ReactNative.Composition.IUriImageProviderMethods.GetImageResponseAsync(_obj, context, imageSource);
+        }
+    }
+}
