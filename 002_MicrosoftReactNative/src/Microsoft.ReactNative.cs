@@ -8,6 +8,40 @@ namespace ABI.Microsoft.ReactNative
     internal interface IRedBoxErrorFrameInfo : global::Microsoft.ReactNative.IRedBoxErrorFrameInfo
     {
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_File_0(global::System.IntPtr thisPtr, global::System.IntPtr* __return_value__)
+        {
+            string ____return_value__;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IRedBoxErrorFrameInfo>(thisPtr).File;
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(____return_value__);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Method_1(global::System.IntPtr thisPtr, global::System.IntPtr* __return_value__)
+        {
+            string ____return_value__;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IRedBoxErrorFrameInfo>(thisPtr).Method;
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(____return_value__);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Collapse_4(global::System.IntPtr thisPtr, byte* __return_value__)
         {
             bool ____return_value__;
@@ -42,6 +76,16 @@ namespace ABI.Microsoft.ReactNative
             }
         }
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IRedBoxErrorFrameInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IRedBoxErrorFrameInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_File_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Method_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_Line_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_Column_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Collapse_4;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Line_2(global::System.IntPtr thisPtr, uint* __return_value__)
         {
@@ -100,7 +144,7 @@ namespace ABI.Microsoft.ReactNative
             }
         }
     }
-    public static class IRedBoxErrorInfoMethods
+    public static partial class IRedBoxErrorInfoMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.IRedBoxErrorInfo.AbiToProjectionVftablePtr;
     }
@@ -108,6 +152,108 @@ namespace ABI.Microsoft.ReactNative
     [global::System.Runtime.InteropServices.Guid("2FF770A9-4AD8-5B6A-A991-345FCF7A62C9")]
     internal interface IRedBoxErrorInfo : global::Microsoft.ReactNative.IRedBoxErrorInfo
     {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Callstack_0(global::System.IntPtr thisPtr, global::System.IntPtr* __return_value__)
+        {
+            global::System.Collections.Generic.IReadOnlyList<global::Microsoft.ReactNative.IRedBoxErrorFrameInfo> ____return_value__;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IRedBoxErrorInfo>(thisPtr).Callstack;
+                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::Microsoft.ReactNative.IRedBoxErrorFrameInfo>>.FromManaged(____return_value__);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ComponentStack_1(global::System.IntPtr thisPtr, global::System.IntPtr* __return_value__)
+        {
+            string ____return_value__;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IRedBoxErrorInfo>(thisPtr).ComponentStack;
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(____return_value__);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ExtraData_2(global::System.IntPtr thisPtr, global::System.IntPtr* __return_value__)
+        {
+            global::Microsoft.ReactNative.IJSValueReader ____return_value__;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IRedBoxErrorInfo>(thisPtr).ExtraData;
+                *__return_value__ = global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IJSValueReader>.FromManaged(____return_value__);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Message_3(global::System.IntPtr thisPtr, global::System.IntPtr* __return_value__)
+        {
+            string ____return_value__;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IRedBoxErrorInfo>(thisPtr).Message;
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(____return_value__);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Name_5(global::System.IntPtr thisPtr, global::System.IntPtr* __return_value__)
+        {
+            string ____return_value__;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IRedBoxErrorInfo>(thisPtr).Name;
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(____return_value__);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_OriginalMessage_6(global::System.IntPtr thisPtr, global::System.IntPtr* __return_value__)
+        {
+            string ____return_value__;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IRedBoxErrorInfo>(thisPtr).OriginalMessage;
+                *__return_value__ = global::WinRT.MarshalString.FromManaged(____return_value__);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Id_4(global::System.IntPtr thisPtr, uint* __return_value__)
         {
@@ -126,6 +272,18 @@ namespace ABI.Microsoft.ReactNative
             }
         }
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IRedBoxErrorInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IRedBoxErrorInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 7);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Callstack_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_ComponentStack_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_ExtraData_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_Message_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Id_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_Name_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_OriginalMessage_6;
+        }
         global::System.Collections.Generic.IReadOnlyList<global::Microsoft.ReactNative.IRedBoxErrorFrameInfo> global::Microsoft.ReactNative.IRedBoxErrorInfo.Callstack
         {
             get
@@ -183,7 +341,7 @@ namespace ABI.Microsoft.ReactNative
             }
         }
     }
-    public static class IRedBoxHandlerMethods
+    public static partial class IRedBoxHandlerMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.IRedBoxHandler.AbiToProjectionVftablePtr;
     }
@@ -251,6 +409,15 @@ namespace ABI.Microsoft.ReactNative
             }
         }
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IRedBoxHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IRedBoxHandler), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.ReactNative.RedBoxErrorType, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_ShowNewError_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_IsDevSupportEnabled_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_UpdateError_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_DismissRedBox_3;
+        }
         void global::Microsoft.ReactNative.IRedBoxHandler.ShowNewError(global::Microsoft.ReactNative.IRedBoxErrorInfo info, global::Microsoft.ReactNative.RedBoxErrorType type)
         {
             global::WinRT.IObjectReference _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IRedBoxHandler).TypeHandle);
@@ -275,7 +442,7 @@ namespace ABI.Microsoft.ReactNative
             }
         }
     }
-    public static class ITimerMethods
+    public static partial class ITimerMethods
     {
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>> _Tick;
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>> MakeTickTable()
@@ -304,6 +471,23 @@ namespace ABI.Microsoft.ReactNative
     [global::System.Runtime.InteropServices.Guid("BE12418A-2AB6-54C5-8099-D6E08ED329E0")]
     internal interface ITimer : global::Microsoft.ReactNative.ITimer
     {
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Interval_0(global::System.IntPtr thisPtr, global::ABI.System.TimeSpan* __return_value__)
+        {
+            global::System.TimeSpan ____return_value__;
+            *__return_value__ = default;
+            try
+            {
+                ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.ITimer>(thisPtr).Interval;
+                *__return_value__ = global::ABI.System.TimeSpan.FromManaged(____return_value__);
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_Start_2(global::System.IntPtr thisPtr)
         {
@@ -353,6 +537,23 @@ namespace ABI.Microsoft.ReactNative
             return _Tick_tokenTables;
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.ReactNative.ITimer, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<object>>> _Tick_TokenTables => _Tick_tokenTables ?? MakeTickTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_Tick_4(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.ITimer>(thisPtr);
+                var __handler = global::WinRT.MarshalDelegate.FromAbi<global::System.EventHandler<object>>(handler);
+                *token = _Tick_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.Tick += __handler;
+                return 0;
+            }
+            catch (global::System.Exception e)
+            {
+                return e.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_remove_Tick_5(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {
@@ -407,6 +608,17 @@ namespace ABI.Microsoft.ReactNative
             }
         }
         static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ITimer()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ITimer), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.TimeSpan*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Interval_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::ABI.System.TimeSpan, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Interval_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_Start_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_Stop_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_add_Tick_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_remove_Tick_5;
+        }
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct ImageProps

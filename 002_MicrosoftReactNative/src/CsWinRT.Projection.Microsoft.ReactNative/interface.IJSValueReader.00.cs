@@ -14,6 +14,18 @@ namespace ABI.Microsoft.ReactNative
     internal interface IJSValueReader : global::Microsoft.ReactNative.IJSValueReader
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IJSValueReader()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IJSValueReader), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 7);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.ReactNative.JSValueType*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_ValueType_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetNextObjectProperty_1;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetNextArrayItem_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetString_3;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_GetBoolean_4;
+            ((delegate* unmanaged[Stdcall]<nint, long*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_GetInt64_5;
+            ((delegate* unmanaged[Stdcall]<nint, double*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_GetDouble_6;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_ValueType_0(nint thisPtr, global::Microsoft.ReactNative.JSValueType* value)
@@ -36,6 +48,29 @@ namespace ABI.Microsoft.ReactNative
         }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetNextObjectProperty_1(nint thisPtr, nint* propertyName, byte* result)
+        {
+            string __propertyName = default;
+            bool __result = default;
+            *propertyName = default;
+            *result = default;
+
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IJSValueReader>((nint)thisPtr).GetNextObjectProperty(out __propertyName);
+                *propertyName = MarshalString.FromManaged(__propertyName);
+                *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetNextArrayItem_2(nint thisPtr, byte* result)
         {
             bool __result = default;
@@ -45,6 +80,26 @@ namespace ABI.Microsoft.ReactNative
             {
                 __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IJSValueReader>((nint)thisPtr).GetNextArrayItem();
                 *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetString_3(nint thisPtr, nint* result)
+        {
+            string __result = default;
+            *result = default;
+
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IJSValueReader>((nint)thisPtr).GetString();
+                *result = MarshalString.FromManaged(__result);
             }
             catch (global::System.Exception __exception__)
             {

@@ -14,6 +14,21 @@ namespace ABI.Microsoft.ReactNative
     internal interface IJSValueWriter : global::Microsoft.ReactNative.IJSValueWriter
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IJSValueWriter()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IJSValueWriter), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 10);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_WriteNull_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_WriteBoolean_1;
+            ((delegate* unmanaged[Stdcall]<nint, long, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_WriteInt64_2;
+            ((delegate* unmanaged[Stdcall]<nint, double, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_WriteDouble_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_WriteString_4;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_WriteObjectBegin_5;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_WritePropertyName_6;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_WriteObjectEnd_7;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_WriteArrayBegin_8;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_WriteArrayEnd_9;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_WriteNull_0(nint thisPtr)

@@ -14,6 +14,161 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactContext : global::Microsoft.ReactNative.IReactContext
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IReactContext()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactContext), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 10);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_CallInvoker_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_JSDispatcher_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_JSRuntime_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_Notifications_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_Properties_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_SettingsSnapshot_5;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_UIDispatcher_6;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_CallJSFunction_7;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_EmitJSEvent_8;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.ReactNative.LoadingState*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_LoadingState_9;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_CallInvoker_0(nint thisPtr, nint* value)
+        {
+            global::Microsoft.ReactNative.CallInvoker __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactContext>((nint)thisPtr).CallInvoker;
+                *value = global::ABI.Microsoft.ReactNative.CallInvoker.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_JSDispatcher_1(nint thisPtr, nint* value)
+        {
+            global::Microsoft.ReactNative.IReactDispatcher __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactContext>((nint)thisPtr).JSDispatcher;
+                *value = MarshalInterface<global::Microsoft.ReactNative.IReactDispatcher>.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_JSRuntime_2(nint thisPtr, nint* value)
+        {
+            object __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactContext>((nint)thisPtr).JSRuntime;
+                *value = MarshalInspectable<object>.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Notifications_3(nint thisPtr, nint* value)
+        {
+            global::Microsoft.ReactNative.IReactNotificationService __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactContext>((nint)thisPtr).Notifications;
+                *value = MarshalInterface<global::Microsoft.ReactNative.IReactNotificationService>.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Properties_4(nint thisPtr, nint* value)
+        {
+            global::Microsoft.ReactNative.IReactPropertyBag __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactContext>((nint)thisPtr).Properties;
+                *value = MarshalInterface<global::Microsoft.ReactNative.IReactPropertyBag>.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_SettingsSnapshot_5(nint thisPtr, nint* value)
+        {
+            global::Microsoft.ReactNative.IReactSettingsSnapshot __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactContext>((nint)thisPtr).SettingsSnapshot;
+                *value = MarshalInterface<global::Microsoft.ReactNative.IReactSettingsSnapshot>.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_UIDispatcher_6(nint thisPtr, nint* value)
+        {
+            global::Microsoft.ReactNative.IReactDispatcher __value = default;
+            *value = default;
+
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactContext>((nint)thisPtr).UIDispatcher;
+                *value = MarshalInterface<global::Microsoft.ReactNative.IReactDispatcher>.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_CallJSFunction_7(nint thisPtr, nint moduleName, nint methodName, nint paramsArgWriter)

@@ -1,6 +1,6 @@
 namespace ABI.Microsoft.ReactNative;
 
-public static class IJSValueReaderMethods
+public static partial class IJSValueReaderMethods
 {
     public static nint AbiToProjectionVftablePtr => IJSValueReader.AbiToProjectionVftablePtr;
 }

@@ -1,6 +1,6 @@
 namespace ABI.Microsoft.ReactNative;
 
-public static class IJSValueWriterMethods
+public static partial class IJSValueWriterMethods
 {
     public static nint AbiToProjectionVftablePtr => IJSValueWriter.AbiToProjectionVftablePtr;
 }

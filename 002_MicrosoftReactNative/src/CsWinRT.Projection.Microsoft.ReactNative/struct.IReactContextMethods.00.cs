@@ -1,6 +1,6 @@
 namespace ABI.Microsoft.ReactNative;
 
-public static class IReactContextMethods
+public static partial class IReactContextMethods
 {
     public static nint AbiToProjectionVftablePtr => IReactContext.AbiToProjectionVftablePtr;
 }

@@ -1,6 +1,6 @@
 namespace ABI.Microsoft.ReactNative;
 
-public static class IReactDispatcherMethods
+public static partial class IReactDispatcherMethods
 {
     public static nint AbiToProjectionVftablePtr => IReactDispatcher.AbiToProjectionVftablePtr;
 }

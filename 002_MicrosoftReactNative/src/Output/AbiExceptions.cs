@@ -9,6 +9,14 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactViewInstance : global::Microsoft.ReactNative.IReactViewInstance
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IReactViewInstance()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactViewInstance), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_InitRootView_0;
+            ((delegate* unmanaged[Stdcall]<void*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_UpdateRootView_1;
+            ((delegate* unmanaged[Stdcall]<void*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_UninitRootView_2;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         unsafe private static int Do_Abi_InitRootView_0(void* thisPtr, void* context, void* viewOptions)

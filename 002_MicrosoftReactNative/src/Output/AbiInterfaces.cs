@@ -344,6 +344,119 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactViewHost : global::Microsoft.ReactNative.IReactViewHost
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IReactViewHost()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactViewHost), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_ReloadViewInstance_0;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_ReloadViewInstanceWithOptions_1;
+            ((delegate* unmanaged[Stdcall]<void*, void**, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_UnloadViewInstance_2;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void**, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_AttachViewInstance_3;
+            ((delegate* unmanaged[Stdcall]<void*, void**, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_DetachViewInstance_4;
+            ((delegate* unmanaged[Stdcall]<void*, void**, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_ReactNativeHost_5;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        unsafe private static int Do_Abi_ReloadViewInstance_0(void* thisPtr, void** result)
+        {
+            global::Windows.Foundation.IAsyncAction __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactViewHost>((nint)thisPtr).ReloadViewInstance();
+                *result = (void*)global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        unsafe private static int Do_Abi_ReloadViewInstanceWithOptions_1(void* thisPtr, void* options, void** result)
+        {
+            global::Windows.Foundation.IAsyncAction __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactViewHost>((nint)thisPtr).ReloadViewInstanceWithOptions(global::ABI.Microsoft.ReactNative.ReactViewOptions.FromAbi((nint)options));
+                *result = (void*)global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        unsafe private static int Do_Abi_UnloadViewInstance_2(void* thisPtr, void** result)
+        {
+            global::Windows.Foundation.IAsyncAction __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactViewHost>((nint)thisPtr).UnloadViewInstance();
+                *result = (void*)global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        unsafe private static int Do_Abi_AttachViewInstance_3(void* thisPtr, void* viewInstance, void** result)
+        {
+            global::Windows.Foundation.IAsyncAction __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactViewHost>((nint)thisPtr).AttachViewInstance(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactViewInstance>.FromAbi((nint)viewInstance));
+                *result = (void*)global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        unsafe private static int Do_Abi_DetachViewInstance_4(void* thisPtr, void** result)
+        {
+            global::Windows.Foundation.IAsyncAction __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactViewHost>((nint)thisPtr).DetachViewInstance();
+                *result = (void*)global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        unsafe private static int Do_Abi_get_ReactNativeHost_5(void* thisPtr, void** value)
+        {
+            global::Microsoft.ReactNative.ReactNativeHost __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactViewHost>((nint)thisPtr).ReactNativeHost;
+                *value = (void*)global::ABI.Microsoft.ReactNative.ReactNativeHost.FromManaged(__value);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
 
         global::Windows.Foundation.IAsyncAction global::Microsoft.ReactNative.IReactViewHost.ReloadViewInstance()
         {

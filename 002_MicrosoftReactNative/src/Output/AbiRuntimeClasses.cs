@@ -5,17 +5,17 @@ namespace ABI.Microsoft.ReactNative
     using global::WinRT;
     using global::Microsoft.ReactNative;
 
-    public static class IReactViewHostMethods
+    public static partial class IReactViewHostMethods
     {
         public static nint AbiToProjectionVftablePtr => IReactViewHost.AbiToProjectionVftablePtr;
     }
 
-    public static class IReactViewInstanceMethods
+    public static partial class IReactViewInstanceMethods
     {
         public static nint AbiToProjectionVftablePtr => IReactViewInstance.AbiToProjectionVftablePtr;
     }
 
-    public static class IRedBoxErrorFrameInfoMethods
+    public static partial class IRedBoxErrorFrameInfoMethods
     {
         public static nint AbiToProjectionVftablePtr => IRedBoxErrorFrameInfo.AbiToProjectionVftablePtr;
     }

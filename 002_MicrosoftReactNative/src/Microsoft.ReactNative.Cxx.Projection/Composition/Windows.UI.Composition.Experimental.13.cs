@@ -3,7 +3,7 @@ using Windows.UI.Composition;
 using Windows.UI.Composition.Desktop;
 namespace ABI.Microsoft.ReactNative.Composition.Experimental
 {
-    public static class IScrollPositionChangedArgsMethods
+    public static partial class IScrollPositionChangedArgsMethods
     {
         public static nint AbiToProjectionVftablePtr
         {

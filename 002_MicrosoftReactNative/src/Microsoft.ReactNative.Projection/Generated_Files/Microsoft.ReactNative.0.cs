@@ -14,9 +14,9 @@ namespace ABI.Microsoft.ReactNative
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct FocusNavigationResult
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.FocusNavigationResult obj) => obj is not null ? MarshalInspectable<global::Microsoft.ReactNative.FocusNavigationResult>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, Microsoft.ReactNative.IFocusNavigationResultMethods.IID) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.FocusNavigationResult obj) => MarshalInspectable<object>.CreateMarshaler2(obj, Microsoft.ReactNative.IFocusNavigationResultMethods.IID);
-        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.FocusNavigationResult obj) => obj is not null ? MarshalInspectable<global::Microsoft.ReactNative.FocusNavigationResult>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, Microsoft.ReactNative.IFocusNavigationResultMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.FocusNavigationResult obj) => MarshalInspectable<object>.CreateMarshaler2(obj, Microsoft.ReactNative.IFocusNavigationResultMethods.IID);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.ReactNative.FocusNavigationResult FromAbi(nint thisPtr) { return (global::Microsoft.ReactNative.FocusNavigationResult)global::Microsoft.ReactNative.FocusNavigationResult.FromAbi(thisPtr); }
         public static nint FromManaged(global::Microsoft.ReactNative.FocusNavigationResult obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
         public static MarshalInterfaceHelper<global::Microsoft.ReactNative.FocusNavigationResult>.MarshalerArray CreateMarshalerArray(global::Microsoft.ReactNative.FocusNavigationResult[] array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.FocusNavigationResult>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
@@ -24,7 +24,7 @@ namespace ABI.Microsoft.ReactNative
         public static global::Microsoft.ReactNative.FocusNavigationResult[] FromAbiArray(object box) => MarshalInterfaceHelper<global::Microsoft.ReactNative.FocusNavigationResult>.FromAbiArray(box, FromAbi);
         public static void CopyAbiArray(global::Microsoft.ReactNative.FocusNavigationResult[] array, object box) => MarshalInterfaceHelper<global::Microsoft.ReactNative.FocusNavigationResult>.CopyAbiArray(array, box, FromAbi);
         public static (int length, nint data) FromManagedArray(global::Microsoft.ReactNative.FocusNavigationResult[] array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.FocusNavigationResult>.FromManagedArray(array, (o) => FromManaged(o));
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::Microsoft.ReactNative.FocusNavigationResult>.MarshalerArray array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.FocusNavigationResult>.DisposeMarshalerArray(array);
         public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);
         public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
@@ -57,9 +57,9 @@ namespace ABI.Microsoft.ReactNative
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct GettingFocusEventArgs
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.GettingFocusEventArgs obj) => obj is not null ? MarshalInspectable<global::Microsoft.ReactNative.GettingFocusEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, Microsoft.ReactNative.IGettingFocusEventArgsMethods.IID) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.GettingFocusEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, Microsoft.ReactNative.IGettingFocusEventArgsMethods.IID);
-        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.GettingFocusEventArgs obj) => obj is not null ? MarshalInspectable<global::Microsoft.ReactNative.GettingFocusEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, Microsoft.ReactNative.IGettingFocusEventArgsMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.GettingFocusEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, Microsoft.ReactNative.IGettingFocusEventArgsMethods.IID);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.ReactNative.GettingFocusEventArgs FromAbi(nint thisPtr) { return (global::Microsoft.ReactNative.GettingFocusEventArgs)global::Microsoft.ReactNative.GettingFocusEventArgs.FromAbi(thisPtr); }
         public static nint FromManaged(global::Microsoft.ReactNative.GettingFocusEventArgs obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
         public static MarshalInterfaceHelper<global::Microsoft.ReactNative.GettingFocusEventArgs>.MarshalerArray CreateMarshalerArray(global::Microsoft.ReactNative.GettingFocusEventArgs[] array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.GettingFocusEventArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
@@ -67,7 +67,7 @@ namespace ABI.Microsoft.ReactNative
         public static global::Microsoft.ReactNative.GettingFocusEventArgs[] FromAbiArray(object box) => MarshalInterfaceHelper<global::Microsoft.ReactNative.GettingFocusEventArgs>.FromAbiArray(box, FromAbi);
         public static void CopyAbiArray(global::Microsoft.ReactNative.GettingFocusEventArgs[] array, object box) => MarshalInterfaceHelper<global::Microsoft.ReactNative.GettingFocusEventArgs>.CopyAbiArray(array, box, FromAbi);
         public static (int length, nint data) FromManagedArray(global::Microsoft.ReactNative.GettingFocusEventArgs[] array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.GettingFocusEventArgs>.FromManagedArray(array, (o) => FromManaged(o));
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::Microsoft.ReactNative.GettingFocusEventArgs>.MarshalerArray array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.GettingFocusEventArgs>.DisposeMarshalerArray(array);
         public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);
         public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
@@ -98,9 +98,9 @@ namespace ABI.Microsoft.ReactNative
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct HandleCommandArgs
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.HandleCommandArgs obj) => obj is not null ? MarshalInspectable<global::Microsoft.ReactNative.HandleCommandArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, Microsoft.ReactNative.IHandleCommandArgsMethods.IID) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.HandleCommandArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, Microsoft.ReactNative.IHandleCommandArgsMethods.IID);
-        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.HandleCommandArgs obj) => obj is not null ? MarshalInspectable<global::Microsoft.ReactNative.HandleCommandArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, Microsoft.ReactNative.IHandleCommandArgsMethods.IID) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.HandleCommandArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, Microsoft.ReactNative.IHandleCommandArgsMethods.IID);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.ReactNative.HandleCommandArgs FromAbi(nint thisPtr) { return (global::Microsoft.ReactNative.HandleCommandArgs)global::Microsoft.ReactNative.HandleCommandArgs.FromAbi(thisPtr); }
         public static nint FromManaged(global::Microsoft.ReactNative.HandleCommandArgs obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
         public static MarshalInterfaceHelper<global::Microsoft.ReactNative.HandleCommandArgs>.MarshalerArray CreateMarshalerArray(global::Microsoft.ReactNative.HandleCommandArgs[] array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.HandleCommandArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
@@ -108,7 +108,7 @@ namespace ABI.Microsoft.ReactNative
         public static global::Microsoft.ReactNative.HandleCommandArgs[] FromAbiArray(object box) => MarshalInterfaceHelper<global::Microsoft.ReactNative.HandleCommandArgs>.FromAbiArray(box, FromAbi);
         public static void CopyAbiArray(global::Microsoft.ReactNative.HandleCommandArgs[] array, object box) => MarshalInterfaceHelper<global::Microsoft.ReactNative.HandleCommandArgs>.CopyAbiArray(array, box, FromAbi);
         public static (int length, nint data) FromManagedArray(global::Microsoft.ReactNative.HandleCommandArgs[] array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.HandleCommandArgs>.FromManagedArray(array, (o) => FromManaged(o));
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::Microsoft.ReactNative.HandleCommandArgs>.MarshalerArray array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.HandleCommandArgs>.DisposeMarshalerArray(array);
         public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);
         public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);

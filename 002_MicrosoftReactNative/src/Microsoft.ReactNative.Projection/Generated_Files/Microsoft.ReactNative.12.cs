@@ -18,19 +18,19 @@ namespace ABI.Microsoft.ReactNative
     public static unsafe partial class HandleCommandDelegate
     {
         public static readonly nint AbiToProjectionVftablePtr;
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.HandleCommandDelegate managedDelegate) => managedDelegate is not null ? WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Microsoft.ReactNative.HandleCommandDelegate.IID) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.HandleCommandDelegate managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Microsoft.ReactNative.HandleCommandDelegate.IID) : null;
 
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.HandleCommandDelegate managedDelegate) => WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Microsoft.ReactNative.HandleCommandDelegate.IID);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.HandleCommandDelegate managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Microsoft.ReactNative.HandleCommandDelegate.IID);
 
         public static nint GetAbi(IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.HandleCommandDelegate>.GetAbi(value);
 
-        public static global::Microsoft.ReactNative.HandleCommandDelegate FromAbi(nint nativeDelegate) => WinRT.MarshalDelegate.FromAbi<global::Microsoft.ReactNative.HandleCommandDelegate>(nativeDelegate);
+        public static global::Microsoft.ReactNative.HandleCommandDelegate FromAbi(nint nativeDelegate) => global::WinRT.MarshalDelegate.FromAbi<global::Microsoft.ReactNative.HandleCommandDelegate>(nativeDelegate);
 
-        public static global::Microsoft.ReactNative.HandleCommandDelegate CreateRcw(nint ptr) => new(new global::ABI.Microsoft.ReactNative.HandleCommandDelegate.NativeDelegateWrapper(WinRT.ComWrappersSupport.GetObjectReferenceForInterface<WinRT.Interop.IUnknownVftbl>(ptr, global::ABI.Microsoft.ReactNative.HandleCommandDelegate.IID)).Invoke);
+        public static global::Microsoft.ReactNative.HandleCommandDelegate CreateRcw(nint ptr) => new(new global::ABI.Microsoft.ReactNative.HandleCommandDelegate.NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, global::ABI.Microsoft.ReactNative.HandleCommandDelegate.IID)).Invoke);
 
         public static nint FromManaged(global::Microsoft.ReactNative.HandleCommandDelegate managedDelegate) => CreateMarshaler2(managedDelegate).Detach();
 
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.HandleCommandDelegate>.DisposeMarshaler(value);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.HandleCommandDelegate>.DisposeMarshaler(value);
 
         public static void DisposeAbi(nint abi) => MarshalInterfaceHelper<global::Microsoft.ReactNative.HandleCommandDelegate>.DisposeAbi(abi);
         public static MarshalInterfaceHelper<global::Microsoft.ReactNative.HandleCommandDelegate>.MarshalerArray CreateMarshalerArray(global::Microsoft.ReactNative.HandleCommandDelegate[] array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.HandleCommandDelegate>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
@@ -56,18 +56,18 @@ namespace ABI.Microsoft.ReactNative
             }
             catch (Exception __exception__)
             {
-                WinRT.ExceptionHelpers.SetErrorInfo(__exception__); return WinRT.ExceptionHelpers.GetHRForException(__exception__);
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__); return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
         }
 
-        private sealed class NativeDelegateWrapper : WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable
+        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
             private readonly ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
-            private volatile System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> _queryInterfaceCache = null;
-            System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-            private volatile System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> _additionalTypeData = null;
-            System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> _queryInterfaceCache = null;
+            global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> _additionalTypeData = null;
+            global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
             public NativeDelegateWrapper(ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
             {
@@ -78,13 +78,13 @@ namespace ABI.Microsoft.ReactNative
 
             bool IWinRTObject.HasUnwrappableNativeObject => true;
 
-            private System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
+            private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
             {
                 Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
                 return _queryInterfaceCache;
             }
 
-            private System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            private global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
             {
                 Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
                 return _additionalTypeData;
@@ -93,7 +93,7 @@ namespace ABI.Microsoft.ReactNative
     }
 
 #pragma warning disable CA1416 
-    internal sealed class HandleCommandDelegateWinRTTypeDetails : WinRT.DelegateTypeDetails<global::Microsoft.ReactNative.HandleCommandDelegate>
+    internal sealed class HandleCommandDelegateWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::Microsoft.ReactNative.HandleCommandDelegate>
     {
         public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry GetDelegateInterface() => new()
         {

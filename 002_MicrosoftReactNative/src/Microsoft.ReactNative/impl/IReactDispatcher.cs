@@ -14,6 +14,13 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactDispatcher : global::Microsoft.ReactNative.IReactDispatcher
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IReactDispatcher()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactDispatcher), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_HasThreadAccess_0;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Post_1;
+        }
 
         unsafe bool global::Microsoft.ReactNative.IReactDispatcher.HasThreadAccess
         {

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 namespace ABI.Microsoft.ReactNative
 {
 #nullable enable
-    internal static class IReactInstanceSettingsMethods
+    internal static partial class IReactInstanceSettingsMethods
     {
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceCreatedEventArgs>>>? _InstanceCreated_;
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceCreatedEventArgs>>> MakeInstanceCreatedTable()

@@ -8,7 +8,7 @@ using WinRT.Interop;
 namespace ABI.Microsoft.ReactNative
 {
 #nullable enable
-    public static class IReactModuleBuilderMethods
+    public static partial class IReactModuleBuilderMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.IReactModuleBuilder.AbiToProjectionVftablePtr;
     }
@@ -17,6 +17,17 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactModuleBuilder : global::Microsoft.ReactNative.IReactModuleBuilder
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IReactModuleBuilder()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactModuleBuilder), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_AddInitializer_0;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_AddJsiInitializer_1;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_AddConstantProvider_2;
+            ((delegate* unmanaged[Stdcall]<void*, void*, global::Microsoft.ReactNative.MethodReturnType, void*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_AddMethod_3;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_AddSyncMethod_4;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_AddEventEmitter_5;
+        }
 
         unsafe void global::Microsoft.ReactNative.IReactModuleBuilder.AddInitializer(global::Microsoft.ReactNative.InitializerDelegate initializer)
         {

@@ -8,7 +8,7 @@ using WinRT.Interop;
 namespace ABI.Microsoft.ReactNative
 {
 #nullable enable
-    public static class IReactNonAbiValueMethods
+    public static partial class IReactNonAbiValueMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.IReactNonAbiValue.AbiToProjectionVftablePtr;
     }
@@ -17,6 +17,12 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactNonAbiValue : global::Microsoft.ReactNative.IReactNonAbiValue
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IReactNonAbiValue()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactNonAbiValue), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, long*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetPtr_0;
+        }
 
         unsafe long global::Microsoft.ReactNative.IReactNonAbiValue.GetPtr()
         {

@@ -8,7 +8,7 @@ using WinRT.Interop;
 namespace ABI.Microsoft.ReactNative
 {
 #nullable enable
-    public static class IReactNotificationServiceMethods
+    public static partial class IReactNotificationServiceMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.IReactNotificationService.AbiToProjectionVftablePtr;
     }
@@ -17,6 +17,13 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactNotificationService : global::Microsoft.ReactNative.IReactNotificationService
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IReactNotificationService()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactNotificationService), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void*, void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Subscribe_0;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void*, void*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SendNotification_1;
+        }
 
         unsafe void global::Microsoft.ReactNative.IReactNotificationService.SendNotification(global::Microsoft.ReactNative.IReactPropertyName notificationName, object sender, object data)
         {
@@ -28,6 +35,26 @@ namespace ABI.Microsoft.ReactNative
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactNotificationService).TypeHandle);
             return IReactNotificationServiceMethods.Subscribe(_obj, notificationName, dispatcher, handler);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Subscribe_0(void* thisPtr, void* notificationName, void* dispatcher, void* handler, void** result)
+        {
+            var __result = default(global::Microsoft.ReactNative.IReactNotificationSubscription);
+            *result = default;
+
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactNotificationService>((nint)thisPtr).Subscribe(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactPropertyName>.FromAbi((nint)notificationName), global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactDispatcher>.FromAbi((nint)dispatcher), global::ABI.Microsoft.ReactNative.ReactNotificationHandler.FromAbi((nint)handler));
+                *result = (void*)global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactNotificationSubscription>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
         }
 
         [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]

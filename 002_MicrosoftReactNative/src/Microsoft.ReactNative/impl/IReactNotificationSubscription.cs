@@ -7,7 +7,7 @@ using WinRT.Interop;
 namespace ABI.Microsoft.ReactNative
 {
 #nullable enable
-    public static class IReactNotificationSubscriptionMethods
+    public static partial class IReactNotificationSubscriptionMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.IReactNotificationSubscription.AbiToProjectionVftablePtr;
     }
@@ -16,6 +16,16 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactNotificationSubscription : global::Microsoft.ReactNative.IReactNotificationSubscription
     {
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IReactNotificationSubscription()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactNotificationSubscription), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void**, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Dispatcher_0;
+            ((delegate* unmanaged[Stdcall]<void*, void**, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_NotificationName_1;
+            ((delegate* unmanaged[Stdcall]<void*, void**, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_NotificationService_2;
+            ((delegate* unmanaged[Stdcall]<void*, byte*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_IsSubscribed_3;
+            ((delegate* unmanaged[Stdcall]<void*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_Unsubscribe_4;
+        }
 
         unsafe global::Microsoft.ReactNative.IReactDispatcher global::Microsoft.ReactNative.IReactNotificationSubscription.Dispatcher
         {
@@ -57,6 +67,66 @@ namespace ABI.Microsoft.ReactNative
         {
             var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactNotificationSubscription).TypeHandle);
             IReactNotificationSubscriptionMethods.Unsubscribe(_obj);
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Dispatcher_0(void* thisPtr, void** value)
+        {
+            var __value = default(global::Microsoft.ReactNative.IReactDispatcher);
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactNotificationSubscription>((nint)thisPtr).Dispatcher;
+                *value = (void*)global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactDispatcher>.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_NotificationName_1(void* thisPtr, void** value)
+        {
+            var __value = default(global::Microsoft.ReactNative.IReactPropertyName);
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactNotificationSubscription>((nint)thisPtr).NotificationName;
+                *value = (void*)global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactPropertyName>.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_NotificationService_2(void* thisPtr, void** value)
+        {
+            var __value = default(global::Microsoft.ReactNative.IReactNotificationService);
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactNotificationSubscription>((nint)thisPtr).NotificationService;
+                *value = (void*)global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactNotificationService>.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
         }
 
         [UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]

@@ -7,7 +7,7 @@ using WinRT.Interop;
 namespace ABI.Microsoft.ReactNative
 {
 #nullable enable
-    public static class IReactPackageBuilderMethods
+    public static partial class IReactPackageBuilderMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.IReactPackageBuilder.AbiToProjectionVftablePtr;
     }

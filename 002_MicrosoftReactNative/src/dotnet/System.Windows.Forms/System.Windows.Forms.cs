@@ -5,6 +5,13 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactPackageBuilder : global::Microsoft.ReactNative.IReactPackageBuilder
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IReactPackageBuilder()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactPackageBuilder), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_AddModule_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_AddTurboModule_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_AddModule_0(nint thisPtr, nint moduleName, nint moduleProvider)
@@ -38,13 +45,13 @@ namespace ABI.Microsoft.ReactNative
 
         void global::Microsoft.ReactNative.IReactPackageBuilder.AddModule(string moduleName, global::Microsoft.ReactNative.ReactModuleProvider moduleProvider)
         {
-            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageBuilder).TypeHandle);
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageBuilder).TypeHandle);
             IReactPackageBuilderMethods.AddModule(_obj, moduleName, moduleProvider);
         }
 
         void global::Microsoft.ReactNative.IReactPackageBuilder.AddTurboModule(string moduleName, global::Microsoft.ReactNative.ReactModuleProvider moduleProvider)
         {
-            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageBuilder).TypeHandle);
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageBuilder).TypeHandle);
             IReactPackageBuilderMethods.AddTurboModule(_obj, moduleName, moduleProvider);
         }
     }
@@ -90,17 +97,17 @@ namespace ABI.Microsoft.ReactNative
 
         void global::Microsoft.ReactNative.IReactPackageBuilderFabric.AddViewComponent(string componentName, global::Microsoft.ReactNative.ReactViewComponentProvider componentProvider)
         {
-            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageBuilderFabric).TypeHandle);
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageBuilderFabric).TypeHandle);
             IReactPackageBuilderFabricMethods.AddViewComponent(_obj, componentName, componentProvider);
         }
 
         void global::Microsoft.ReactNative.IReactPackageBuilderFabric.AddUriImageProvider(global::Microsoft.ReactNative.Composition.IUriImageProvider provider)
         {
-            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageBuilderFabric).TypeHandle);
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageBuilderFabric).TypeHandle);
             IReactPackageBuilderFabricMethods.AddUriImageProvider(_obj, provider);
         }
     }
-    public static class IReactPackageProviderMethods
+    public static partial class IReactPackageProviderMethods
     {
         public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactPackageProvider.AbiToProjectionVftablePtr; }
     }
@@ -109,6 +116,12 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactPackageProvider : global::Microsoft.ReactNative.IReactPackageProvider
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IReactPackageProvider()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactPackageProvider), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreatePackage_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_CreatePackage_0(nint thisPtr, nint packageBuilder)
@@ -127,11 +140,11 @@ namespace ABI.Microsoft.ReactNative
 
         void global::Microsoft.ReactNative.IReactPackageProvider.CreatePackage(global::Microsoft.ReactNative.IReactPackageBuilder packageBuilder)
         {
-            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageProvider).TypeHandle);
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPackageProvider).TypeHandle);
             IReactPackageProviderMethods.CreatePackage(_obj, packageBuilder);
         }
     }
-    public static class IReactPropertyBagMethods
+    public static partial class IReactPropertyBagMethods
     {
         public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactPropertyBag.AbiToProjectionVftablePtr; }
     }
@@ -140,6 +153,69 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactPropertyBag : global::Microsoft.ReactNative.IReactPropertyBag
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IReactPropertyBag()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactPropertyBag), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Get_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetOrCreate_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_Set_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_CopyFrom_3;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_Get_0(nint thisPtr, nint name, nint* result)
+        {
+            object __result_local = default;
+            *result = default;
+            try
+            {
+                __result_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactPropertyBag>(thisPtr).Get(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactPropertyName>.FromAbi(name));
+                *result = global::WinRT.MarshalInspectable<object>.FromManaged(__result_local);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_GetOrCreate_1(nint thisPtr, nint name, nint createValue, nint* result)
+        {
+            object __result_local = default;
+            *result = default;
+            try
+            {
+                __result_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactPropertyBag>(thisPtr).GetOrCreate(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactPropertyName>.FromAbi(name), global::ABI.Microsoft.ReactNative.ReactCreatePropertyValue.FromAbi(createValue));
+                *result = global::WinRT.MarshalInspectable<object>.FromManaged(__result_local);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_Set_2(nint thisPtr, nint name, nint value, nint* result)
+        {
+            object __result_local = default;
+            *result = default;
+            try
+            {
+                __result_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactPropertyBag>(thisPtr).Set(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactPropertyName>.FromAbi(name), global::WinRT.MarshalInspectable<object>.FromAbi(value));
+                *result = global::WinRT.MarshalInspectable<object>.FromManaged(__result_local);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_CopyFrom_3(nint thisPtr, nint other)
@@ -158,29 +234,29 @@ namespace ABI.Microsoft.ReactNative
 
         object global::Microsoft.ReactNative.IReactPropertyBag.Get(global::Microsoft.ReactNative.IReactPropertyName name)
         {
-            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyBag).TypeHandle);
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyBag).TypeHandle);
             return IReactPropertyBagMethods.Get(_obj, name);
         }
 
         object global::Microsoft.ReactNative.IReactPropertyBag.GetOrCreate(global::Microsoft.ReactNative.IReactPropertyName name, global::Microsoft.ReactNative.ReactCreatePropertyValue createValue)
         {
-            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyBag).TypeHandle);
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyBag).TypeHandle);
             return IReactPropertyBagMethods.GetOrCreate(_obj, name, createValue);
         }
 
         object global::Microsoft.ReactNative.IReactPropertyBag.Set(global::Microsoft.ReactNative.IReactPropertyName name, object value)
         {
-            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyBag).TypeHandle);
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyBag).TypeHandle);
             return IReactPropertyBagMethods.Set(_obj, name, value);
         }
 
         void global::Microsoft.ReactNative.IReactPropertyBag.CopyFrom(global::Microsoft.ReactNative.IReactPropertyBag other)
         {
-            var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyBag).TypeHandle);
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyBag).TypeHandle);
             IReactPropertyBagMethods.CopyFrom(_obj, other);
         }
     }
-    public static class IReactPropertyNameMethods
+    public static partial class IReactPropertyNameMethods
     {
         public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactPropertyName.AbiToProjectionVftablePtr; }
     }
@@ -189,11 +265,55 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactPropertyName : global::Microsoft.ReactNative.IReactPropertyName
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IReactPropertyName()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactPropertyName), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_LocalName_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Namespace_1;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_LocalName_0(nint thisPtr, nint* value)
+        {
+            string __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactPropertyName>(thisPtr).LocalName;
+                *value = global::WinRT.MarshalString.FromManaged(__value_local);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_Namespace_1(nint thisPtr, nint* value)
+        {
+            global::Microsoft.ReactNative.IReactPropertyNamespace __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactPropertyName>(thisPtr).Namespace;
+                *value = global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactPropertyNamespace>.FromManaged(__value_local);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         string global::Microsoft.ReactNative.IReactPropertyName.LocalName
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyName).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyName).TypeHandle);
                 return IReactPropertyNameMethods.get_LocalName(_obj);
             }
         }
@@ -202,12 +322,12 @@ namespace ABI.Microsoft.ReactNative
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyName).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyName).TypeHandle);
                 return IReactPropertyNameMethods.get_Namespace(_obj);
             }
         }
     }
-    public static class IReactPropertyNamespaceMethods
+    public static partial class IReactPropertyNamespaceMethods
     {
         public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactPropertyNamespace.AbiToProjectionVftablePtr; }
     }
@@ -216,16 +336,41 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactPropertyNamespace : global::Microsoft.ReactNative.IReactPropertyNamespace
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IReactPropertyNamespace()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactPropertyNamespace), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_NamespaceName_0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_NamespaceName_0(nint thisPtr, nint* value)
+        {
+            string __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactPropertyNamespace>(thisPtr).NamespaceName;
+                *value = global::WinRT.MarshalString.FromManaged(__value_local);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         string global::Microsoft.ReactNative.IReactPropertyNamespace.NamespaceName
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyNamespace).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactPropertyNamespace).TypeHandle);
                 return IReactPropertyNamespaceMethods.get_NamespaceName(_obj);
             }
         }
     }
-    public static class IReactSettingsSnapshotMethods
+    public static partial class IReactSettingsSnapshotMethods
     {
         public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactSettingsSnapshot.AbiToProjectionVftablePtr; }
     }
@@ -234,11 +379,28 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactSettingsSnapshot : global::Microsoft.ReactNative.IReactSettingsSnapshot
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IReactSettingsSnapshot()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactSettingsSnapshot), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 12);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_UseFastRefresh_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_UseDirectDebugger_1;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_DebuggerBreakOnNextLine_2;
+            ((delegate* unmanaged[Stdcall]<nint, ushort*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_DebuggerPort_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_BundleAppId_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_BundleRootPath_5;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_DebugBundlePath_6;
+            ((delegate* unmanaged[Stdcall]<nint, ushort*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_get_SourceBundlePort_7;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_get_RequestInlineSourceMap_8;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_get_JavaScriptBundleFile_9;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_get_SourceBundleHost_10;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_get_RequestDevBundle_11;
+        }
         string global::Microsoft.ReactNative.IReactSettingsSnapshot.BundleAppId
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
                 return IReactSettingsSnapshotMethods.get_BundleAppId(_obj);
             }
         }
@@ -247,7 +409,7 @@ namespace ABI.Microsoft.ReactNative
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
                 return IReactSettingsSnapshotMethods.get_BundleRootPath(_obj);
             }
         }
@@ -256,7 +418,7 @@ namespace ABI.Microsoft.ReactNative
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
                 return IReactSettingsSnapshotMethods.get_DebugBundlePath(_obj);
             }
         }
@@ -265,7 +427,7 @@ namespace ABI.Microsoft.ReactNative
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
                 return IReactSettingsSnapshotMethods.get_DebuggerBreakOnNextLine(_obj);
             }
         }
@@ -274,7 +436,7 @@ namespace ABI.Microsoft.ReactNative
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
                 return IReactSettingsSnapshotMethods.get_DebuggerPort(_obj);
             }
         }
@@ -283,7 +445,7 @@ namespace ABI.Microsoft.ReactNative
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
                 return IReactSettingsSnapshotMethods.get_JavaScriptBundleFile(_obj);
             }
         }
@@ -292,7 +454,7 @@ namespace ABI.Microsoft.ReactNative
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
                 return IReactSettingsSnapshotMethods.get_RequestDevBundle(_obj);
             }
         }
@@ -301,7 +463,7 @@ namespace ABI.Microsoft.ReactNative
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
                 return IReactSettingsSnapshotMethods.get_RequestInlineSourceMap(_obj);
             }
         }
@@ -310,7 +472,7 @@ namespace ABI.Microsoft.ReactNative
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
                 return IReactSettingsSnapshotMethods.get_SourceBundleHost(_obj);
             }
         }
@@ -319,7 +481,7 @@ namespace ABI.Microsoft.ReactNative
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
                 return IReactSettingsSnapshotMethods.get_SourceBundlePort(_obj);
             }
         }
@@ -328,7 +490,7 @@ namespace ABI.Microsoft.ReactNative
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
                 return IReactSettingsSnapshotMethods.get_UseDirectDebugger(_obj);
             }
         }
@@ -337,9 +499,99 @@ namespace ABI.Microsoft.ReactNative
         {
             get
             {
-                var _obj = ((WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.IReactSettingsSnapshot).TypeHandle);
                 return IReactSettingsSnapshotMethods.get_UseFastRefresh(_obj);
             }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_BundleAppId_4(nint thisPtr, nint* value)
+        {
+            string __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactSettingsSnapshot>(thisPtr).BundleAppId;
+                *value = global::WinRT.MarshalString.FromManaged(__value_local);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_BundleRootPath_5(nint thisPtr, nint* value)
+        {
+            string __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactSettingsSnapshot>(thisPtr).BundleRootPath;
+                *value = global::WinRT.MarshalString.FromManaged(__value_local);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_DebugBundlePath_6(nint thisPtr, nint* value)
+        {
+            string __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactSettingsSnapshot>(thisPtr).DebugBundlePath;
+                *value = global::WinRT.MarshalString.FromManaged(__value_local);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_JavaScriptBundleFile_9(nint thisPtr, nint* value)
+        {
+            string __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactSettingsSnapshot>(thisPtr).JavaScriptBundleFile;
+                *value = global::WinRT.MarshalString.FromManaged(__value_local);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_get_SourceBundleHost_10(nint thisPtr, nint* value)
+        {
+            string __value_local = default;
+            *value = default;
+            try
+            {
+                __value_local = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IReactSettingsSnapshot>(thisPtr).SourceBundleHost;
+                *value = global::WinRT.MarshalString.FromManaged(__value_local);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]

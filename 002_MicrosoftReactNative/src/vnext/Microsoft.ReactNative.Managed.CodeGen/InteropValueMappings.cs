@@ -2,7 +2,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
 {
   public static partial class ISpriteVisualMethods
   {
-    public static System.IntPtr AbiToProjectionVftablePtr
+    public static global::System.IntPtr AbiToProjectionVftablePtr
     {
       get => global::ABI.Microsoft.ReactNative.Composition.Experimental.ISpriteVisual.AbiToProjectionVftablePtr;
     }
@@ -12,14 +12,22 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
   [global::System.Runtime.InteropServices.Guid("7D219C1F-DEC7-5E29-B7F8-9D309F20002C")]
   internal interface ISpriteVisual : global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual, global::Microsoft.ReactNative.Composition.Experimental.IVisual
   {
-    public static readonly System.IntPtr AbiToProjectionVftablePtr;
+    public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+
+    static unsafe ISpriteVisual()
+    {
+        AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISpriteVisual), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+        *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Brush_0;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Shadow_1;
+    }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_Brush_0(System.IntPtr thisPtr, System.IntPtr brush)
+    private static unsafe int Do_Abi_Brush_0(global::System.IntPtr thisPtr, global::System.IntPtr brush)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual>(thisPtr).Brush(WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IBrush>.FromAbi(brush));
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual>(thisPtr).Brush(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IBrush>.FromAbi(brush));
       }
       catch (global::System.Exception __exception__)
       {
@@ -30,11 +38,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_Shadow_1(System.IntPtr thisPtr, System.IntPtr shadow)
+    private static unsafe int Do_Abi_Shadow_1(global::System.IntPtr thisPtr, global::System.IntPtr shadow)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual>(thisPtr).Shadow(WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IDropShadow>.FromAbi(shadow));
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual>(thisPtr).Shadow(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IDropShadow>.FromAbi(shadow));
       }
       catch (global::System.Exception __exception__)
       {
@@ -148,7 +156,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
 
   public static partial class IVisualMethods
   {
-    public static System.IntPtr AbiToProjectionVftablePtr
+    public static global::System.IntPtr AbiToProjectionVftablePtr
     {
       get => global::ABI.Microsoft.ReactNative.Composition.Experimental.IVisual.AbiToProjectionVftablePtr;
     }
@@ -158,14 +166,35 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
   [global::System.Runtime.InteropServices.Guid("54A3CCD3-10D4-5CF1-8528-EE440B6C2252")]
   internal interface IVisual : global::Microsoft.ReactNative.Composition.Experimental.IVisual
   {
-    public static readonly System.IntPtr AbiToProjectionVftablePtr;
+    public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+
+    static unsafe IVisual()
+    {
+        AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IVisual), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 17);
+        *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_InsertAt_0;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Remove_1;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_Opacity_3;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector3, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_Scale_4;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Matrix4x4, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_TransformMatrix_5;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_RotationAngle_6;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_IsVisible_7;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_Size_8;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector3, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_Offset_9;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector3, global::System.Numerics.Vector3, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_Offset_10;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_RelativeSizeWithOffset_11;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_BackfaceVisibility_12;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_BackfaceVisibility_13;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_Comment_15;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.ReactNative.Composition.Experimental.AnimationClass, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_AnimationClass_16;
+    }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_InsertAt_0(System.IntPtr thisPtr, System.IntPtr visual, int index)
+    private static unsafe int Do_Abi_InsertAt_0(global::System.IntPtr thisPtr, global::System.IntPtr visual, int index)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).InsertAt(WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IVisual>.FromAbi(visual), index);
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).InsertAt(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IVisual>.FromAbi(visual), index);
       }
       catch (global::System.Exception __exception__)
       {
@@ -176,11 +205,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_Remove_1(System.IntPtr thisPtr, System.IntPtr visual)
+    private static unsafe int Do_Abi_Remove_1(global::System.IntPtr thisPtr, global::System.IntPtr visual)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Remove(WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IVisual>.FromAbi(visual));
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Remove(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IVisual>.FromAbi(visual));
       }
       catch (global::System.Exception __exception__)
       {
@@ -191,11 +220,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_Opacity_3(System.IntPtr thisPtr, float opacity)
+    private static unsafe int Do_Abi_Opacity_3(global::System.IntPtr thisPtr, float opacity)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Opacity(opacity);
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Opacity(opacity);
       }
       catch (global::System.Exception __exception__)
       {
@@ -206,11 +235,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_Scale_4(System.IntPtr thisPtr, global::System.Numerics.Vector3 scale)
+    private static unsafe int Do_Abi_Scale_4(global::System.IntPtr thisPtr, global::System.Numerics.Vector3 scale)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Scale(scale);
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Scale(scale);
       }
       catch (global::System.Exception __exception__)
       {
@@ -221,11 +250,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_TransformMatrix_5(System.IntPtr thisPtr, global::System.Numerics.Matrix4x4 transform)
+    private static unsafe int Do_Abi_TransformMatrix_5(global::System.IntPtr thisPtr, global::System.Numerics.Matrix4x4 transform)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).TransformMatrix(transform);
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).TransformMatrix(transform);
       }
       catch (global::System.Exception __exception__)
       {
@@ -236,11 +265,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_RotationAngle_6(System.IntPtr thisPtr, float angle)
+    private static unsafe int Do_Abi_RotationAngle_6(global::System.IntPtr thisPtr, float angle)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).RotationAngle(angle);
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).RotationAngle(angle);
       }
       catch (global::System.Exception __exception__)
       {
@@ -251,11 +280,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_IsVisible_7(System.IntPtr thisPtr, byte isVisible)
+    private static unsafe int Do_Abi_IsVisible_7(global::System.IntPtr thisPtr, byte isVisible)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).IsVisible(isVisible != 0);
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).IsVisible(isVisible != 0);
       }
       catch (global::System.Exception __exception__)
       {
@@ -266,11 +295,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_Size_8(System.IntPtr thisPtr, global::System.Numerics.Vector2 size)
+    private static unsafe int Do_Abi_Size_8(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 size)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Size(size);
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Size(size);
       }
       catch (global::System.Exception __exception__)
       {
@@ -281,11 +310,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_Offset_9(System.IntPtr thisPtr, global::System.Numerics.Vector3 offset)
+    private static unsafe int Do_Abi_Offset_9(global::System.IntPtr thisPtr, global::System.Numerics.Vector3 offset)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Offset(offset);
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Offset(offset);
       }
       catch (global::System.Exception __exception__)
       {
@@ -296,11 +325,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_Offset_10(System.IntPtr thisPtr, global::System.Numerics.Vector3 offset, global::System.Numerics.Vector3 relativeAdjustment)
+    private static unsafe int Do_Abi_Offset_10(global::System.IntPtr thisPtr, global::System.Numerics.Vector3 offset, global::System.Numerics.Vector3 relativeAdjustment)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Offset(offset, relativeAdjustment);
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Offset(offset, relativeAdjustment);
       }
       catch (global::System.Exception __exception__)
       {
@@ -311,11 +340,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_RelativeSizeWithOffset_11(System.IntPtr thisPtr, global::System.Numerics.Vector2 size, global::System.Numerics.Vector2 relativeSizeAdjustment)
+    private static unsafe int Do_Abi_RelativeSizeWithOffset_11(global::System.IntPtr thisPtr, global::System.Numerics.Vector2 size, global::System.Numerics.Vector2 relativeSizeAdjustment)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).RelativeSizeWithOffset(size, relativeSizeAdjustment);
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).RelativeSizeWithOffset(size, relativeSizeAdjustment);
       }
       catch (global::System.Exception __exception__)
       {
@@ -326,11 +355,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_AnimationClass_16(System.IntPtr thisPtr, global::Microsoft.ReactNative.Composition.Experimental.AnimationClass value)
+    private static unsafe int Do_Abi_AnimationClass_16(global::System.IntPtr thisPtr, global::Microsoft.ReactNative.Composition.Experimental.AnimationClass value)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).AnimationClass(value);
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).AnimationClass(value);
       }
       catch (global::System.Exception __exception__)
       {
@@ -341,11 +370,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_put_BackfaceVisibility_13(System.IntPtr thisPtr, global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility value)
+    private static unsafe int Do_Abi_put_BackfaceVisibility_13(global::System.IntPtr thisPtr, global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility value)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).BackfaceVisibility = value;
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).BackfaceVisibility = value;
       }
       catch (global::System.Exception __exception__)
       {
@@ -356,13 +385,13 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_get_BackfaceVisibility_12(System.IntPtr thisPtr, global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility* value)
+    private static unsafe int Do_Abi_get_BackfaceVisibility_12(global::System.IntPtr thisPtr, global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility* value)
     {
       global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility __value = default;
       *value = default;
       try
       {
-        __value = WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).BackfaceVisibility;
+        __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).BackfaceVisibility;
         *value = __value;
       }
       catch (global::System.Exception __exception__)
@@ -374,11 +403,11 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-    private static unsafe int Do_Abi_put_Comment_15(System.IntPtr thisPtr, System.IntPtr value)
+    private static unsafe int Do_Abi_put_Comment_15(global::System.IntPtr thisPtr, global::System.IntPtr value)
     {
       try
       {
-        WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Comment = WinRT.MarshalString.FromAbi(value);
+        global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Comment = global::WinRT.MarshalString.FromAbi(value);
       }
       catch (global::System.Exception __exception__)
       {

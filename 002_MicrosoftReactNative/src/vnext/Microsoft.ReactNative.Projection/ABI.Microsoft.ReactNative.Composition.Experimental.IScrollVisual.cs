@@ -12,6 +12,32 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
 
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs>>> _ScrollBeginDrag_tokenTables;
 
+        static unsafe IScrollVisual()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IScrollVisual), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 26);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Brush_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_ScrollEnabled_1;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_remove_ScrollPositionChanged_3;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_remove_ScrollBeginDrag_5;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_remove_ScrollEndDrag_7;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_remove_ScrollMomentumBegin_9;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_remove_ScrollMomentumEnd_11;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_ContentSize_12;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector3, byte, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_ScrollBy_14;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector3, byte, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_TryUpdatePosition_15;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_OnPointerPressed_16;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector3, int>*)AbiToProjectionVftablePtr)[23] = &Do_Abi_SetDecelerationRate_17;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[24] = &Do_Abi_SetMaximumZoomScale_18;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[25] = &Do_Abi_SetMinimumZoomScale_19;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[26] = &Do_Abi_get_Horizontal_20;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[27] = &Do_Abi_put_Horizontal_21;
+            ((delegate* unmanaged[Stdcall]<nint, byte, byte, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[28] = &Do_Abi_SetSnapPoints_22;
+            ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[29] = &Do_Abi_PagingEnabled_23;
+            ((delegate* unmanaged[Stdcall]<nint, float, int>*)AbiToProjectionVftablePtr)[30] = &Do_Abi_SnapToInterval_24;
+            ((delegate* unmanaged[Stdcall]<nint, global::Microsoft.ReactNative.Composition.Experimental.SnapPointsAlignment, int>*)AbiToProjectionVftablePtr)[31] = &Do_Abi_SnapToAlignment_25;
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_Brush_0(nint thisPtr, nint brush)
         {

@@ -109,7 +109,7 @@ namespace Microsoft.ReactNative.Composition
     [global::ABI.Microsoft.ReactNative.Composition.ContentIslandComponentViewRcwFactory]
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::Microsoft.ReactNative.Composition.IContentIslandComponentView))]
     [global::Windows.Foundation.Metadata.Experimental]
-    public sealed class ContentIslandComponentView : global::Microsoft.ReactNative.ViewComponentView, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<ContentIslandComponentView>
+    public sealed class ContentIslandComponentView : global::Microsoft.ReactNative.Composition.ViewComponentView, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<ContentIslandComponentView>
     {
         private readonly global::WinRT.IObjectReference _inner;
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
@@ -259,7 +259,7 @@ namespace Microsoft.ReactNative.Composition
     [global::ABI.Microsoft.ReactNative.Composition.DebuggingOverlayComponentViewRcwFactory]
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::Microsoft.ReactNative.Composition.IDebuggingOverlayComponentView))]
     [global::Windows.Foundation.Metadata.Experimental]
-    public sealed class DebuggingOverlayComponentView : global::Microsoft.ReactNative.ViewComponentView, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<DebuggingOverlayComponentView>
+    public sealed class DebuggingOverlayComponentView : global::Microsoft.ReactNative.Composition.ViewComponentView, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<DebuggingOverlayComponentView>
     {
         private readonly global::WinRT.IObjectReference _inner;
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
@@ -417,7 +417,7 @@ namespace Microsoft.ReactNative.Composition
     [global::ABI.Microsoft.ReactNative.Composition.ImageComponentViewRcwFactory]
     [global::WinRT.ProjectedRuntimeClassAttribute(typeof(global::Microsoft.ReactNative.Composition.IImageComponentView))]
     [global::Windows.Foundation.Metadata.Experimental]
-    public sealed class ImageComponentView : global::Microsoft.ReactNative.ViewComponentView, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<ImageComponentView>
+    public sealed class ImageComponentView : global::Microsoft.ReactNative.Composition.ViewComponentView, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<ImageComponentView>
     {
         private readonly global::WinRT.IObjectReference _inner;
         private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
@@ -449,7 +449,7 @@ namespace Microsoft.ReactNative.Composition
 
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        public global::Microsoft.ReactNative.Composition.ImageProps ViewProps => global::ABI.Microsoft.ReactNative.Composition.IImageComponentViewMethods.get_ViewProps(_objRef_global__Microsoft_ReactNative_Composition_IImageComponentView);
+        public global::Microsoft.ReactNative.ImageProps ViewProps => global::ABI.Microsoft.ReactNative.Composition.IImageComponentViewMethods.get_ViewProps(_objRef_global__Microsoft_ReactNative_Composition_IImageComponentView);
         protected override bool IsOverridableInterface(global::System.Guid iid)
         {
             return base.IsOverridableInterface(iid);

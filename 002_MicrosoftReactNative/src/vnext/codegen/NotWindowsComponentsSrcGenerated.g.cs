@@ -62,7 +62,7 @@ private global::WinRT.IObjectReference Make___objRef_global__Microsoft_ReactNati
 
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => GetType() == typeof(global::Microsoft.ReactNative.Composition.ViewComponentView);
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        public global::Microsoft.ReactNative.Composition.ViewProps ViewProps => global::ABI.Microsoft.ReactNative.Composition.IViewComponentViewMethods.get_ViewProps(_objRef_global__Microsoft_ReactNative_Composition_IViewComponentView);
+        public global::Microsoft.ReactNative.ViewProps ViewProps => global::ABI.Microsoft.ReactNative.Composition.IViewComponentViewMethods.get_ViewProps(_objRef_global__Microsoft_ReactNative_Composition_IViewComponentView);
 protected override bool IsOverridableInterface(System.Guid iid) { return base.IsOverridableInterface(iid); }
         unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {

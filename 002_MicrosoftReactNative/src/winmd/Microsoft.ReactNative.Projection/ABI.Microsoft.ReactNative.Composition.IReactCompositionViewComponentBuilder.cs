@@ -4,7 +4,7 @@ namespace ABI.Microsoft.ReactNative.Composition
     using global::System.Runtime.InteropServices;
     
 
-    public static class IReactCompositionViewComponentBuilderMethods
+    public static partial class IReactCompositionViewComponentBuilderMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr
         {
@@ -21,6 +21,18 @@ namespace ABI.Microsoft.ReactNative.Composition
     interface IReactCompositionViewComponentBuilder : global::Microsoft.ReactNative.Composition.IReactCompositionViewComponentBuilder
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IReactCompositionViewComponentBuilder()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactCompositionViewComponentBuilder), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 7);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetViewComponentViewInitializer_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetContentIslandComponentViewInitializer_1;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_SetPortalComponentViewInitializer_2;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_SetCreateVisualHandler_3;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.ReactNative.Composition.ComponentViewFeatures, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_SetViewFeatures_4;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_SetUpdateLayoutMetricsHandler_5;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_SetVisualToMountChildrenIntoHandler_6;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_SetViewComponentViewInitializer_0(global::System.IntPtr thisPtr, global::System.IntPtr initializer)

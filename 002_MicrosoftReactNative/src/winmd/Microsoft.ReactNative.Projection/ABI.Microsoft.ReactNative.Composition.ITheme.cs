@@ -13,7 +13,7 @@ namespace ABI.Microsoft.ReactNative.Composition
     using global::WinRT;
 
 
-    static class IThemeMethods
+    static partial class IThemeMethods
     {
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>> _ThemeChanged_ = null;
         private static ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>> MakeThemeChangedTable()
@@ -27,7 +27,7 @@ namespace ABI.Microsoft.ReactNative.Composition
         internal static EventSource<EventHandler<object>> Get_ThemeChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
             var _ThemeChangedToken = _ThemeChanged.GetValue(_thisObj, (key) => {
-                global::System.Func<EventSource<EventHandler<object>>> _create = () => new EventSource<EventHandler<object>>(_obj, global::WinRT.GenericTypeInstantiations._event_impl_add<EventHandler<object>>(_obj), global::WinRT.GenericTypeInstantiations._event_impl_remove<EventHandler<object>>(_obj), global::WinRT.GenericTypeInstantiations.Windows_Foundation_EventHandler_1_object.CreateMarshaler2);
+                global::System.Func<EventSource<EventHandler<object>>> _create = () => new EventSource<EventHandler<object>>(_obj, 8);
                 return _create();
             });
             return _ThemeChangedToken;

@@ -7,6 +7,13 @@ namespace ABI.Microsoft.ReactNative.Composition
     interface ICustomResourceLoader : global::Microsoft.ReactNative.Composition.ICustomResourceLoader
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ICustomResourceLoader()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICustomResourceLoader), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.ReactNative.Composition.ResourceType, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetResource_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_ResourcesChanged_2;
+        }
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.ReactNative.Composition.ICustomResourceLoader, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<object?>>>? _ResourcesChanged_tokenTables;
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_GetResource_0(global::System.IntPtr thisPtr, global::System.IntPtr resourceId, global::Microsoft.ReactNative.Composition.ResourceType resourceType, global::System.IntPtr result)

@@ -5,7 +5,7 @@ namespace ABI.Microsoft.ReactNative.Composition
     using global::Microsoft.ReactNative.Composition;
     using global::ABI.Microsoft.ReactNative;
 
-    public static class IPortalStateDataMethods
+    public static partial class IPortalStateDataMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr
         {

@@ -8,6 +8,12 @@ namespace ABI.Microsoft.ReactNative.Composition
     interface IPortalStateData : global::Microsoft.ReactNative.Composition.IPortalStateData
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IPortalStateData()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPortalStateData), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_PointScaleFactor_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_get_PointScaleFactor_1(global::System.IntPtr thisPtr, float* value)

@@ -5,7 +5,7 @@ namespace ABI.Microsoft.ReactNative.Composition
     using global::Microsoft.ReactNative.Composition;
 
 
-    public static class IUriImageProviderMethods
+    public static partial class IUriImageProviderMethods
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr
         {
@@ -21,6 +21,12 @@ namespace ABI.Microsoft.ReactNative.Composition
     interface IUriImageProvider : global::Microsoft.ReactNative.Composition.IUriImageProvider
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IUriImageProvider()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IUriImageProvider), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CanLoadImageUri_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_CanLoadImageUri_0(global::System.IntPtr thisPtr, global::System.IntPtr context, global::System.IntPtr uri, byte* result)

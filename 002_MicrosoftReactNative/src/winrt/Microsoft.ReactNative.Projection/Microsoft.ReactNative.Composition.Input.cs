@@ -5,6 +5,14 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
         internal interface CharacterReceivedRoutedEventArgs : global::Microsoft.ReactNative.Composition.Input.CharacterReceivedRoutedEventArgs, global::Microsoft.ReactNative.Composition.Input.RoutedEventArgs
         {
             public static readonly nint AbiToProjectionVftablePtr;
+            static unsafe CharacterReceivedRoutedEventArgs()
+            {
+                AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(CharacterReceivedRoutedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 5);
+                *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Handled_0;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Handled_1;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_KeyCode_3;
+            }
 
             [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
             unsafe private static int Do_Abi_put_Handled_1(nint thisPtr, byte value)
@@ -115,7 +123,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
 
         }
 
-        public static class CharacterReceivedRoutedEventArgsMethods
+        public static partial class CharacterReceivedRoutedEventArgsMethods
         {
             public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.Composition.Input.CharacterReceivedRoutedEventArgs.AbiToProjectionVftablePtr;
         }
@@ -124,6 +132,13 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
         internal interface ContextMenuKeyEventArgs : global::Microsoft.ReactNative.Composition.Input.ContextMenuKeyEventArgs, global::Microsoft.ReactNative.Composition.Input.RoutedEventArgs
         {
             public static readonly nint AbiToProjectionVftablePtr;
+            static unsafe ContextMenuKeyEventArgs()
+            {
+                AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ContextMenuKeyEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
+                *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Handled_0;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Handled_1;
+            }
 
             [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
             unsafe private static int Do_Abi_put_Handled_1(nint thisPtr, byte value)
@@ -185,7 +200,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
 
         }
 
-        public static class ContextMenuKeyEventArgsMethods
+        public static partial class ContextMenuKeyEventArgsMethods
         {
             public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.Composition.Input.ContextMenuKeyEventArgs.AbiToProjectionVftablePtr;
         }
@@ -218,7 +233,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
 
         }
 
-        public static class IPointerPointTransformMethods
+        public static partial class IPointerPointTransformMethods
         {
             public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.Composition.Input.IPointerPointTransform.AbiToProjectionVftablePtr;
         }
@@ -227,6 +242,15 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
         internal interface KeyRoutedEventArgs : global::Microsoft.ReactNative.Composition.Input.KeyRoutedEventArgs, global::Microsoft.ReactNative.Composition.Input.RoutedEventArgs
         {
             public static readonly nint AbiToProjectionVftablePtr;
+            static unsafe KeyRoutedEventArgs()
+            {
+                AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(KeyRoutedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 7);
+                *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Handled_1;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_put_Handled_2;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.System.VirtualKey*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_Key_3;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.System.VirtualKey*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_OriginalKey_5;
+            }
 
             [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
             unsafe private static int Do_Abi_get_Key_3(nint thisPtr, global::Windows.System.VirtualKey* value)
@@ -373,7 +397,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
 
         }
 
-        public static class KeyRoutedEventArgsMethods
+        public static partial class KeyRoutedEventArgsMethods
         {
             public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.Composition.Input.KeyRoutedEventArgs.AbiToProjectionVftablePtr;
         }
@@ -382,6 +406,12 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
         internal interface KeyboardSource : global::Microsoft.ReactNative.Composition.Input.KeyboardSource
         {
             public static readonly nint AbiToProjectionVftablePtr;
+            static unsafe KeyboardSource()
+            {
+                AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(KeyboardSource), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+                *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.System.VirtualKey, global::Microsoft.UI.Input.VirtualKeyStates*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetKeyState_0;
+            }
 
             [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
             unsafe private static int Do_Abi_GetKeyState_0(nint thisPtr, global::Windows.System.VirtualKey key, global::Microsoft.UI.Input.VirtualKeyStates* result)
@@ -409,7 +439,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
 
         }
 
-        public static class KeyboardSourceMethods
+        public static partial class KeyboardSourceMethods
         {
             public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.Composition.Input.KeyboardSource.AbiToProjectionVftablePtr;
         }

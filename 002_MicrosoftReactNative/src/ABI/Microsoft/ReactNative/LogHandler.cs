@@ -37,6 +37,12 @@ namespace ABI.Microsoft.ReactNative
         public static unsafe void DisposeMarshalerArray(MarshalInterfaceHelper<global::Microsoft.ReactNative.LogHandler>.MarshalerArray array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.LogHandler>.DisposeMarshalerArray(array);
         public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
 
+        static unsafe LogHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.LogHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.ReactNative.LogLevel, IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_Invoke(IntPtr thisPtr, global::Microsoft.ReactNative.LogLevel level, IntPtr message)
         {

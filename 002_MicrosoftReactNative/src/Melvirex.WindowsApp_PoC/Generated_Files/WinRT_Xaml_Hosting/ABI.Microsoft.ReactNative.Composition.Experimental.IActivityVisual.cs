@@ -12,6 +12,16 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     internal interface IActivityVisual : global::Microsoft.ReactNative.Composition.Experimental.IActivityVisual, global::Microsoft.ReactNative.Composition.Experimental.IVisual
     {
         public static new readonly nint AbiToProjectionVftablePtr;
+        static unsafe IActivityVisual()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IActivityVisual), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Size_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Brush_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_StartAnimation_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_StopAnimation_3;
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_Size_0(IntPtr thisPtr, float value)
         {
@@ -183,7 +193,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         }
     }
 
-    public static class IBrushMethods
+    public static partial class IBrushMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => IBrush.AbiToProjectionVftablePtr;
     }
@@ -200,7 +210,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         }
     }
 
-    public static class ICaretVisualMethods
+    public static partial class ICaretVisualMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => ICaretVisual.AbiToProjectionVftablePtr;
     }
@@ -210,6 +220,17 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     internal interface ICaretVisual : global::Microsoft.ReactNative.Composition.Experimental.ICaretVisual
     {
         public static new readonly nint AbiToProjectionVftablePtr;
+        static unsafe ICaretVisual()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICaretVisual), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Size_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_Position_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_IsVisible_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_put_IsVisible_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_Brush_5;
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_Size_1(IntPtr thisPtr, global::System.Numerics.Vector2 size)
         {
@@ -326,7 +347,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         }
     }
 
-    public static class ICompositionContextMethods
+    public static partial class ICompositionContextMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => ICompositionContext.AbiToProjectionVftablePtr;
     }
@@ -392,7 +413,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         }
     }
 
-    public static class IDrawingSurfaceBrushMethods
+    public static partial class IDrawingSurfaceBrushMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => IDrawingSurfaceBrush.AbiToProjectionVftablePtr;
     }
@@ -402,6 +423,15 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     internal interface IDrawingSurfaceBrush : global::Microsoft.ReactNative.Composition.Experimental.IDrawingSurfaceBrush, global::Microsoft.ReactNative.Composition.Experimental.IBrush
     {
         public static new readonly nint AbiToProjectionVftablePtr;
+        static unsafe IDrawingSurfaceBrush()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDrawingSurfaceBrush), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_HorizontalAlignmentRatio_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_VerticalAlignmentRatio_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.ReactNative.Composition.Experimental.CompositionStretch, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_Stretch_2;
+        }
+
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_HorizontalAlignmentRatio_0(IntPtr thisPtr, float value)
         {
@@ -464,7 +494,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         }
     }
 
-    public static class IDropShadowMethods
+    public static partial class IDropShadowMethods
     {
         public static unsafe nint AbiToProjectionVftablePtr => IDropShadow.AbiToProjectionVftablePtr;
     }

@@ -16,6 +16,16 @@ namespace ABI.Microsoft.ReactNative
     [global::System.Runtime.InteropServices.GuidAttribute("A483A943-E5EC-5BF1-A9F7-FDBE357198AA")]
     public static partial class InitializerDelegate
     {
+        private static unsafe nint AbiToProjectionVftable
+        {
+            get
+            {
+                nint vftbl = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.InitializerDelegate), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+                *(global::WinRT.Interop.IUnknownVftbl*)vftbl = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+                ((delegate* unmanaged[Stdcall]<nint, nint, int>*)vftbl)[3] = &Do_Abi_Invoke;
+                return vftbl;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static unsafe int Do_Abi_Invoke(nint thisPtr, nint reactContext)
         {

@@ -42,7 +42,7 @@ namespace ABI.Microsoft.ReactNative.Composition
 
         public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.PortalComponentViewInitializer>.MarshalerArray array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.PortalComponentViewInitializer>.DisposeMarshalerArray(array);
         public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
-        private sealed class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable
+        private sealed partial class NativeDelegateWrapper : IWinRTObject, IDynamicInterfaceCastable
         {
             private readonly ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
             private volatile ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> _queryInterfaceCache;
@@ -58,21 +58,21 @@ namespace ABI.Microsoft.ReactNative.Composition
 
             private ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> MakeQueryInterfaceCache()
             {
-                _ = System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
+                _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null);
                 return _queryInterfaceCache;
             }
 
             ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
             private ConcurrentDictionary<RuntimeTypeHandle, object> MakeAdditionalTypeData()
             {
-                _ = System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
+                _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null);
                 return _additionalTypeData;
             }
 
             ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         }
 
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_Invoke(IntPtr thisPtr, IntPtr view)
         {
             try

@@ -3,7 +3,7 @@ using WinRT;
 namespace ABI.Microsoft.ReactNative.Composition
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
-    internal sealed class RootComponentViewRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    internal sealed class RootComponentViewRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
         public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {

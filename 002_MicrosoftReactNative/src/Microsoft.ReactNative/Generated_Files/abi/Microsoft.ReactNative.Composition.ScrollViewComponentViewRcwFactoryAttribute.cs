@@ -3,7 +3,7 @@ using WinRT;
 namespace ABI.Microsoft.ReactNative.Composition
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
-    internal sealed class ScrollViewComponentViewRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    internal sealed class ScrollViewComponentViewRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
         public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {

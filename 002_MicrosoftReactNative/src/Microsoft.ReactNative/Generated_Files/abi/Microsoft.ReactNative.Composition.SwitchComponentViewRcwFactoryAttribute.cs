@@ -3,7 +3,7 @@ using WinRT;
 namespace ABI.Microsoft.ReactNative.Composition
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
-    internal sealed class SwitchComponentViewRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    internal sealed class SwitchComponentViewRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
         public override object CreateInstance(global::WinRT.IInspectable inspectable)
         {

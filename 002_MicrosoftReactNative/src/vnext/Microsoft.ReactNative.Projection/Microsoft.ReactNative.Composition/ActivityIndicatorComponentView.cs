@@ -13,7 +13,7 @@ namespace ABI.Microsoft.ReactNative.Composition
     {
         public static IObjectReference CreateMarshaler(global::Microsoft.ReactNative.Composition.ActivityIndicatorComponentView obj)
         {
-            return obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.ReactNative.Composition.ActivityIndicatorComponentView>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, ABI.Microsoft.ReactNative.Composition.IActivityIndicatorComponentViewMethods.IID, true) : null;
+            return obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.ReactNative.Composition.ActivityIndicatorComponentView>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Microsoft.ReactNative.Composition.IActivityIndicatorComponentViewMethods.IID, true) : null;
         }
 
         public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.Composition.ActivityIndicatorComponentView obj)

@@ -13,7 +13,7 @@ namespace ABI.Microsoft.ReactNative.Xaml
     {
         public static IObjectReference CreateMarshaler(global::Microsoft.ReactNative.Xaml.XamlApplication obj)
         {
-            return obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.ReactNative.Xaml.XamlApplication>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, ABI.Microsoft.ReactNative.Xaml.IXamlApplicationMethods.IID, true) : null;
+            return obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.ReactNative.Xaml.XamlApplication>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Microsoft.ReactNative.Xaml.IXamlApplicationMethods.IID, true) : null;
         }
 
         public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.Xaml.XamlApplication obj)

@@ -13,7 +13,7 @@ namespace ABI.Microsoft.ReactNative
     {
         public static IObjectReference CreateMarshaler(global::Microsoft.ReactNative.XamlUIService obj)
         {
-            return obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.ReactNative.XamlUIService>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, ABI.Microsoft.ReactNative.IXamlUIServiceMethods.IID, true) : null;
+            return obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.ReactNative.XamlUIService>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Microsoft.ReactNative.IXamlUIServiceMethods.IID, true) : null;
         }
 
         public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.XamlUIService obj)

@@ -13,7 +13,7 @@ namespace ABI.Microsoft.ReactNative
     {
         public static IObjectReference CreateMarshaler(global::Microsoft.ReactNative.YogaLayoutableShadowNode obj)
         {
-            return obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.ReactNative.YogaLayoutableShadowNode>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, ABI.Microsoft.ReactNative.IYogaLayoutableShadowNodeMethods.IID, true) : null;
+            return obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.ReactNative.YogaLayoutableShadowNode>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, ABI.Microsoft.ReactNative.IYogaLayoutableShadowNodeMethods.IID, true) : null;
         }
 
         public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.YogaLayoutableShadowNode obj)

@@ -64,7 +64,7 @@ namespace Microsoft.ReactNative.Composition
 
             }
         }
-        public global::Microsoft.ReactNative.Composition.ReactNativeIsland ReactNativeIsland
+        public global::Microsoft.ReactNative.ReactNativeIsland ReactNativeIsland
         {
             get
             {

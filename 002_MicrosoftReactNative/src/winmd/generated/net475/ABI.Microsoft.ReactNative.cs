@@ -17,9 +17,9 @@ namespace ABI.Microsoft.ReactNative
 {
     internal sealed class ComponentViewInitializerWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::Microsoft.ReactNative.ComponentViewInitializer>
     {
-        public override ComInterfaceEntry GetDelegateInterface()
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry GetDelegateInterface()
         {
-            return new ComInterfaceEntry() { IID = global::ABI.Microsoft.ReactNative.ComponentViewInitializer.IID, Vtable = global::ABI.Microsoft.ReactNative.ComponentViewInitializer.AbiToProjectionVftablePtr };
+            return new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry() { IID = global::ABI.Microsoft.ReactNative.ComponentViewInitializer.IID, Vtable = global::ABI.Microsoft.ReactNative.ComponentViewInitializer.AbiToProjectionVftablePtr };
         }
     }
 }
@@ -108,7 +108,7 @@ namespace ABI.Microsoft.ReactNative
 
         static unsafe ConstantProviderDelegate()
         {
-            AbiToProjectionVftablePtr = global::ABI.Microsoft.ReactNative.IConstantProviderDelegateMethods.AllocateVtableMemory();
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.ConstantProviderDelegate), sizeof(IUnknownVftbl) + sizeof(IntPtr));
             *(IUnknownVftbl*)AbiToProjectionVftablePtr = IUnknownVftbl.AbiToProjectionVftbl;
             ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
         }
@@ -146,9 +146,9 @@ namespace ABI.Microsoft.ReactNative
 {
     internal sealed class ConstantProviderDelegateWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::Microsoft.ReactNative.ConstantProviderDelegate>
     {
-        public override ComInterfaceEntry GetDelegateInterface()
+        public override ComWrappers.ComInterfaceEntry GetDelegateInterface()
         {
-            return new ComInterfaceEntry() { IID = global::ABI.Microsoft.ReactNative.ConstantProviderDelegate.IID, Vtable = global::ABI.Microsoft.ReactNative.ConstantProviderDelegate.AbiToProjectionVftablePtr };
+            return new ComWrappers.ComInterfaceEntry() { IID = global::ABI.Microsoft.ReactNative.ConstantProviderDelegate.IID, Vtable = global::ABI.Microsoft.ReactNative.ConstantProviderDelegate.AbiToProjectionVftablePtr };
         }
     }
 }
@@ -253,9 +253,9 @@ namespace ABI.Microsoft.ReactNative
 {
     internal sealed class CreateAutomationPeerDelegateWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::Microsoft.ReactNative.CreateAutomationPeerDelegate>
     {
-        public override ComInterfaceEntry GetDelegateInterface()
+        public override global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry GetDelegateInterface()
         {
-            return new ComInterfaceEntry() { IID = global::ABI.Microsoft.ReactNative.CreateAutomationPeerDelegate.IID, Vtable = global::ABI.Microsoft.ReactNative.CreateAutomationPeerDelegate.AbiToProjectionVftablePtr };
+            return new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry() { IID = global::ABI.Microsoft.ReactNative.CreateAutomationPeerDelegate.IID, Vtable = global::ABI.Microsoft.ReactNative.CreateAutomationPeerDelegate.AbiToProjectionVftablePtr };
         }
     }
 }

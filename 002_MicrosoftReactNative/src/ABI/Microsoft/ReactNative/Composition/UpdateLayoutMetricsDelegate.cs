@@ -17,7 +17,7 @@ namespace ABI.Microsoft.ReactNative.Composition
         public static readonly IntPtr AbiToProjectionVftablePtr;
         static unsafe UpdateLayoutMetricsDelegate()
         {
-            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.Composition.UpdateLayoutMetricsDelegate), sizeof(global::WinRT.Interop.IUnknownVftbl));
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.Composition.UpdateLayoutMetricsDelegate), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
             *((global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr) = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
             ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Microsoft.ReactNative.LayoutMetrics, global::Microsoft.ReactNative.LayoutMetrics, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
         }
@@ -55,25 +55,25 @@ namespace ABI.Microsoft.ReactNative.Composition
 
         private sealed unsafe partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
-            private readonly WinRT.ObjectReference<IUnknownVftbl> _nativeDelegate;
+            private readonly global::WinRT.ObjectReference<IUnknownVftbl> _nativeDelegate;
 
             private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
-            System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
-            private System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
             {
                 _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new (), null);
                 return _queryInterfaceCache;
             }
 
             private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
             {
                 _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new (), null);
                 return _additionalTypeData;
             }
 
-            public NativeDelegateWrapper(WinRT.ObjectReference<IUnknownVftbl> nativeDelegate)
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<IUnknownVftbl> nativeDelegate)
             {
                 _nativeDelegate = nativeDelegate;
             }

@@ -7,7 +7,7 @@ namespace ABI.Microsoft.ReactNative
     [Guid("A836BDE8-67F3-5BBD-B99C-5F9F81869741")]
     public static partial class JsiHostFunction
     {
-        public static readonly System.IntPtr AbiToProjectionVftablePtr;
+        public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
 
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.JsiHostFunction managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, IID) : null;
 
@@ -92,7 +92,7 @@ namespace ABI.Microsoft.ReactNative
     [Guid("8FDB63D4-E065-56B3-A975-241FAA539889")]
     public static partial class JsiInitializerDelegate
     {
-        public static readonly System.IntPtr AbiToProjectionVftablePtr;
+        public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
 
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.JsiInitializerDelegate managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, IID) : null;
 

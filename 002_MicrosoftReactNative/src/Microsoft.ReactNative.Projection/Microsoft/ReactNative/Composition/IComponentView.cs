@@ -3,7 +3,7 @@
 
 namespace ABI.Microsoft.ReactNative.Composition
 {
-    internal static class IComponentViewMethods
+    internal static partial class IComponentViewMethods
     {
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>> _ThemeChanged_;
 
@@ -16,7 +16,7 @@ namespace ABI.Microsoft.ReactNative.Composition
 
         internal static global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>> Get_ThemeChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
-            return _ThemeChanged.GetValue(_thisObj, (key) => new global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>(_obj, (abi, invoke) => global::WinRT.EventSourceState<global::System.EventHandler<object>>.GetEventIidForType(null), null, global::WinRT.GenericTypeInstantiations.Windows_Foundation_EventHandler_1_object.Instance));
+            return _ThemeChanged.GetValue(_thisObj, (key) => new global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>(_obj, 8));
         }
     }
 }

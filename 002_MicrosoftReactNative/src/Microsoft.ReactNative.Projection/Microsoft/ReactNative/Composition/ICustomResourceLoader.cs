@@ -3,7 +3,7 @@
 
 namespace ABI.Microsoft.ReactNative.Composition
 {
-    public static class ICustomResourceLoaderMethods
+    public static partial class ICustomResourceLoaderMethods
     {
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>> _ResourcesChanged_;
 
@@ -22,7 +22,7 @@ namespace ABI.Microsoft.ReactNative.Composition
 
         public static global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>> Get_ResourcesChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
-            return _ResourcesChanged.GetValue(_thisObj, (key) => new global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>(_obj, (abi, invoke) => global::WinRT.EventSourceState<global::System.EventHandler<object>>.GetEventIidForType(null), null, global::WinRT.GenericTypeInstantiations.Windows_Foundation_EventHandler_1_object.Instance));
+            return _ResourcesChanged.GetValue(_thisObj, (key) => new global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>(_obj, 7));
         }
         public static global::System.IntPtr AbiToProjectionVftablePtr => ABI.Microsoft.ReactNative.Composition.ICustomResourceLoader.AbiToProjectionVftablePtr;
     }

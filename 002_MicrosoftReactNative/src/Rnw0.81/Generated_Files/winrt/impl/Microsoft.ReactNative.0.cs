@@ -39,8 +39,8 @@ namespace ABI.Microsoft.ReactNative
     {
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
-            private readonly WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> _nativeDelegate;
-            public NativeDelegateWrapper(WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
             {
                 _nativeDelegate = nativeDelegate;
             }
@@ -61,6 +61,12 @@ namespace ABI.Microsoft.ReactNative
             }
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         }
+        static unsafe ReactDispatcherCallback()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.ReactDispatcherCallback), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new [] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_Invoke(IntPtr thisPtr)
         {
@@ -77,7 +83,7 @@ namespace ABI.Microsoft.ReactNative
         }
 
         public static IObjectReference CreateMarshaler(global::Microsoft.ReactNative.ReactDispatcherCallback managedDelegate) => managedDelegate is null ? null : MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Microsoft.ReactNative.ReactDispatcherCallback.IID);
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.ReactDispatcherCallback managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Microsoft.ReactNative.ReactDispatcherCallback.IID);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.ReactDispatcherCallback managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Microsoft.ReactNative.ReactDispatcherCallback.IID);
         public static IntPtr GetAbi(IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ReactDispatcherCallback>.GetAbi(value);
         public static global::Microsoft.ReactNative.ReactDispatcherCallback FromAbi(IntPtr nativeDelegate) => MarshalDelegate.FromAbi<global::Microsoft.ReactNative.ReactDispatcherCallback>(nativeDelegate);
         public unsafe static global::Microsoft.ReactNative.ReactDispatcherCallback CreateRcw(IntPtr ptr) => new global::Microsoft.ReactNative.ReactDispatcherCallback(new NativeDelegateWrapper(ComWrappersSupport.GetObjectReferenceForInterface<IUnknownVftbl>(ptr, IID)).Invoke);
@@ -98,9 +104,9 @@ namespace ABI.Microsoft.ReactNative
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct ReactInstanceSettings
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.ReactInstanceSettings obj) => obj is null ? null : MarshalInspectable<global::Microsoft.ReactNative.ReactInstanceSettings>.CreateMarshaler<IUnknownVftbl>(obj, IReactInstanceSettingsMethods.IID);
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.ReactInstanceSettings obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IReactInstanceSettingsMethods.IID);
-        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.ReactInstanceSettings obj) => obj is null ? null : MarshalInspectable<global::Microsoft.ReactNative.ReactInstanceSettings>.CreateMarshaler<IUnknownVftbl>(obj, IReactInstanceSettingsMethods.IID);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.ReactInstanceSettings obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IReactInstanceSettingsMethods.IID);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.ReactNative.ReactInstanceSettings FromAbi(IntPtr thisPtr) => global::Microsoft.ReactNative.ReactInstanceSettings.FromAbi(thisPtr);
         public static IntPtr FromManaged(global::Microsoft.ReactNative.ReactInstanceSettings obj) => obj is null ? IntPtr.Zero : CreateMarshaler2(obj).Detach();
         public static MarshalInterfaceHelper<global::Microsoft.ReactNative.ReactInstanceSettings>.MarshalerArray CreateMarshalerArray(global::Microsoft.ReactNative.ReactInstanceSettings[] array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ReactInstanceSettings>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
@@ -133,8 +139,8 @@ namespace ABI.Microsoft.ReactNative
     {
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
-            private readonly WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> _nativeDelegate;
-            public NativeDelegateWrapper(WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
             {
                 _nativeDelegate = nativeDelegate;
             }
@@ -157,7 +163,7 @@ namespace ABI.Microsoft.ReactNative
         }
 
         public static IObjectReference CreateMarshaler(global::Microsoft.ReactNative.ReactModuleProvider managedDelegate) => managedDelegate is null ? null : MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Microsoft.ReactNative.ReactModuleProvider.IID);
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.ReactModuleProvider managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Microsoft.ReactNative.ReactModuleProvider.IID);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.ReactModuleProvider managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Microsoft.ReactNative.ReactModuleProvider.IID);
         public static IntPtr GetAbi(IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ReactModuleProvider>.GetAbi(value);
         public static global::Microsoft.ReactNative.ReactModuleProvider FromAbi(IntPtr nativeDelegate) => MarshalDelegate.FromAbi<global::Microsoft.ReactNative.ReactModuleProvider>(nativeDelegate);
         public unsafe static global::Microsoft.ReactNative.ReactModuleProvider CreateRcw(IntPtr ptr) => new global::Microsoft.ReactNative.ReactModuleProvider(new NativeDelegateWrapper(ComWrappersSupport.GetObjectReferenceForInterface<IUnknownVftbl>(ptr, IID)).Invoke);
@@ -178,9 +184,9 @@ namespace ABI.Microsoft.ReactNative
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct ReactNativeAppBuilder
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.ReactNativeAppBuilder obj) => obj is null ? null : MarshalInspectable<global::Microsoft.ReactNative.ReactNativeAppBuilder>.CreateMarshaler<IUnknownVftbl>(obj, IReactNativeAppBuilderMethods.IID);
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.ReactNativeAppBuilder obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IReactNativeAppBuilderMethods.IID);
-        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.ReactNativeAppBuilder obj) => obj is null ? null : MarshalInspectable<global::Microsoft.ReactNative.ReactNativeAppBuilder>.CreateMarshaler<IUnknownVftbl>(obj, IReactNativeAppBuilderMethods.IID);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.ReactNativeAppBuilder obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IReactNativeAppBuilderMethods.IID);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.ReactNative.ReactNativeAppBuilder FromAbi(IntPtr thisPtr) => global::Microsoft.ReactNative.ReactNativeAppBuilder.FromAbi(thisPtr);
         public static IntPtr FromManaged(global::Microsoft.ReactNative.ReactNativeAppBuilder obj) => obj is null ? IntPtr.Zero : CreateMarshaler2(obj).Detach();
         public static MarshalInterfaceHelper<global::Microsoft.ReactNative.ReactNativeAppBuilder>.MarshalerArray CreateMarshalerArray(global::Microsoft.ReactNative.ReactNativeAppBuilder[] array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ReactNativeAppBuilder>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
@@ -202,9 +208,9 @@ namespace ABI.Microsoft.ReactNative
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct ReactNativeHost
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.ReactNativeHost obj) => obj is null ? null : MarshalInspectable<global::Microsoft.ReactNative.ReactNativeHost>.CreateMarshaler<IUnknownVftbl>(obj, IReactNativeHostMethods.IID);
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.ReactNativeHost obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IReactNativeHostMethods.IID);
-        public static IntPtr GetAbi(WinRT.IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.ReactNativeHost obj) => obj is null ? null : MarshalInspectable<global::Microsoft.ReactNative.ReactNativeHost>.CreateMarshaler<IUnknownVftbl>(obj, IReactNativeHostMethods.IID);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.ReactNativeHost obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IReactNativeHostMethods.IID);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.ReactNative.ReactNativeHost FromAbi(IntPtr thisPtr) => global::Microsoft.ReactNative.ReactNativeHost.FromAbi(thisPtr);
         public static IntPtr FromManaged(global::Microsoft.ReactNative.ReactNativeHost obj) => obj is null ? IntPtr.Zero : CreateMarshaler2(obj).Detach();
         public static MarshalInterfaceHelper<global::Microsoft.ReactNative.ReactNativeHost>.MarshalerArray CreateMarshalerArray(global::Microsoft.ReactNative.ReactNativeHost[] array) => MarshalInterfaceHelper<global::Microsoft.ReactNative.ReactNativeHost>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));

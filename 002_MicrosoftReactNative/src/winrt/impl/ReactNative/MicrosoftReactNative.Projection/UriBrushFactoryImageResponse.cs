@@ -1,6 +1,6 @@
 namespace ABI.Microsoft.ReactNative.Composition.Experimental
 {
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct UriBrushFactoryImageResponse 
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.Composition.Experimental.UriBrushFactoryImageResponse obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.ReactNative.Composition.Experimental.UriBrushFactoryImageResponse>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Microsoft.ReactNative.Composition.Experimental.IUriBrushFactoryImageResponseMethods.IID, true) : null;
@@ -25,7 +25,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class UriBrushFactoryImageResponseRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
         public override object CreateInstance(global::WinRT.IInspectable inspectable)

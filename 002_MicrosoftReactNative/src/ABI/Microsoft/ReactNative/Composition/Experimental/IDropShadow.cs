@@ -15,6 +15,18 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
+        static unsafe IDropShadow()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IDropShadow), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, Vector3, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Offset_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Opacity_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_BlurRadius_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Color, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_Color_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_Mask_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Microsoft.ReactNative.Composition.Experimental.CompositionDropShadowSourcePolicy, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_SourcePolicy_5;
+        }
+
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_Offset_0(IntPtr thisPtr, Vector3 value)
         {

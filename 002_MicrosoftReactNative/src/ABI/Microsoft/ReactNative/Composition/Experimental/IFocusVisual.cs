@@ -10,7 +10,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
 #pragma warning disable CS0169, CS0649
     using global::WinRT.Interop;
 
-    public static class IFocusVisualMethods
+    public static partial class IFocusVisualMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.Composition.Experimental.IFocusVisual.AbiToProjectionVftablePtr;
     }
@@ -20,6 +20,16 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     internal interface IFocusVisual : global::Microsoft.ReactNative.Composition.Experimental.IFocusVisual
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        static unsafe IFocusVisual()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IFocusVisual), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_IsFocused_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, byte, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_put_IsFocused_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_ScaleFactor_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, float, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_put_ScaleFactor_4;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_put_IsFocused_2(IntPtr thisPtr, byte value)

@@ -10,7 +10,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
 #pragma warning disable CS0169, CS0649
     using global::WinRT.Interop;
 
-    public static class IInternalColorMethods
+    public static partial class IInternalColorMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.Composition.Experimental.IInternalColor.AbiToProjectionVftablePtr;
     }

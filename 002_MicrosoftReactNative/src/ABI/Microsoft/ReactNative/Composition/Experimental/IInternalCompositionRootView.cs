@@ -10,7 +10,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
 #pragma warning disable CS0169, CS0649
     using global::WinRT.Interop;
 
-    public static class IInternalCompositionRootViewMethods
+    public static partial class IInternalCompositionRootViewMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.Composition.Experimental.IInternalCompositionRootView.AbiToProjectionVftablePtr;
     }
@@ -20,6 +20,17 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     internal interface IInternalCompositionRootView : global::Microsoft.ReactNative.Composition.Experimental.IInternalCompositionRootView
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        static unsafe IInternalCompositionRootView()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IInternalCompositionRootView), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_InternalRootVisual_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, ulong, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_SetWindow_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, uint, ulong, long, long*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_SendMessage_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_OnMounted_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_OnUnmounted_5;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SetWindow_2(IntPtr thisPtr, ulong hwnd)

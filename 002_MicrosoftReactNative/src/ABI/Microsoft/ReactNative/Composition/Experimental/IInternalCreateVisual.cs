@@ -10,7 +10,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
 #pragma warning disable CS0169, CS0649
     using global::WinRT.Interop;
 
-    public static class IInternalCreateVisualMethods
+    public static partial class IInternalCreateVisualMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.Composition.Experimental.IInternalCreateVisual.AbiToProjectionVftablePtr;
     }
@@ -20,6 +20,13 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     internal interface IInternalCreateVisual : global::Microsoft.ReactNative.Composition.Experimental.IInternalCreateVisual
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        static unsafe IInternalCreateVisual()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IInternalCreateVisual), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_CreateInternalVisualHandler_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_put_CreateInternalVisualHandler_1(IntPtr thisPtr, IntPtr value)

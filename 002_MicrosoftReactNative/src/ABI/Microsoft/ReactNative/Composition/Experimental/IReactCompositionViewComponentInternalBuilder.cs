@@ -10,7 +10,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
 #pragma warning disable CS0169, CS0649
     using global::WinRT.Interop;
 
-    public static class IReactCompositionViewComponentInternalBuilderMethods
+    public static partial class IReactCompositionViewComponentInternalBuilderMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.Composition.Experimental.IReactCompositionViewComponentInternalBuilder.AbiToProjectionVftablePtr;
     }
@@ -20,6 +20,13 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     internal interface IReactCompositionViewComponentInternalBuilder : global::Microsoft.ReactNative.Composition.Experimental.IReactCompositionViewComponentInternalBuilder
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+
+        static unsafe IReactCompositionViewComponentInternalBuilder()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IReactCompositionViewComponentInternalBuilder), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetIVisualToMountChildrenIntoHandler_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SetIVisualToMountChildrenIntoHandler_0(IntPtr thisPtr, IntPtr impl)

@@ -11,7 +11,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
 #pragma warning disable CS0169, CS0649
     using global::WinRT.Interop;
 
-    public static class IRoundedRectangleVisualMethods
+    public static partial class IRoundedRectangleVisualMethods
     {
         public static IntPtr AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.Composition.Experimental.IRoundedRectangleVisual.AbiToProjectionVftablePtr;
     }

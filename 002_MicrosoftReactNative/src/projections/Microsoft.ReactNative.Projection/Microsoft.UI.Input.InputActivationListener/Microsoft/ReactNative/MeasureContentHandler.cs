@@ -21,7 +21,7 @@ namespace ABI.Microsoft.ReactNative
         {
             return managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, true) : null;
         }
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.MeasureContentHandler managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.MeasureContentHandler managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, IID, true);
 
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.MeasureContentHandler>.GetAbi(value);
 
@@ -34,7 +34,7 @@ namespace ABI.Microsoft.ReactNative
 
         public static IntPtr FromManaged(global::Microsoft.ReactNative.MeasureContentHandler managedDelegate) => CreateMarshaler2(managedDelegate).Detach();
 
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.MeasureContentHandler>.DisposeMarshaler(value);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.MeasureContentHandler>.DisposeMarshaler(value);
 
         public static void DisposeAbi(IntPtr abi) => MarshalInterfaceHelper<global::Microsoft.ReactNative.MeasureContentHandler>.DisposeAbi(abi);
 

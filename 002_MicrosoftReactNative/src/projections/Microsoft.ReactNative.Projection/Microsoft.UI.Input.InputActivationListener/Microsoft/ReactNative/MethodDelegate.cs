@@ -23,7 +23,7 @@ namespace ABI.Microsoft.ReactNative
         {
             return managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, true) : null;
         }
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.MethodDelegate managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.MethodDelegate managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, IID, true);
 
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.MethodDelegate>.GetAbi(value);
 
@@ -36,7 +36,7 @@ namespace ABI.Microsoft.ReactNative
 
         public static IntPtr FromManaged(global::Microsoft.ReactNative.MethodDelegate managedDelegate) => CreateMarshaler2(managedDelegate).Detach();
 
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.MethodDelegate>.DisposeMarshaler(value);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.MethodDelegate>.DisposeMarshaler(value);
 
         public static void DisposeAbi(IntPtr abi) => MarshalInterfaceHelper<global::Microsoft.ReactNative.MethodDelegate>.DisposeAbi(abi);
 
@@ -83,6 +83,12 @@ namespace ABI.Microsoft.ReactNative
             ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         }
 
+        static unsafe MethodDelegate()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.MethodDelegate), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_Invoke(IntPtr thisPtr, IntPtr inputReader, IntPtr outputWriter, IntPtr resolve, IntPtr reject)
         {

@@ -1,7 +1,7 @@
 namespace ABI.Microsoft.ReactNative
 {
-    using System;
-    using System.ComponentModel;
+    using global::System;
+    using global::System.ComponentModel;
     using global::Windows.Foundation;
     using global::Microsoft.ReactNative;
     using global::WinRT;
@@ -13,7 +13,7 @@ namespace ABI.Microsoft.ReactNative
     public struct MountChildComponentViewArgs
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.MountChildComponentViewArgs obj) => obj is not null ? MarshalInspectable<global::Microsoft.ReactNative.MountChildComponentViewArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, IMountChildComponentViewArgsMethods.IID, true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.MountChildComponentViewArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IMountChildComponentViewArgsMethods.IID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.MountChildComponentViewArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IMountChildComponentViewArgsMethods.IID, true);
 
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 

@@ -10,36 +10,36 @@ namespace ABI.Microsoft.ReactNative.Composition
     public static unsafe partial class ComponentIslandComponentViewInitializer
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer managedDelegate)
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer managedDelegate)
         {
-            return managedDelegate is null ? null : WinRT.MarshalDelegate.CreateMarshaler(
+            return managedDelegate is null ? null : global::WinRT.MarshalDelegate.CreateMarshaler(
                       managedDelegate,
                       IID,
                       true /* invoke objref */);
         }
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer managedDelegate)
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer managedDelegate)
         {
-            return WinRT.MarshalDelegate.CreateMarshaler2(
+            return global::WinRT.MarshalDelegate.CreateMarshaler2(
                       managedDelegate,
                       IID,
                       true /* invoke objref */);
         }
-        public static IntPtr GetAbi(WinRT.IObjectReference value) => WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.GetAbi(value);
-        public static global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer FromAbi(System.IntPtr nativeDelegate) => WinRT.MarshalDelegate.FromAbi<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>(nativeDelegate);
-        public static global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer CreateRcw(IntPtr ptr) => new(new NativeDelegateWrapper(WinRT.ComWrappersSupport.GetObjectReferenceForInterface<WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke);
+        public static IntPtr GetAbi(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.GetAbi(value);
+        public static global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer FromAbi(global::System.IntPtr nativeDelegate) => global::WinRT.MarshalDelegate.FromAbi<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>(nativeDelegate);
+        public static global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer CreateRcw(IntPtr ptr) => new(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, IID)).Invoke);
         public static IntPtr FromManaged(global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer managedDelegate) => CreateMarshaler2(managedDelegate).Detach();
-        public static void DisposeMarshaler(WinRT.IObjectReference value)
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value)
         {
-            WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.DisposeMarshaler(value);
+            global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.DisposeMarshaler(value);
         }
-        public static void DisposeAbi(IntPtr abi) => WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.DisposeAbi(abi);
-        public static unsafe WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.MarshalerArray CreateMarshalerArray(global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
-        public unsafe static (int length, IntPtr data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.GetAbiArray(box);
-        public unsafe static global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer[] FromAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.FromAbiArray(box, FromAbi);
-        public unsafe static void CopyAbiArray(global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer[] array, object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.CopyAbiArray(array, box, FromAbi);
-        public unsafe static (int length, IntPtr data) FromManagedArray(global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.FromManagedArray(array, (o) => FromManaged(o));
-        public unsafe static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.DisposeMarshalerArray(array);
-        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        public static void DisposeAbi(IntPtr abi) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.DisposeAbi(abi);
+        public static unsafe global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.MarshalerArray CreateMarshalerArray(global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public unsafe static (int length, IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.GetAbiArray(box);
+        public unsafe static global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.FromAbiArray(box, FromAbi);
+        public unsafe static void CopyAbiArray(global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.CopyAbiArray(array, box, FromAbi);
+        public unsafe static (int length, IntPtr data) FromManagedArray(global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.FromManagedArray(array, (o) => FromManaged(o));
+        public unsafe static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.Composition.ComponentIslandComponentViewInitializer>.DisposeMarshalerArray(array);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_Invoke(IntPtr thisPtr, IntPtr view)
         {
@@ -55,35 +55,35 @@ namespace ABI.Microsoft.ReactNative.Composition
             }
             return 0;
         }
-        private sealed partial class NativeDelegateWrapper : WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable
+        private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
-            private readonly WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> _nativeDelegate;
-            public NativeDelegateWrapper(WinRT.ObjectReference<WinRT.Interop.IUnknownVftbl> nativeDelegate)
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
             {
                 _nativeDelegate = nativeDelegate;
             }
-            WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _nativeDelegate;
-            bool WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
-            private volatile System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> _queryInterfaceCache;
-            private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> MakeQueryInterfaceCache()
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _nativeDelegate;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
             {
-                System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+                global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
                 return _queryInterfaceCache;
             }
-            System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, WinRT.IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache
             {
                 get
                 {
                     return _queryInterfaceCache ?? MakeQueryInterfaceCache();
                 }
             }
-            private volatile System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> _additionalTypeData;
-            private System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+            private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
             {
-                System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object>(), null);
+                global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
                 return _additionalTypeData;
             }
-            System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData
             {
                 get
                 {

@@ -2,7 +2,7 @@
 #nullable enable
 
 namespace ABI.Microsoft.ReactNative.Composition.Experimental {
-    public static class IActivityVisualMethods
+    public static partial class IActivityVisualMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.Composition.Experimental.IActivityVisual.AbiToProjectionVftablePtr;
     }

@@ -2,7 +2,7 @@
 #nullable enable
 
 namespace ABI.Microsoft.ReactNative.Composition.Input {
-    public static class RoutedEventArgsMethods
+    public static partial class RoutedEventArgsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.Composition.Input.RoutedEventArgs.AbiToProjectionVftablePtr;
     }
@@ -12,6 +12,12 @@ namespace ABI.Microsoft.ReactNative.Composition.Input {
     internal interface RoutedEventArgs : global::Microsoft.ReactNative.Composition.Input.RoutedEventArgs
     {
         public static readonly unsafe nint AbiToProjectionVftablePtr;
+        static unsafe RoutedEventArgs()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(RoutedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_OriginalSource_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_OriginalSource_0(nint thisPtr, int* value)
         {

@@ -124,6 +124,12 @@ namespace ABI.Microsoft.ReactNative
         public static unsafe void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.ReactNotificationHandler>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.ReactNotificationHandler>.DisposeMarshalerArray(array);
         public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
 
+        static unsafe ReactNotificationHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.ReactNotificationHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void*, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = [typeof(global::System.Runtime.CompilerServices.CallConvStdcall)])]
         private static int Do_Abi_Invoke(void* thisPtr, void* sender, void* args)
         {
@@ -166,7 +172,7 @@ namespace ABI.Microsoft.ReactNative
 }
 namespace ABI.Microsoft.ReactNative
 {
-    using System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices;
 
     internal sealed class ReactNotificationHandlerWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::Microsoft.ReactNative.ReactNotificationHandler>
     {
@@ -338,7 +344,7 @@ namespace ABI.Microsoft.ReactNative
 }
 namespace ABI.Microsoft.ReactNative
 {
-    using System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices;
 
     internal sealed class ReactViewComponentProviderWinRTTypeDetails : global::WinRT.DelegateTypeDetails<global::Microsoft.ReactNative.ReactViewComponentProvider>
     {

@@ -1,0 +1,47 @@
+// Enums of the core API; they cross the ABI as int32. Members are the ones their callers name.
+namespace Microsoft.ReactNative
+{
+    [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.JSValueType>))]
+    public enum JSValueType
+    {
+        Null,
+        Object,
+        Array,
+        String,
+        Boolean,
+        Int64,
+        Double,
+    }
+    [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.LoadingState>))]
+    public enum LoadingState
+    {
+        Loading,
+        Loaded,
+    }
+    [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.MethodReturnType>))]
+    public enum MethodReturnType
+    {
+        Void,
+        Callback,
+        TwoCallbacks,
+        Promise,
+    }
+    [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.LogLevel>))]
+    public enum LogLevel
+    {
+    }
+    [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.JSIEngine>))]
+    public enum JSIEngine
+    {
+    }
+    [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.RedBoxErrorType>))]
+    public enum RedBoxErrorType
+    {
+    }
+}

@@ -1,0 +1,63 @@
+// Stand-in for the Windows App SDK's Microsoft.UI.Composition, Microsoft.UI.Content,
+// Microsoft.UI.Input and Microsoft.UI.Windowing types named by the projection; written from its callers.
+
+namespace Microsoft.UI.Composition
+{
+    public class Compositor
+    {
+    }
+
+    public class Visual
+    {
+    }
+
+    public class CompositionBrush
+    {
+    }
+
+    public class DropShadow
+    {
+    }
+
+    public interface ICompositionSurface
+    {
+    }
+}
+
+namespace Microsoft.UI.Content
+{
+    public class ContentIsland
+    {
+    }
+}
+
+namespace Microsoft.UI.Input
+{
+    public class PointerPoint
+    {
+    }
+
+    // Returned by value across the ABI (KeyRoutedEventArgs / CharacterReceivedRoutedEventArgs KeyStatus).
+    public struct PhysicalKeyStatus
+    {
+        public uint RepeatCount;
+        public uint ScanCode;
+        public bool IsExtendedKey;
+        public bool IsMenuKeyDown;
+        public bool WasKeyDown;
+        public bool IsKeyReleased;
+    }
+
+    // Returned through a pointer across the ABI (KeyboardSource's Do_Abi_GetKeyState_0).
+    [global::System.Flags]
+    public enum VirtualKeyStates : uint
+    {
+    }
+}
+
+namespace Microsoft.UI.Windowing
+{
+    public class AppWindow
+    {
+    }
+}
