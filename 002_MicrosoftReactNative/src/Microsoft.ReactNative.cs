@@ -462,7 +462,7 @@ namespace ABI.Microsoft.ReactNative
             var __this = _thisObj;
             return _Tick_TokenTables.GetValue(__this, (key) =>
             {
-                return new global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>(_obj, global::ABI.Windows.Foundation.EventHandler<object>.Abi_Invoke_0);
+                return new global::ABI.WinRT.Interop.EventSource<global::System.EventHandler<object>>(_obj, 10);
             });
         }
         public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.ITimer.AbiToProjectionVftablePtr;

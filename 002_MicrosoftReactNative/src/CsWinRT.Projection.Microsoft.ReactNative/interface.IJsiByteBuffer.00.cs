@@ -14,6 +14,13 @@ namespace ABI.Microsoft.ReactNative
     internal interface IJsiByteBuffer : global::Microsoft.ReactNative.IJsiByteBuffer
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IJsiByteBuffer()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.IJsiByteBuffer), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, uint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Size_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetData_1;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Size_0(nint thisPtr, uint* value)

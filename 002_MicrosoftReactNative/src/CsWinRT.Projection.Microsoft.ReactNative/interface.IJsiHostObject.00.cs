@@ -14,6 +14,46 @@ namespace ABI.Microsoft.ReactNative
     internal interface IJsiHostObject : global::Microsoft.ReactNative.IJsiHostObject
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IJsiHostObject()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.IJsiHostObject), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::Microsoft.ReactNative.JsiPropertyIdRef, global::Microsoft.ReactNative.JsiValueRef*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetProperty_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::Microsoft.ReactNative.JsiPropertyIdRef, global::Microsoft.ReactNative.JsiValueRef, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetProperty_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetPropertyIds_2;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetProperty_0(nint thisPtr, nint runtime, global::Microsoft.ReactNative.JsiPropertyIdRef propertyId, global::Microsoft.ReactNative.JsiValueRef* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                *__return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IJsiHostObject>(thisPtr).GetProperty(global::ABI.Microsoft.ReactNative.JsiRuntime.FromAbi(runtime), propertyId);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetPropertyIds_2(nint thisPtr, nint runtime, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                *__return_value__ = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::Microsoft.ReactNative.JsiPropertyIdRef>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IJsiHostObject>(thisPtr).GetPropertyIds(global::ABI.Microsoft.ReactNative.JsiRuntime.FromAbi(runtime)));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_SetProperty_1(nint thisPtr, nint runtime, global::Microsoft.ReactNative.JsiPropertyIdRef propertyId, global::Microsoft.ReactNative.JsiValueRef value)

@@ -1,6 +1,6 @@
 namespace ABI.Microsoft.ReactNative;
 
-public static class IJsiByteBufferMethods
+public static partial class IJsiByteBufferMethods
 {
     public static nint AbiToProjectionVftablePtr => IJsiByteBuffer.AbiToProjectionVftablePtr;
 }

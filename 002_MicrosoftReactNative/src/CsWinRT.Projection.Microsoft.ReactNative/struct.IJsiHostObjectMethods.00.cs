@@ -1,6 +1,6 @@
 namespace ABI.Microsoft.ReactNative;
 
-public static class IJsiHostObjectMethods
+public static partial class IJsiHostObjectMethods
 {
     public static nint AbiToProjectionVftablePtr => IJsiHostObject.AbiToProjectionVftablePtr;
 }

@@ -7,6 +7,28 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactViewComponentBuilder : global::Microsoft.ReactNative.IReactViewComponentBuilder
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe IReactViewComponentBuilder()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.IReactViewComponentBuilder), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 17);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetCreateProps_0;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetCreateShadowNode_1;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_SetShadowNodeCloner_2;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_SetInitialStateDataFactory_3;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_SetMeasureContentHandler_4;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_SetLayoutHandler_5;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_SetComponentViewInitializer_6;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_SetCustomCommandHandler_7;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_SetFinalizeUpdateHandler_8;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_SetUpdatePropsHandler_9;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_SetUpdateStateHandler_10;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_SetUpdateEventEmitterHandler_11;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_SetMountChildComponentViewHandler_12;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_SetUnmountChildComponentViewHandler_13;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_SetCreateAutomationPeerHandler_14;
+            ((delegate* unmanaged[Stdcall]<void*, byte*, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_get_XamlSupport_15;
+            ((delegate* unmanaged[Stdcall]<void*, byte, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_put_XamlSupport_16;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         unsafe private static int Do_Abi_SetCreateProps_0(void* thisPtr, void* impl)

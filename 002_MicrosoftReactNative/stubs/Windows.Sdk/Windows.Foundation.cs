@@ -10,21 +10,29 @@ namespace Windows.Foundation
         public float Y;
     }
 
-    // Passed by value across the ABI (signature struct(Windows.Foundation.Size;f4;f4)).
+#pragma warning disable 0660, 0661 // == is what the projection's structs call; Equals/GetHashCode stay ValueType's
+    // Passed by value across the ABI (signature struct(Windows.Foundation.Size;f4;f4)); compared by LayoutConstraints.
     public struct Size
     {
         public float Width;
         public float Height;
+
+        public static bool operator ==(Size x, Size y) => x.Width == y.Width && x.Height == y.Height;
+        public static bool operator !=(Size x, Size y) => !(x == y);
     }
 
-    // Passed by value across the ABI (signature struct(Windows.Foundation.Rect;f4;f4;f4;f4)).
+    // Passed by value across the ABI (signature struct(Windows.Foundation.Rect;f4;f4;f4;f4)); compared by LayoutMetrics.
     public struct Rect
     {
         public float X;
         public float Y;
         public float Width;
         public float Height;
+
+        public static bool operator ==(Rect x, Rect y) => x.X == y.X && x.Y == y.Y && x.Width == y.Width && x.Height == y.Height;
+        public static bool operator !=(Rect x, Rect y) => !(x == y);
     }
+#pragma warning restore 0660, 0661
 
     // Passed by value to AsyncOperationCompletedHandler's Do_Abi_Invoke.
     public enum AsyncStatus : int
@@ -35,8 +43,73 @@ namespace Windows.Foundation
     {
     }
 
+    // The projection's GenericTypeInstantiations call it through put_Completed (slot 6), get_Completed (7), GetResults (8).
     public interface IAsyncOperation<TResult>
     {
+        AsyncOperationCompletedHandler<TResult> Completed { get; set; }
+        TResult GetResults();
+    }
+
+    // Its Do_Abi_Invoke receives (asyncInfo, asyncStatus).
+    public delegate void AsyncOperationCompletedHandler<TResult>(IAsyncOperation<TResult> asyncInfo, AsyncStatus asyncStatus);
+}
+
+namespace ABI.Windows.Foundation
+{
+    // Per-instantiation half of IAsyncOperation`1: the projection's GenericTypeInstantiations register
+    // its vtable calls (put_Completed, get_Completed, GetResults) here.
+    public static unsafe class IAsyncOperationMethods<TResult, TAbi>
+    {
+        private static delegate*<global::WinRT.IObjectReference, global::Windows.Foundation.AsyncOperationCompletedHandler<TResult>, void> s_putCompleted;
+        private static delegate*<global::WinRT.IObjectReference, global::Windows.Foundation.AsyncOperationCompletedHandler<TResult>> s_getCompleted;
+        private static delegate*<global::WinRT.IObjectReference, TResult> s_getResults;
+
+        public static bool InitRcwHelper(
+            delegate*<global::WinRT.IObjectReference, global::Windows.Foundation.AsyncOperationCompletedHandler<TResult>, void> putCompleted,
+            delegate*<global::WinRT.IObjectReference, global::Windows.Foundation.AsyncOperationCompletedHandler<TResult>> getCompleted,
+            delegate*<global::WinRT.IObjectReference, TResult> getResults)
+        {
+            s_putCompleted = putCompleted;
+            s_getCompleted = getCompleted;
+            s_getResults = getResults;
+            return true;
+        }
+
+        public static void put_Completed(global::WinRT.IObjectReference obj, global::Windows.Foundation.AsyncOperationCompletedHandler<TResult> handler)
+        {
+            if (s_putCompleted == null) throw NotInitialized();
+            s_putCompleted(obj, handler);
+        }
+
+        public static global::Windows.Foundation.AsyncOperationCompletedHandler<TResult> get_Completed(global::WinRT.IObjectReference obj)
+            => s_getCompleted != null ? s_getCompleted(obj) : throw NotInitialized();
+
+        public static TResult GetResults(global::WinRT.IObjectReference obj)
+            => s_getResults != null ? s_getResults(obj) : throw NotInitialized();
+
+        private static global::System.InvalidOperationException NotInitialized()
+            => new global::System.InvalidOperationException($"IAsyncOperation<{typeof(TResult)}> is not initialized.");
+    }
+
+    // Per-instantiation half of AsyncOperationCompletedHandler`1: the projection's GenericTypeInstantiations give
+    // its Do_Abi_Invoke (slot 3 of the CCW vtable) and call Abi_Invoke from it.
+    public static unsafe class AsyncOperationCompletedHandlerMethods<TResult, TAbi>
+    {
+        // IUnknown + Invoke(asyncInfo, asyncStatus): the vtable of this instantiation's CCWs, once InitCcw has run.
+        public static global::System.IntPtr AbiToProjectionVftablePtr { get; private set; }
+
+        public static bool InitCcw(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.AsyncStatus, int> invoke)
+        {
+            global::System.IntPtr p = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(AsyncOperationCompletedHandlerMethods<TResult, TAbi>), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
+            *(global::WinRT.Interop.IUnknownVftbl*)p = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.AsyncStatus, int>*)p)[3] = invoke;
+            AbiToProjectionVftablePtr = p;
+            return true;
+        }
+
+        // Runs the managed handler behind the CCW thisPtr.
+        public static void Abi_Invoke(global::System.IntPtr thisPtr, global::Windows.Foundation.IAsyncOperation<TResult> asyncInfo, global::Windows.Foundation.AsyncStatus asyncStatus)
+            => global::WinRT.ComWrappersSupport.FindObject<global::Windows.Foundation.AsyncOperationCompletedHandler<TResult>>(thisPtr).Invoke(asyncInfo, asyncStatus);
     }
 }
 

@@ -18,6 +18,12 @@ namespace ABI.Microsoft.ReactNative
     public static unsafe partial class HandleCommandDelegate
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe HandleCommandDelegate()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.HandleCommandDelegate), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.HandleCommandDelegate managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Microsoft.ReactNative.HandleCommandDelegate.IID) : null;
 
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.HandleCommandDelegate managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Microsoft.ReactNative.HandleCommandDelegate.IID);
@@ -61,7 +67,7 @@ namespace ABI.Microsoft.ReactNative
             return 0;
         }
 
-        private sealed class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+        private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
             private readonly ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
             private volatile global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> _queryInterfaceCache = null;
@@ -110,7 +116,7 @@ namespace ABI.Microsoft.ReactNative
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices.WindowsRuntime;
 
-    public static unsafe class IComponentPropsMethods
+    public static unsafe partial class IComponentPropsMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.IComponentProps.AbiToProjectionVftablePtr;
     }
@@ -120,6 +126,12 @@ namespace ABI.Microsoft.ReactNative
     internal interface IComponentProps : global::Microsoft.ReactNative.IComponentProps
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IComponentProps()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.IComponentProps), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, uint, nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SetProp_0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_SetProp_0(nint thisPtr, uint hash, nint propName, nint value)
@@ -151,7 +163,7 @@ namespace ABI.Microsoft.ReactNative
     using global::System.Runtime.CompilerServices;
     using global::System.Runtime.InteropServices.WindowsRuntime;
 
-    public static unsafe class IComponentStateMethods
+    public static unsafe partial class IComponentStateMethods
     {
         public static nint AbiToProjectionVftablePtr => global::ABI.Microsoft.ReactNative.IComponentState.AbiToProjectionVftablePtr;
     }
@@ -161,6 +173,30 @@ namespace ABI.Microsoft.ReactNative
     internal interface IComponentState : global::Microsoft.ReactNative.IComponentState
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IComponentState()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.IComponentState), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Data_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_UpdateState_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_UpdateStateWithMutation_2;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Data_0(nint thisPtr, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                *__return_value__ = global::WinRT.MarshalInspectable<object>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.IComponentState>(thisPtr).Data);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_UpdateState_1(nint thisPtr, nint data)

@@ -18,7 +18,7 @@ namespace ABI.Microsoft.ReactNative
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceCreatedEventArgs>>> _InstanceCreated => _InstanceCreated_ ?? MakeInstanceCreatedTable();
         internal static EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceCreatedEventArgs>> Get_InstanceCreated2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
-            return _InstanceCreated.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceCreatedEventArgs>>(_obj, new global::System.Guid(25401333u, 45646, 21490u, new byte[] { 129, 108, 106, 66, 98, 210, 33, 130 })));
+            return _InstanceCreated.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceCreatedEventArgs>>(_obj, 25));
         }
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceDestroyedEventArgs>>>? _InstanceDestroyed_;
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceDestroyedEventArgs>>> MakeInstanceDestroyedTable()
@@ -30,7 +30,7 @@ namespace ABI.Microsoft.ReactNative
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceDestroyedEventArgs>>> _InstanceDestroyed => _InstanceDestroyed_ ?? MakeInstanceDestroyedTable();
         internal static EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceDestroyedEventArgs>> Get_InstanceDestroyed2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
-            return _InstanceDestroyed.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceDestroyedEventArgs>>(_obj, new global::System.Guid(3131673903u, 53835, 22998u, new byte[] { 181, 168, 175, 221, 161, 121, 175, 240 })));
+            return _InstanceDestroyed.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceDestroyedEventArgs>>(_obj, 27));
         }
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceLoadedEventArgs>>>? _InstanceLoaded_;
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceLoadedEventArgs>>> MakeInstanceLoadedTable()
@@ -42,7 +42,7 @@ namespace ABI.Microsoft.ReactNative
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceLoadedEventArgs>>> _InstanceLoaded => _InstanceLoaded_ ?? MakeInstanceLoadedTable();
         internal static EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceLoadedEventArgs>> Get_InstanceLoaded2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
-            return _InstanceLoaded.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceLoadedEventArgs>>(_obj, new global::System.Guid(1039907772u, 63336, 21735u, new byte[] { 172, 47, 210, 184, 98, 50, 222, 148 })));
+            return _InstanceLoaded.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceLoadedEventArgs>>(_obj, 29));
         }
     }
 }

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 namespace ABI.Microsoft.ReactNative
 {
 #nullable enable
-    internal static class IReactNativeIslandMethods
+    internal static partial class IReactNativeIslandMethods
     {
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, ABI.WinRT.Interop.EventSource<global::System.EventHandler<global::Microsoft.ReactNative.RootViewSizeChangedEventArgs>>>? _SizeChanged_;
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.RootViewSizeChangedEventArgs>>> MakeSizeChangedTable()
@@ -18,7 +18,7 @@ namespace ABI.Microsoft.ReactNative
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.RootViewSizeChangedEventArgs>>> _SizeChanged => _SizeChanged_ ?? MakeSizeChangedTable();
         internal static EventSource<global::System.EventHandler<global::Microsoft.ReactNative.RootViewSizeChangedEventArgs>> Get_SizeChanged2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
-            return _SizeChanged.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.RootViewSizeChangedEventArgs>>(_obj, new global::System.Guid(3190925616u, 22910, 22148u, new byte[] { 169, 3, 90, 185, 240, 207, 57, 4 })));
+            return _SizeChanged.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.RootViewSizeChangedEventArgs>>(_obj, 11));
         }
     }
 }

@@ -11,6 +11,12 @@ namespace ABI.Microsoft.ReactNative
     public static partial class JsiByteArrayUser
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe JsiByteArrayUser()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.JsiByteArrayUser), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<IntPtr, int, IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
 
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.JsiByteArrayUser managedDelegate) =>
             managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Microsoft.ReactNative.JsiByteArrayUser.IID, true) : null;

@@ -8,6 +8,12 @@ namespace ABI.Microsoft.ReactNative
     public static partial class CallFunc
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe CallFunc()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.CallFunc), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.CallFunc managedDelegate) => (managedDelegate is not null) ? global::WinRT.MarshalDelegate.CreateMarshaler((global::System.Delegate)managedDelegate, global::ABI.Microsoft.ReactNative.CallFunc.IID, isAggregating: true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.CallFunc managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2((global::System.Delegate)managedDelegate, global::ABI.Microsoft.ReactNative.CallFunc.IID, isAggregating: true);
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.CallFunc>.GetAbi(value);
@@ -177,6 +183,12 @@ namespace ABI.Microsoft.ReactNative
     public static partial class ComponentViewInitializer
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe ComponentViewInitializer()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.ComponentViewInitializer), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.ComponentViewInitializer managedDelegate) => (managedDelegate is not null) ? global::WinRT.MarshalDelegate.CreateMarshaler((global::System.Delegate)managedDelegate, global::ABI.Microsoft.ReactNative.ComponentViewInitializer.IID, isAggregating: true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.ComponentViewInitializer managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2((global::System.Delegate)managedDelegate, global::ABI.Microsoft.ReactNative.ComponentViewInitializer.IID, isAggregating: true);
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.ComponentViewInitializer>.GetAbi(value);

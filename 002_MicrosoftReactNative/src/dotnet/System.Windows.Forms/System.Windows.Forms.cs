@@ -55,7 +55,7 @@ namespace ABI.Microsoft.ReactNative
             IReactPackageBuilderMethods.AddTurboModule(_obj, moduleName, moduleProvider);
         }
     }
-    public static class IReactPackageBuilderFabricMethods
+    public static partial class IReactPackageBuilderFabricMethods
     {
         public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactPackageBuilderFabric.AbiToProjectionVftablePtr; }
     }
@@ -64,6 +64,13 @@ namespace ABI.Microsoft.ReactNative
     internal interface IReactPackageBuilderFabric : global::Microsoft.ReactNative.IReactPackageBuilderFabric
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IReactPackageBuilderFabric()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.IReactPackageBuilderFabric), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_AddViewComponent_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_AddUriImageProvider_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_AddViewComponent_0(nint thisPtr, nint componentName, nint componentProvider)
@@ -720,7 +727,7 @@ namespace ABI.Microsoft.ReactNative
             return 0;
         }
     }
-    public static class IReactViewComponentBuilderMethods
+    public static partial class IReactViewComponentBuilderMethods
     {
         public static nint AbiToProjectionVftablePtr { get => global::ABI.Microsoft.ReactNative.IReactViewComponentBuilder.AbiToProjectionVftablePtr; }
     }

@@ -49,6 +49,12 @@ namespace ABI.Microsoft.ReactNative
         }
 
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe UpdateFinalizerDelegate()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.UpdateFinalizerDelegate), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, global::Microsoft.ReactNative.ComponentViewUpdateMask, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
             private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;

@@ -21,6 +21,12 @@ namespace ABI.Microsoft.ReactNative
     public static partial class LayoutHandler
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe LayoutHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.LayoutHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.LayoutHandler managedDelegate) => managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.LayoutHandler managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, IID, true);
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => MarshalInterfaceHelper<global::Microsoft.ReactNative.LayoutHandler>.GetAbi(value);

@@ -45,6 +45,12 @@ namespace ABI.Microsoft.ReactNative
         }
 
         public unsafe static readonly nint AbiToProjectionVftablePtr;
+        static unsafe EmitEventSetterDelegate()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.EmitEventSetterDelegate), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
 
         public static nint FromManaged(global::Microsoft.ReactNative.EmitEventSetterDelegate managedDelegate)
         {

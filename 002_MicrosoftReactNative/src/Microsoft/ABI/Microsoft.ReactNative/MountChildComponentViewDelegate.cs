@@ -9,6 +9,12 @@ namespace ABI.Microsoft.ReactNative
     public static partial class MountChildComponentViewDelegate
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe MountChildComponentViewDelegate()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.MountChildComponentViewDelegate), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.MountChildComponentViewDelegate managedDelegate) => managedDelegate is null ? null : global::WinRT.MarshalDelegate.CreateMarshaler((object)managedDelegate, global::ABI.Microsoft.ReactNative.MountChildComponentViewDelegate.IID, true);
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.MountChildComponentViewDelegate managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2((object)managedDelegate, global::ABI.Microsoft.ReactNative.MountChildComponentViewDelegate.IID, true);
         public static unsafe global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.MountChildComponentViewDelegate>.GetAbi(value);

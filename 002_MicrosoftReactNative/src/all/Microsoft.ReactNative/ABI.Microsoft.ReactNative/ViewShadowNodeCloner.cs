@@ -44,6 +44,12 @@ namespace ABI.Microsoft.ReactNative
             ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         }
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe ViewShadowNodeCloner()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.ViewShadowNodeCloner), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
 
         public static IObjectReference CreateMarshaler(global::Microsoft.ReactNative.ViewShadowNodeCloner managedDelegate) => managedDelegate is not null ? MarshalDelegate.CreateMarshaler(managedDelegate, IID, true) : null;
         public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.ViewShadowNodeCloner managedDelegate) => MarshalDelegate.CreateMarshaler2(managedDelegate, IID, true);

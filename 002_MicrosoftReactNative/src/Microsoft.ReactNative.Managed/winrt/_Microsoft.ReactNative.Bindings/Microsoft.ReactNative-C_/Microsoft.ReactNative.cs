@@ -93,6 +93,12 @@ namespace ABI.Microsoft.ReactNative
     public static partial class JsiInitializerDelegate
     {
         public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+        static unsafe JsiInitializerDelegate()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.JsiInitializerDelegate), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
 
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.JsiInitializerDelegate managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, IID) : null;
 

@@ -496,6 +496,65 @@ namespace WinRT.GenericTypeInstantiations
             return Windows_Foundation_Collections_IIterable_1_Microsoft_ReactNative_JsiPropertyIdRef.EnsureInitialized() && Windows_Foundation_Collections_IIterator_1_Microsoft_ReactNative_JsiPropertyIdRef.EnsureInitialized();
         }
     }
+    internal static partial class Windows_Foundation_IAsyncOperation_1_Microsoft_ReactNative_Composition_ImageResponse
+    {
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::Microsoft.ReactNative.Composition.ImageResponse> handler)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                _ = Windows_Foundation_AsyncOperationCompletedHandler_1_Microsoft_ReactNative_Composition_ImageResponse.EnsureInitialized();
+                __handler = global::WinRT.MarshalDelegate.CreateMarshaler2(handler, global::WinRT.GuidGenerator.GetIID(typeof(global::Windows.Foundation.AsyncOperationCompletedHandler<global::Microsoft.ReactNative.Composition.ImageResponse>)));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __handler.GetAbi()));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                __handler.Dispose();
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::Microsoft.ReactNative.Composition.ImageResponse> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalDelegate.FromAbi<global::Windows.Foundation.AsyncOperationCompletedHandler<global::Microsoft.ReactNative.Composition.ImageResponse>>(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::Microsoft.ReactNative.Composition.ImageResponse GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Microsoft.ReactNative.Composition.ImageResponse.FromAbi(__retval);
+            }
+            finally
+            {
+                global::ABI.Microsoft.ReactNative.Composition.ImageResponse.DisposeAbi(__retval);
+            }
+        }
+    }
+
+    internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Microsoft_ReactNative_Composition_ImageResponse
+    {
+        private static unsafe bool Init()
+        {
+            return global::ABI.Windows.Foundation.AsyncOperationCompletedHandlerMethods<global::Microsoft.ReactNative.Composition.ImageResponse, global::System.IntPtr>.InitCcw(&Do_Abi_Invoke);
+        }
+    }
 }
 #pragma warning restore 0169
 #pragma warning restore 0649

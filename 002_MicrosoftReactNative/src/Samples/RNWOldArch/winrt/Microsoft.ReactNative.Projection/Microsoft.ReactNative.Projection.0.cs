@@ -31,6 +31,12 @@ namespace ABI.Microsoft.ReactNative
     public static partial class UnmountChildComponentViewDelegate
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe UnmountChildComponentViewDelegate()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.UnmountChildComponentViewDelegate), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void*, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.UnmountChildComponentViewDelegate managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Microsoft.ReactNative.UnmountChildComponentViewDelegate.IID) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.UnmountChildComponentViewDelegate managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Microsoft.ReactNative.UnmountChildComponentViewDelegate.IID);
         public static unsafe nint GetAbi(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.UnmountChildComponentViewDelegate>.GetAbi(value);
@@ -92,6 +98,12 @@ namespace ABI.Microsoft.ReactNative
     public static partial class UpdateEventEmitterDelegate
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe UpdateEventEmitterDelegate()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.UpdateEventEmitterDelegate), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<void*, void*, void*, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.UpdateEventEmitterDelegate managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Microsoft.ReactNative.UpdateEventEmitterDelegate.IID) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.UpdateEventEmitterDelegate managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Microsoft.ReactNative.UpdateEventEmitterDelegate.IID);
         public static unsafe nint GetAbi(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.ReactNative.UpdateEventEmitterDelegate>.GetAbi(value);

@@ -198,6 +198,12 @@ namespace ABI.Microsoft.ReactNative
         /// The pointer to the delegate vtable.
         /// </summary>
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe ReactViewComponentProvider()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.ReactViewComponentProvider), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(nint));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<void*, void*, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
 
         /// <summary>
         /// Creates a <see cref="global::WinRT.IObjectReference"/> instance for the specified value.
