@@ -1,5 +1,6 @@
 // Stand-in for the Windows SDK's Windows.Foundation, Windows.Foundation.Metadata and
-// Windows.Foundation.Collections types named by the projection; written from its callers.
+// Windows.Foundation.Collections types named by the projection, and the ABI.Windows.Foundation
+// helpers its generic instantiations of them call; written from its callers.
 
 namespace Windows.Foundation
 {

@@ -140,6 +140,7 @@ namespace Microsoft.Todos.SystemTrayExtension
             }
 
             var openApp = new MenuItem(openButtonText, OpenApp);
+            var openConfig = new MenuItem("Config", OpenConfig);
             var closeApp = new MenuItem(quitButtonText, CloseApp);
 
             openApp.DefaultItem = true;
@@ -148,7 +149,7 @@ namespace Microsoft.Todos.SystemTrayExtension
             {
                 Icon = Properties.Resources.ToDoTrayDefault,
                 Visible = true,
-                ContextMenu = new ContextMenu(new MenuItem[] { openApp, closeApp }),
+                ContextMenu = new ContextMenu(new MenuItem[] { openApp, openConfig, closeApp }),
                 Text = "Sample To Do"
             };
 
@@ -159,10 +160,10 @@ namespace Microsoft.Todos.SystemTrayExtension
 
         private async void Icon_Click(object sender, EventArgs e)
         {
-            var me = (MouseEventArgs)e;
+            var me = e as MouseEventArgs; // Mono raises a left click with plain EventArgs
             var message = new ValueSet();
 
-            if (me.Button == MouseButtons.Right)
+            if (me != null && me.Button == MouseButtons.Right)
             {
                 message.Add("telemetry", "right-click");
                 await SendTelemetry(message);
@@ -278,6 +279,17 @@ namespace Microsoft.Todos.SystemTrayExtension
                 _notifyIcon.Visible = false;
                 _notifyIcon.Dispose();
                 _notifyIcon = null;
+            }
+        }
+
+        private void UnregisterConnection()
+        {
+            if (_connection != null)
+            {
+                _connection.ServiceClosed -= Connection_ServiceClosed;
+                _connection.RequestReceived -= Connection_RequestReceived;
+                _connection.Dispose();
+                _connection = null;
             }
         }
     }
