@@ -1,6 +1,6 @@
 using System;
-using System.Linq;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
@@ -88,15 +88,6 @@ public class TrayTests : IDisposable
     }
 
     [Fact]
-    public void RightClick_SendsTelemetry()
-    {
-        Start();
-        _tray.ClickIcon(MouseButtons.Right);
-        Saw("telemetry: right-click");
-        Assert.DoesNotContain("activated", Output);
-    }
-
-    [Fact]
     public void Quit_ExitsToDoAndTray()
     {
         Start();
@@ -117,7 +108,7 @@ public class TrayTests : IDisposable
     }
 
     [Fact]
-    public void ToDoGoesAway_NextMessageOpensNewConnection()
+    public void ToDoGoesAway_NextRightClickOpensNewConnection()
     {
         Start();
         Saw("connection established");
@@ -126,6 +117,7 @@ public class TrayTests : IDisposable
         _todo = new ToDoApp(_log);
         _tray.ClickIcon(MouseButtons.Right);
         Saw("telemetry: right-click");
+        Assert.DoesNotContain("activated", Output);
     }
 
     [Fact]

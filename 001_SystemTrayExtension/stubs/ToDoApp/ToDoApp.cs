@@ -96,14 +96,14 @@ namespace Microsoft.Todos.StandIn
 
         private void Serve(LoopbackLink link)
         {
-            var hello = (link.Reader.ReadLine() ?? "").Split(' ').Select(Uri.UnescapeDataString).ToArray();
-            if (hello[0] == "launch" && hello[1].StartsWith("ms-to-do:"))
+            var request = link.ReadRequest();
+            if (request.Length == 2 && request[0] == "launch" && request[1].StartsWith("ms-to-do:"))
             {
-                _output.WriteLine("activated: " + hello[1]);
-                link.Writer.WriteLine("ok");
-                link.Client.Close();
+                _output.WriteLine("activated: " + request[1]);
+                link.Answer(true);
+                link.Close();
             }
-            else if (hello[0] == "connect" && hello[1] == Package.Current.Id.FamilyName && hello[2] == "ToDoSystemTrayExtensionService")
+            else if (request.Length == 3 && request[0] == "connect" && request[1] == Package.Current.Id.FamilyName && request[2] == "ToDoSystemTrayExtensionService")
             {
                 // Hooked before the "ok", after which the tray may send.
                 var tray = new AppServiceConnection(link);
@@ -113,12 +113,12 @@ namespace Microsoft.Todos.StandIn
                 {
                     _trays.Add(tray);
                 }
-                link.Writer.WriteLine("ok");
+                link.Answer(true);
             }
             else
             {
-                link.Writer.WriteLine("no");
-                link.Client.Close();
+                link.Answer(false);
+                link.Close();
             }
         }
 

@@ -1,6 +1,6 @@
 // Stands in for Windows.ApplicationModel.AppService (Windows SDK): AppServiceConnection, its statuses and event args.
 // A connection is a loopback link (see LoopbackLink.cs) to the app service that PackageFamilyName and AppServiceName name.
-// Lines on it: "req ID VALUESET" asks, "res ID VALUESET" answers. Events are raised on the creator's SynchronizationContext, if any.
+// Its messages: kind "req" asks, kind "res" answers the "req" of the same ID. Events are raised on the creator's SynchronizationContext, if any.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -48,7 +48,7 @@ namespace Windows.ApplicationModel.AppService
 
         private async Task<AppServiceConnectionStatus> Open()
         {
-            var opened = await LoopbackLink.OpenAsync("connect " + Uri.EscapeDataString(PackageFamilyName) + " " + Uri.EscapeDataString(AppServiceName)).ConfigureAwait(false);
+            var opened = await LoopbackLink.OpenAsync("connect", PackageFamilyName, AppServiceName).ConfigureAwait(false);
             if (opened.Item2 == null)
             {
                 return opened.Item1 == null ? AppServiceConnectionStatus.AppUnavailable : AppServiceConnectionStatus.AppServiceUnavailable;
@@ -68,7 +68,7 @@ namespace Windows.ApplicationModel.AppService
             lock (_pending)
             {
                 _pending[++_lastId] = answer;
-                if (!Send("req " + _lastId + " " + message.ToLine()))
+                if (!Send("req", _lastId.ToString(), message))
                 {
                     _pending.Remove(_lastId);
                     answer.SetResult(null);
@@ -83,7 +83,7 @@ namespace Windows.ApplicationModel.AppService
             Close();
         }
 
-        internal bool Send(string line)
+        internal bool Send(string kind, string id, ValueSet message)
         {
             lock (_pending)
             {
@@ -93,7 +93,7 @@ namespace Windows.ApplicationModel.AppService
                 }
                 try
                 {
-                    _link.Writer.WriteLine(line);
+                    _link.WriteMessage(kind, id, message);
                     return true;
                 }
                 catch (Exception)
@@ -110,7 +110,7 @@ namespace Windows.ApplicationModel.AppService
                 _link = link;
                 if (_closed)
                 {
-                    link.Client.Close();
+                    link.Close();
                 }
             }
             new Thread(Read) { IsBackground = true }.Start();
@@ -120,19 +120,18 @@ namespace Windows.ApplicationModel.AppService
         {
             try
             {
-                string line;
-                while ((line = _link.Reader.ReadLine()) != null)
+                string kind, id;
+                ValueSet message;
+                while (_link.ReadMessage(out kind, out id, out message))
                 {
-                    var parts = line.Split(new[] { ' ' }, 3);
-                    var message = ValueSet.FromLine(parts.Length > 2 ? parts[2] : "");
-                    if (parts[0] == "req")
+                    if (kind == "req")
                     {
-                        var args = new AppServiceRequestReceivedEventArgs(new AppServiceRequest(this, parts[1], message));
+                        var args = new AppServiceRequestReceivedEventArgs(new AppServiceRequest(this, id, message));
                         Raise(() => RequestReceived?.Invoke(this, args));
                     }
                     else
                     {
-                        Answer(int.Parse(parts[1]), message);
+                        Answer(int.Parse(id), message);
                     }
                 }
             }
@@ -165,7 +164,7 @@ namespace Windows.ApplicationModel.AppService
             lock (_pending)
             {
                 _closed = true;
-                _link?.Client.Close();
+                _link?.Close();
                 foreach (var answer in _pending.Values)
                 {
                     answer.SetResult(null);
@@ -213,7 +212,7 @@ namespace Windows.ApplicationModel.AppService
 
         public Task SendResponseAsync(ValueSet message)
         {
-            _connection.Send("res " + _id + " " + message.ToLine());
+            _connection.Send("res", _id, message);
             return Task.FromResult(0);
         }
     }

@@ -9,11 +9,8 @@ namespace Windows.System
     {
         public static async Task<bool> LaunchUriAsync(Uri uri)
         {
-            var opened = await LoopbackLink.OpenAsync("launch " + Uri.EscapeDataString(uri.OriginalString)).ConfigureAwait(false);
-            if (opened.Item2 != null)
-            {
-                opened.Item2.Client.Close();
-            }
+            var opened = await LoopbackLink.OpenAsync("launch", uri.OriginalString).ConfigureAwait(false);
+            opened.Item2?.Close();
             return opened.Item1 == "ok";
         }
     }

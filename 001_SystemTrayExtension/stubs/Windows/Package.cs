@@ -4,12 +4,7 @@ namespace Windows.ApplicationModel
 {
     public sealed class Package
     {
-        private static readonly Package _current = new Package();
-
-        public static Package Current
-        {
-            get { return _current; }
-        }
+        public static Package Current { get; } = new Package();
 
         public PackageId Id { get; } = new PackageId();
     }

@@ -9,9 +9,9 @@ namespace ReactNative.Engine
 {
     public sealed class JsonValueReader : IJSValueReader
     {
-        private readonly Stack<IEnumerator<JsonProperty>> _objects = new Stack<IEnumerator<JsonProperty>>();
-        private readonly Stack<IEnumerator<JsonElement>> _arrays = new Stack<IEnumerator<JsonElement>>();
-        private readonly Stack<(JsonElement Container, bool IsObject)> _containers = new Stack<(JsonElement, bool)>();
+        // The objects and arrays being read, innermost on top, each with its place.
+        private readonly Stack<(JsonElement Container, IEnumerator<JsonProperty> Properties, IEnumerator<JsonElement> Items)> _open =
+            new Stack<(JsonElement, IEnumerator<JsonProperty>, IEnumerator<JsonElement>)>();
         private JsonElement _current;
         private bool _opened;
 
@@ -42,47 +42,46 @@ namespace ReactNative.Engine
             propertyName = null;
             if (!_opened && _current.ValueKind == JsonValueKind.Object)
             {
-                _objects.Push(_current.EnumerateObject().GetEnumerator());
-                _containers.Push((_current, true));
+                _open.Push((_current, _current.EnumerateObject().GetEnumerator(), null));
             }
-            if (_containers.Count == 0 || !_containers.Peek().IsObject)
+            if (_open.Count == 0 || _open.Peek().Properties == null)
             {
                 return false;
             }
-            var properties = _objects.Peek();
+            var properties = _open.Peek().Properties;
             if (properties.MoveNext())
             {
                 propertyName = properties.Current.Name;
-                _current = properties.Current.Value;
-                _opened = false;
-                return true;
+                return Enter(properties.Current.Value);
             }
-            _objects.Pop();
-            _current = _containers.Pop().Container;
-            _opened = true;
-            return false;
+            return Leave();
         }
 
         public bool GetNextArrayItem()
         {
             if (!_opened && _current.ValueKind == JsonValueKind.Array)
             {
-                _arrays.Push(_current.EnumerateArray().GetEnumerator());
-                _containers.Push((_current, false));
+                _open.Push((_current, null, _current.EnumerateArray().GetEnumerator()));
             }
-            if (_containers.Count == 0 || _containers.Peek().IsObject)
+            if (_open.Count == 0 || _open.Peek().Items == null)
             {
                 return false;
             }
-            var items = _arrays.Peek();
-            if (items.MoveNext())
-            {
-                _current = items.Current;
-                _opened = false;
-                return true;
-            }
-            _arrays.Pop();
-            _current = _containers.Pop().Container;
+            var items = _open.Peek().Items;
+            return items.MoveNext() ? Enter(items.Current) : Leave();
+        }
+
+        private bool Enter(JsonElement value)
+        {
+            _current = value;
+            _opened = false;
+            return true;
+        }
+
+        // The object or array on top is read to its end: it becomes the current value again, already read.
+        private bool Leave()
+        {
+            _current = _open.Pop().Container;
             _opened = true;
             return false;
         }

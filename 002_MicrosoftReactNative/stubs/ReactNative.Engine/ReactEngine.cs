@@ -20,8 +20,6 @@ namespace ReactNative.Engine
             _context = new ReactContext(this);
         }
 
-        public IReactContext Context => _context;
-
         public IReadOnlyCollection<string> ModuleNames => _modules.Keys;
 
         // The JS functions called and the JS events emitted, as "module.name[args]".
@@ -50,7 +48,7 @@ namespace ReactNative.Engine
         }
 
         // Creates the package behind a provider's ABI pointer, then creates and initializes its modules.
-        public void LoadPackage(IntPtr packageProvider)
+        private void LoadPackage(IntPtr packageProvider)
         {
             var added = new List<Module>();
             MarshalInterface<IReactPackageProvider>.FromAbi(packageProvider).CreatePackage(new PackageBuilder(this, added));
@@ -159,6 +157,7 @@ namespace ReactNative.Engine
 
             public string Name { get; }
             public ReactModuleProvider Provider { get; }
+            // The module object its provider made, kept alive as long as the engine.
             public object Instance { get; set; }
             public List<InitializerDelegate> Initializers { get; } = new List<InitializerDelegate>();
             public List<ConstantProviderDelegate> ConstantProviders { get; } = new List<ConstantProviderDelegate>();

@@ -53,7 +53,7 @@ namespace ReactNative.Engine
         // The other bag is one of this engine's: find it behind its ABI pointer, as native code would.
         public void CopyFrom(IReactPropertyBag other)
         {
-            var source = other as PropertyBag ?? Native.Find<PropertyBag, IReactPropertyBag>(other);
+            var source = Native.Find<PropertyBag, IReactPropertyBag>(other);
             lock (source._values)
             lock (_values)
                 foreach (var pair in source._values) _values[pair.Key] = pair.Value;
@@ -154,6 +154,7 @@ namespace ReactNative.Engine
         }
     }
 
+    // The stand-in engine loads no JavaScript bundle and runs no debugger: its settings are all unset.
     public sealed class SettingsSnapshot : IReactSettingsSnapshot
     {
         public bool UseFastRefresh => false;
@@ -165,8 +166,8 @@ namespace ReactNative.Engine
         public string DebugBundlePath => "";
         public ushort SourceBundlePort => 0;
         public bool RequestInlineSourceMap => false;
-        public string JavaScriptBundleFile => "index.windows";
-        public string SourceBundleHost => "localhost";
+        public string JavaScriptBundleFile => "";
+        public string SourceBundleHost => "";
         public bool RequestDevBundle => false;
     }
 
@@ -179,6 +180,7 @@ namespace ReactNative.Engine
             _engine = engine;
         }
 
+        // The stand-in engine runs no JavaScript, so it has no JS runtime and no call invoker for it.
         public CallInvoker CallInvoker => null;
         public IReactDispatcher JSDispatcher { get; } = new Dispatcher("JS");
         public object JSRuntime => null;

@@ -11,7 +11,7 @@ namespace WinRT
 {
     public static unsafe class ActivationFactory
     {
-        public const int REGDB_E_CLASSNOTREG = unchecked((int)0x80040154);
+        private const int REGDB_E_CLASSNOTREG = unchecked((int)0x80040154);
 
         private static readonly ConcurrentDictionary<string, IntPtr> s_getFactory = new();
 
@@ -63,8 +63,6 @@ namespace ABI.WinRT.Interop
     /// <summary>Calls on IActivationFactory (slot 6: ActivateInstance).</summary>
     public static unsafe class IActivationFactoryMethods
     {
-        public static Guid IID => global::WinRT.Interop.IID.IID_IActivationFactory;
-
         /// <summary>ActivateInstance on <paramref name="factory"/>, the new instance QueryInterface'd for <paramref name="iid"/>.</summary>
         public static IObjectReference ActivateInstanceUnsafe(IObjectReference factory, Guid iid)
         {

@@ -14,7 +14,7 @@ namespace WinRT
         {
             Value = value;
             AbiType = value is Uri ? typeof(string) : value.GetType();
-            RuntimeClassName = value is Uri ? Boxing.UriClassName : "Windows.Foundation.IReference`1<" + Boxing.WinRTName(AbiType) + ">";
+            RuntimeClassName = value is Uri ? Boxing.UriClassName : Boxing.ReferencePrefix + Boxing.WinRTName(AbiType) + ">";
         }
         public object Value { get; }
         public Type AbiType { get; }
@@ -24,7 +24,7 @@ namespace WinRT
     internal static unsafe class Boxing
     {
         internal const string UriClassName = "Windows.Foundation.Uri";
-        private const string ReferencePrefix = "Windows.Foundation.IReference`1<";
+        internal const string ReferencePrefix = "Windows.Foundation.IReference`1<";
 
         internal static readonly IntPtr ReferenceVftblPtr = CreateReferenceVftbl();
 
@@ -39,27 +39,18 @@ namespace WinRT
         public static bool IsBoxable(object o)
             => o is string || o is Uri || (o is ValueType && GuidGenerator.TryGetSignature(o.GetType()) is not null);
 
-        public static string WinRTName(Type t)
+        /// <summary>WinRT names of the .NET types whose name differs; enums and structs keep their full name.</summary>
+        private static readonly (Type Type, string Name)[] s_names =
         {
-            if (t.IsEnum || (t.IsValueType && !t.IsPrimitive && t != typeof(Guid) && t != typeof(TimeSpan))) return t.FullName;
-            return t == typeof(string) ? "String" : t == typeof(Guid) ? "Guid" : t == typeof(TimeSpan) ? "Windows.Foundation.TimeSpan"
-                : Type.GetTypeCode(t) switch
-                {
-                    TypeCode.Boolean => "Boolean", TypeCode.Char => "Char16", TypeCode.SByte => "Int8", TypeCode.Byte => "UInt8",
-                    TypeCode.Int16 => "Int16", TypeCode.UInt16 => "UInt16", TypeCode.Int32 => "Int32", TypeCode.UInt32 => "UInt32",
-                    TypeCode.Int64 => "Int64", TypeCode.UInt64 => "UInt64", TypeCode.Single => "Single", TypeCode.Double => "Double",
-                    _ => t.FullName,
-                };
-        }
-
-        private static Type FromWinRTName(string name) => name switch
-        {
-            "String" => typeof(string), "Guid" => typeof(Guid), "Windows.Foundation.TimeSpan" => typeof(TimeSpan),
-            "Boolean" => typeof(bool), "Char16" => typeof(char), "Int8" => typeof(sbyte), "UInt8" => typeof(byte),
-            "Int16" => typeof(short), "UInt16" => typeof(ushort), "Int32" => typeof(int), "UInt32" => typeof(uint),
-            "Int64" => typeof(long), "UInt64" => typeof(ulong), "Single" => typeof(float), "Double" => typeof(double),
-            _ => ProjectionTypes.FindProjectedType(name),
+            (typeof(string), "String"), (typeof(Guid), "Guid"), (typeof(TimeSpan), "Windows.Foundation.TimeSpan"),
+            (typeof(bool), "Boolean"), (typeof(char), "Char16"), (typeof(sbyte), "Int8"), (typeof(byte), "UInt8"),
+            (typeof(short), "Int16"), (typeof(ushort), "UInt16"), (typeof(int), "Int32"), (typeof(uint), "UInt32"),
+            (typeof(long), "Int64"), (typeof(ulong), "UInt64"), (typeof(float), "Single"), (typeof(double), "Double"),
         };
+
+        public static string WinRTName(Type t) => Array.Find(s_names, n => n.Type == t).Name ?? t.FullName;
+
+        private static Type FromWinRTName(string name) => Array.Find(s_names, n => n.Name == name).Type ?? ProjectionTypes.FindProjectedType(name);
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_Value_0(IntPtr thisPtr, void* value)
@@ -90,8 +81,7 @@ namespace WinRT
             try
             {
                 byte* buffer = stackalloc byte[Math.Max(16, AbiSize(t))];
-                int hr = ((delegate* unmanaged[Stdcall]<IntPtr, void*, int>*)*(IntPtr*)reference)[6](reference, buffer);
-                if (hr < 0) ExceptionHelpers.ThrowExceptionForHR(hr);
+                ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, void*, int>*)*(IntPtr*)reference)[6](reference, buffer));
                 value = ReadAbi(t, buffer);
                 if (runtimeClassName == UriClassName) value = new Uri((string)value, UriKind.RelativeOrAbsolute);
                 return true;

@@ -22,17 +22,11 @@ namespace WinRT
         public static T FindObject<T>(IntPtr thisPtr) where T : class
             => (T)ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)thisPtr);
 
-        /// <summary>A new reference (AddRef) to <paramref name="externalComObject"/>.</summary>
-        public static IObjectReference GetObjectReferenceForInterface(IntPtr externalComObject)
-            => ObjectReference<IUnknownVftbl>.FromAbi(externalComObject);
-
-        public static ObjectReference<T> GetObjectReferenceForInterface<T>(IntPtr externalComObject)
-            => ObjectReference<T>.FromAbi(externalComObject);
-
         /// <summary>A reference to <paramref name="externalComObject"/> QueryInterface'd for <paramref name="iid"/>.</summary>
         public static ObjectReference<T> GetObjectReferenceForInterface<T>(IntPtr externalComObject, Guid iid)
             => ObjectReference<T>.FromAbi(externalComObject, iid);
 
+        /// <summary>As above, or (<paramref name="requireQI"/> false) a new reference (AddRef) to the pointer as it is.</summary>
         public static IObjectReference GetObjectReferenceForInterface(IntPtr externalComObject, Guid iid, bool requireQI = true)
             => requireQI ? ObjectReference<IUnknownVftbl>.FromAbi(externalComObject, iid) : ObjectReference<IUnknownVftbl>.FromAbi(externalComObject);
 
@@ -48,14 +42,8 @@ namespace WinRT
             foreach (var pair in typeNameToBaseTypeNameMapping) ProjectionTypes.BaseTypeNames[pair.Key] = pair.Value;
         }
 
-        /// <summary>The CCW (IUnknown) of a managed object; native code sees the ABI interfaces of the projected interfaces it implements.</summary>
-        public static IObjectReference CreateCCWForObject(object obj)
-        {
-            IntPtr unk = Wrappers.GetOrCreateComInterfaceForObject(Boxing.IsBoxable(obj) ? new ValueBox(obj) : obj, CreateComInterfaceFlags.None);
-            return ObjectReference<IUnknownVftbl>.Attach(ref unk);
-        }
-
-        /// <summary>An owned pointer for <paramref name="iid"/> on <paramref name="obj"/>: an RCW's own native object, else a CCW.</summary>
+        /// <summary>An owned pointer for <paramref name="iid"/> on <paramref name="obj"/>: an RCW's own native object, else a CCW
+        /// (native code sees the ABI interfaces of the projected interfaces the object implements).</summary>
         public static IntPtr CreateCCWForObjectForABI(object obj, Guid iid)
         {
             if (obj is null) return IntPtr.Zero;
@@ -63,15 +51,13 @@ namespace WinRT
             while (native is Delegate d && d.Target is not null && native is not IWinRTObject) native = d.Target;
             if (native is IWinRTObject w && w.HasUnwrappableNativeObject && w.NativeObject is { } objRef)
             {
-                int qhr = objRef.TryAs(iid, out IntPtr p);
-                if (qhr < 0) ExceptionHelpers.ThrowExceptionForHR(qhr);
+                ExceptionHelpers.ThrowExceptionForHR(objRef.TryAs(iid, out IntPtr p));
                 return p;
             }
             IntPtr unk = Wrappers.GetOrCreateComInterfaceForObject(Boxing.IsBoxable(obj) ? new ValueBox(obj) : obj, CreateComInterfaceFlags.None);
             try
             {
-                int hr = Unknown.QueryInterface(unk, iid, out IntPtr ppv);
-                if (hr < 0) ExceptionHelpers.ThrowExceptionForHR(hr);
+                ExceptionHelpers.ThrowExceptionForHR(Unknown.QueryInterface(unk, iid, out IntPtr ppv));
                 return ppv;
             }
             finally { Unknown.Release(unk); }
@@ -102,7 +88,7 @@ namespace WinRT
             var inspectable = new IInspectable(objRef);
             if (target.IsClass && target.IsSealed && ProjectionTypes.GetRcwFactory(target) is { } sealedFactory)
                 return sealedFactory.CreateInstance(inspectable);
-            string name = inspectable.GetRuntimeClassName(noThrow: true);
+            string name = inspectable.GetRuntimeClassName();
             if (name is not null && Boxing.TryUnbox(objRef, name, out object value)) return value;
             for (string n = name; n is not null; ProjectionTypes.BaseTypeNames.TryGetValue(n, out n))
             {

@@ -10,15 +10,9 @@ using WinRT;
 
 namespace WinRT
 {
-    public struct EventRegistrationToken : IEquatable<EventRegistrationToken>
+    public struct EventRegistrationToken
     {
         public long Value;
-
-        public bool Equals(EventRegistrationToken other) => Value == other.Value;
-        public override bool Equals(object obj) => obj is EventRegistrationToken t && Equals(t);
-        public override int GetHashCode() => Value.GetHashCode();
-        public static bool operator ==(EventRegistrationToken a, EventRegistrationToken b) => a.Value == b.Value;
-        public static bool operator !=(EventRegistrationToken a, EventRegistrationToken b) => a.Value != b.Value;
     }
 
     /// <summary>Calls an add_X slot: registers <paramref name="handler"/> on the object <paramref name="thisPtr"/>.</summary>
@@ -62,7 +56,6 @@ namespace ABI.WinRT.Interop
         private readonly IObjectReference _obj;
         private readonly EventAddHandler _add;
         private readonly EventRemoveHandler _remove;
-        private readonly Func<TDelegate, ObjectReferenceValue> _marshaler;
         private readonly object _lock = new();
         private TDelegate _handlers;
         private EventRegistrationToken _token;
@@ -70,22 +63,15 @@ namespace ABI.WinRT.Interop
 
         /// <summary>add_X is vtable slot <paramref name="vtableIndexForAddHandler"/>, remove_X the next slot.</summary>
         public EventSource(IObjectReference obj, int vtableIndexForAddHandler)
-            : this(obj, SlotAdd(vtableIndexForAddHandler), SlotRemove(vtableIndexForAddHandler + 1), null) { }
+            : this(null, obj, SlotAdd(vtableIndexForAddHandler), SlotRemove(vtableIndexForAddHandler + 1)) { }
 
-        public EventSource(IObjectReference obj,
-            delegate* unmanaged[Stdcall]<IntPtr, IntPtr, EventRegistrationToken*, int> addHandler,
-            delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int> removeHandler, int index = 0)
-            : this(obj, FnAdd(addHandler), FnRemove(removeHandler), null) { }
-
+        /// <summary>add_X / remove_X called through <paramref name="addHandler"/> / <paramref name="removeHandler"/>
+        /// (<paramref name="key"/> and <paramref name="index"/> are accepted for the callers and not needed).</summary>
         public EventSource(object key, IObjectReference obj, EventAddHandler addHandler, EventRemoveHandler removeHandler, int index = 0)
-            : this(obj, addHandler, removeHandler, null) { }
-
-        public EventSource(IObjectReference obj, EventAddHandler addHandler, EventRemoveHandler removeHandler, Func<TDelegate, ObjectReferenceValue> createMarshaler)
         {
             _obj = obj ?? throw new ArgumentNullException(nameof(obj));
             _add = addHandler ?? throw new ArgumentNullException(nameof(addHandler));
             _remove = removeHandler ?? throw new ArgumentNullException(nameof(removeHandler));
-            _marshaler = createMarshaler;
         }
 
         private static EventAddHandler SlotAdd(int slot) => (IntPtr thisPtr, IntPtr handler, out EventRegistrationToken token) =>
@@ -99,24 +85,6 @@ namespace ABI.WinRT.Interop
         private static EventRemoveHandler SlotRemove(int slot) => (thisPtr, token)
             => ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)(*(void***)thisPtr)[slot])(thisPtr, token);
 
-        private static EventAddHandler FnAdd(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, EventRegistrationToken*, int> fn)
-        {
-            IntPtr f = (IntPtr)fn;
-            return (IntPtr thisPtr, IntPtr handler, out EventRegistrationToken token) =>
-            {
-                EventRegistrationToken t;
-                int hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, EventRegistrationToken*, int>)f)(thisPtr, handler, &t);
-                token = t;
-                return hr;
-            };
-        }
-
-        private static EventRemoveHandler FnRemove(delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int> fn)
-        {
-            IntPtr f = (IntPtr)fn;
-            return (thisPtr, token) => ((delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)f)(thisPtr, token);
-        }
-
         public void Subscribe(TDelegate handler)
         {
             if (handler is null) return;
@@ -125,8 +93,7 @@ namespace ABI.WinRT.Interop
                 _handlers = (TDelegate)Delegate.Combine(_handlers, handler);
                 if (_registered) return;
                 TDelegate invoker = CreateInvoker();
-                ObjectReferenceValue marshaled = _marshaler is not null ? _marshaler(invoker)
-                    : MarshalDelegate.CreateMarshaler2(invoker, ProjectionTypes.GetIID(typeof(TDelegate)));
+                ObjectReferenceValue marshaled = MarshalDelegate.CreateMarshaler2(invoker, ProjectionTypes.GetIID(typeof(TDelegate)));
                 try
                 {
                     int hr = _add(_obj.ThisPtr, marshaled.GetAbi(), out _token);
@@ -180,18 +147,19 @@ namespace ABI.System
     using global::WinRT.Interop;
 
     /// <summary>System.EventHandler&lt;T&gt; as Windows.Foundation.EventHandler`1: IUnknown + Invoke(sender, args) at slot 3.</summary>
-    public static unsafe class EventHandlerAbi
+    internal static unsafe class EventHandlerAbi
     {
         private static readonly ConcurrentDictionary<Type, Action<Delegate, IntPtr, IntPtr>> s_invokers = new();
 
         /// <summary>Vtable for EventHandler&lt;T&gt; CCWs of any T (used unless EventHandlerMethods&lt;T,TAbi&gt;.InitCcw registered one).</summary>
-        public static readonly IntPtr GenericVftblPtr = CreateGenericVftbl();
+        public static readonly IntPtr GenericVftblPtr = CreateVftbl(typeof(EventHandlerAbi), &Do_Abi_Invoke);
 
-        private static IntPtr CreateGenericVftbl()
+        /// <summary>An EventHandler`1 vtable (IUnknown slots, <paramref name="invoke"/> at slot 3) living as long as <paramref name="owner"/>.</summary>
+        public static IntPtr CreateVftbl(Type owner, delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int> invoke)
         {
-            IntPtr p = ComWrappersSupport.AllocateVtableMemory(typeof(EventHandlerAbi), sizeof(IUnknownVftbl) + sizeof(IntPtr));
+            IntPtr p = ComWrappersSupport.AllocateVtableMemory(owner, sizeof(IUnknownVftbl) + sizeof(IntPtr));
             *(IUnknownVftbl*)p = IUnknownVftbl.AbiToProjectionVftbl;
-            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>*)p)[3] = &Do_Abi_Invoke;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>*)p)[3] = invoke;
             return p;
         }
 
@@ -228,7 +196,7 @@ namespace ABI.System
             public void Invoke(object sender, T args)
             {
                 using ObjectReferenceValue s = MarshalInspectable<object>.CreateMarshaler2(sender);
-                using ObjectReferenceValue a = args is null ? default : new ObjectReferenceValue(ComWrappersSupport.CreateCCWForObjectForABI(args, ProjectionTypes.GetAbiIID(typeof(T))));
+                using ObjectReferenceValue a = args is null ? default : MarshalInspectable<T>.CreateMarshaler2(args, ProjectionTypes.GetAbiIID(typeof(T)));
                 IntPtr thisPtr = _obj.ThisPtr;
                 int hr = ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(void***)thisPtr)[3])(thisPtr, s.GetAbi(), a.GetAbi());
                 GC.KeepAlive(_obj);
@@ -247,10 +215,8 @@ namespace ABI.System
         /// <summary>Makes EventHandler&lt;T&gt; CCWs use <paramref name="invoke"/> at slot 3 (instead of the generic one).</summary>
         public static bool InitCcw(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int> invoke)
         {
-            IntPtr p = ComWrappersSupport.AllocateVtableMemory(typeof(EventHandlerMethods<T, TAbi>), sizeof(IUnknownVftbl) + sizeof(IntPtr));
-            *(IUnknownVftbl*)p = IUnknownVftbl.AbiToProjectionVftbl;
-            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>*)p)[3] = invoke;
-            ComWrappersSupport.WinRTComWrappers.RegisterDelegateInterface(typeof(EventHandler<T>), ProjectionTypes.GetIID(typeof(EventHandler<T>)), p);
+            ComWrappersSupport.WinRTComWrappers.RegisterDelegateInterface(typeof(EventHandler<T>), ProjectionTypes.GetIID(typeof(EventHandler<T>)),
+                EventHandlerAbi.CreateVftbl(typeof(EventHandlerMethods<T, TAbi>), invoke));
             return true;
         }
     }

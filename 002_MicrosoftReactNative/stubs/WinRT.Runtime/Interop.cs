@@ -16,7 +16,6 @@ namespace WinRT.Interop
 
         /// <summary>IUnknown slots for vtables of managed objects (CCWs made by ComWrappersSupport).</summary>
         public static readonly IUnknownVftbl AbiToProjectionVftbl;
-        public static readonly IntPtr AbiToProjectionVftblPtr;
 
         static IUnknownVftbl()
         {
@@ -27,8 +26,6 @@ namespace WinRT.Interop
                 AddRef = (delegate* unmanaged[Stdcall]<IntPtr, uint>)addRef,
                 Release = (delegate* unmanaged[Stdcall]<IntPtr, uint>)release,
             };
-            AbiToProjectionVftblPtr = ComWrappersSupport.AllocateVtableMemory(typeof(IUnknownVftbl), sizeof(IUnknownVftbl));
-            *(IUnknownVftbl*)AbiToProjectionVftblPtr = AbiToProjectionVftbl;
         }
     }
 
@@ -136,17 +133,13 @@ namespace WinRT
         public IObjectReference ObjRef { get; }
         public IntPtr ThisPtr => ObjRef.ThisPtr;
 
-        /// <summary>Calls IInspectable::GetRuntimeClassName (slot 4).</summary>
-        public unsafe string GetRuntimeClassName(bool noThrow = false)
+        /// <summary>Calls IInspectable::GetRuntimeClassName (slot 4); null if it fails.</summary>
+        internal unsafe string GetRuntimeClassName()
         {
             IntPtr name = IntPtr.Zero;
             int hr = (*(Vftbl**)ThisPtr)->GetRuntimeClassName(ThisPtr, &name);
             GC.KeepAlive(ObjRef);
-            if (hr < 0)
-            {
-                if (noThrow) return null;
-                ExceptionHelpers.ThrowExceptionForHR(hr);
-            }
+            if (hr < 0) return null;
             try { return MarshalString.FromAbi(name); }
             finally { MarshalString.DisposeAbi(name); }
         }

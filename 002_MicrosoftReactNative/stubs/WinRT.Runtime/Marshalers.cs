@@ -80,12 +80,8 @@ namespace WinRT
             return m;
         }
 
-        public static (int length, IntPtr data) GetAbiArray(object box) => box switch
-        {
-            MarshalerArray m => (m._marshalers?.Length ?? 0, m._array),
-            ValueTuple<int, IntPtr> t => t,
-            _ => (0, IntPtr.Zero),
-        };
+        public static (int length, IntPtr data) GetAbiArray(object box)
+            => box is MarshalerArray m ? (m._marshalers?.Length ?? 0, m._array) : (0, IntPtr.Zero);
 
         public static unsafe T[] FromAbiArray(object box, Func<IntPtr, T> fromAbi)
         {
@@ -123,9 +119,7 @@ namespace WinRT
         }
 
         public static IntPtr GetAbi(IObjectReference objRef) => objRef is null ? IntPtr.Zero : objRef.ThisPtr;
-        public static IntPtr GetAbi(ObjectReferenceValue value) => value.GetAbi();
         public static void DisposeMarshaler(IObjectReference objRef) => objRef?.Dispose();
-        public static void DisposeMarshaler(ObjectReferenceValue value) => value.Dispose();
 
         public static void DisposeAbi(IntPtr ptr)
         {
@@ -135,7 +129,8 @@ namespace WinRT
 
     /// <summary>Objects as IInspectable (or a given interface) pointers. An RCW passes its own native object;
     /// any other object gets a CCW; strings, numbers, enums and structs are boxed (IReference`1).
-    /// The isAggregating flag is accepted for the callers and changes nothing.</summary>
+    /// The other marshalers pass their objects on through these. The isAggregating flag is accepted for the callers
+    /// and changes nothing.</summary>
     public static class MarshalInspectable<T>
     {
         public static ObjectReference<V> CreateMarshaler<V>(T o, Guid iid, bool isAggregating = true)
@@ -144,12 +139,10 @@ namespace WinRT
             return ObjectReference<V>.Attach(ref p);
         }
 
-        public static IObjectReference CreateMarshaler(T o, bool isAggregating = true) => CreateMarshaler<IUnknownVftbl>(o, IID.IID_IInspectable);
-
         public static ObjectReferenceValue CreateMarshaler2(T o, Guid iid, bool isAggregating = true)
             => new ObjectReferenceValue(ComWrappersSupport.CreateCCWForObjectForABI(o, iid));
 
-        public static ObjectReferenceValue CreateMarshaler2(T o, bool isAggregating = true) => CreateMarshaler2(o, IID.IID_IInspectable);
+        public static ObjectReferenceValue CreateMarshaler2(T o) => CreateMarshaler2(o, IID.IID_IInspectable);
 
         public static IntPtr GetAbi(IObjectReference objRef) => MarshalInterfaceHelper<T>.GetAbi(objRef);
         public static IntPtr GetAbi(ObjectReferenceValue value) => value.GetAbi();
@@ -158,7 +151,7 @@ namespace WinRT
         public static T FromAbi(IntPtr ptr) => ComWrappersSupport.CreateRcwForComObject<T>(ptr);
 
         /// <summary>An owned IInspectable pointer for <paramref name="o"/>.</summary>
-        public static IntPtr FromManaged(T o, bool isAggregating = true) => ComWrappersSupport.CreateCCWForObjectForABI(o, IID.IID_IInspectable);
+        public static IntPtr FromManaged(T o) => ComWrappersSupport.CreateCCWForObjectForABI(o, IID.IID_IInspectable);
 
         public static void DisposeMarshaler(IObjectReference objRef) => objRef?.Dispose();
         public static void DisposeMarshaler(ObjectReferenceValue value) => value.Dispose();
@@ -176,23 +169,12 @@ namespace WinRT
             return ComWrappersSupport.CreateRcwForComObject<T>(ptr);
         }
 
-        public static IObjectReference CreateMarshaler(T o)
-        {
-            IntPtr p = ComWrappersSupport.CreateCCWForObjectForABI(o, ProjectionTypes.GetIID(typeof(T)));
-            return ObjectReference<IUnknownVftbl>.Attach(ref p);
-        }
+        public static IObjectReference CreateMarshaler(T o) => MarshalInspectable<T>.CreateMarshaler<IUnknownVftbl>(o, ProjectionTypes.GetIID(typeof(T)));
 
         public static ObjectReferenceValue CreateMarshaler2(T o, Guid iid = default)
-        {
-            if (o is null) return default;
-            return new ObjectReferenceValue(ComWrappersSupport.CreateCCWForObjectForABI(o, iid == default ? ProjectionTypes.GetIID(typeof(T)) : iid));
-        }
+            => o is null ? default : MarshalInspectable<T>.CreateMarshaler2(o, iid == default ? ProjectionTypes.GetIID(typeof(T)) : iid);
 
         public static IntPtr FromManaged(T o) => CreateMarshaler2(o).Detach();
-        public static IntPtr GetAbi(IObjectReference objRef) => MarshalInterfaceHelper<T>.GetAbi(objRef);
-        public static IntPtr GetAbi(ObjectReferenceValue value) => value.GetAbi();
-        public static void DisposeMarshaler(IObjectReference objRef) => objRef?.Dispose();
-        public static void DisposeMarshaler(ObjectReferenceValue value) => value.Dispose();
         public static void DisposeAbi(IntPtr ptr) => MarshalInterfaceHelper<T>.DisposeAbi(ptr);
     }
 
@@ -203,14 +185,10 @@ namespace WinRT
         private static readonly ConcurrentDictionary<Type, Func<IntPtr, Delegate>> s_rcwFactories = new();
 
         public static IObjectReference CreateMarshaler(object o, Guid delegateIID, bool isAggregating = true)
-        {
-            if (o is null) return null;
-            IntPtr p = ComWrappersSupport.CreateCCWForObjectForABI(o, delegateIID);
-            return ObjectReference<IUnknownVftbl>.Attach(ref p);
-        }
+            => MarshalInspectable<object>.CreateMarshaler<IUnknownVftbl>(o, delegateIID);
 
         public static ObjectReferenceValue CreateMarshaler2(object o, Guid delegateIID, bool isAggregating = true)
-            => o is null ? default : new ObjectReferenceValue(ComWrappersSupport.CreateCCWForObjectForABI(o, delegateIID));
+            => MarshalInspectable<object>.CreateMarshaler2(o, delegateIID);
 
         public static T FromAbi<T>(IntPtr nativeDelegate) where T : Delegate => (T)FromAbi(typeof(T), nativeDelegate);
 

@@ -1,14 +1,12 @@
 // Stands in for the CsWinRT runtime (WinRT.Runtime); written from the projection's callers.
 // References to native COM pointers: one owned reference each, released on Dispose or finalization.
 using System;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 using System.Threading;
 using WinRT.Interop;
 
 namespace WinRT
 {
-    public abstract unsafe class IObjectReference : IDisposable
+    public abstract class IObjectReference : IDisposable
     {
         private IntPtr _thisPtr;
 
@@ -34,15 +32,12 @@ namespace WinRT
         /// <summary>There are no COM apartments here: every reference is usable on every thread.</summary>
         public bool IsInCurrentContext => true;
 
-        public IUnknownVftbl VftblIUnknown => **(IUnknownVftbl**)ThisPtr;
-
         /// <summary>QueryInterface for <paramref name="iid"/>; throws (E_NOINTERFACE → InvalidCastException) when unsupported.</summary>
         public ObjectReference<IUnknownVftbl> As(Guid iid) => As<IUnknownVftbl>(iid);
 
         public ObjectReference<T> As<T>(Guid iid)
         {
-            int hr = TryAs(iid, out IntPtr ppv);
-            if (hr < 0) ExceptionHelpers.ThrowExceptionForHR(hr);
+            ExceptionHelpers.ThrowExceptionForHR(TryAs(iid, out IntPtr ppv));
             return ObjectReference<T>.Attach(ref ppv);
         }
 
@@ -54,27 +49,8 @@ namespace WinRT
             return hr;
         }
 
-        public int TryAs<T>(Guid iid, out ObjectReference<T> objRef)
-        {
-            objRef = null;
-            int hr = TryAs(iid, out IntPtr ppv);
-            if (hr >= 0) objRef = ObjectReference<T>.Attach(ref ppv);
-            return hr;
-        }
-
         /// <summary>A projected view of this object as interface <typeparamref name="I"/> (cast through IDynamicInterfaceCastable).</summary>
         public I AsInterface<I>() => (I)(object)new InspectableRcw(As(IID.IID_IInspectable));
-
-        /// <summary>An AddRef'd copy of <see cref="ThisPtr"/> for the caller to own.</summary>
-        public IntPtr GetRef()
-        {
-            IntPtr p = ThisPtr;
-            Unknown.AddRef(p);
-            GC.KeepAlive(this);
-            return p;
-        }
-
-        public ObjectReferenceValue AsValue() => new ObjectReferenceValue(GetRef());
 
         public void Dispose()
         {
@@ -89,12 +65,10 @@ namespace WinRT
         }
     }
 
-    /// <summary>A reference whose vtable is read as <typeparamref name="T"/>.</summary>
-    public sealed unsafe class ObjectReference<T> : IObjectReference
+    /// <summary>A reference to an interface whose vtable the projection names <typeparamref name="T"/>.</summary>
+    public sealed class ObjectReference<T> : IObjectReference
     {
         private ObjectReference(IntPtr thisPtr) : base(thisPtr) { }
-
-        public T Vftbl => Unsafe.Read<T>(*(void**)ThisPtr);
 
         /// <summary>Takes over the reference in <paramref name="thisPtr"/> (and zeroes it).</summary>
         public static ObjectReference<T> Attach(ref IntPtr thisPtr)
@@ -116,8 +90,7 @@ namespace WinRT
         public static ObjectReference<T> FromAbi(IntPtr thisPtr, Guid iid)
         {
             if (thisPtr == IntPtr.Zero) return null;
-            int hr = Unknown.QueryInterface(thisPtr, iid, out IntPtr ppv);
-            if (hr < 0) ExceptionHelpers.ThrowExceptionForHR(hr);
+            ExceptionHelpers.ThrowExceptionForHR(Unknown.QueryInterface(thisPtr, iid, out IntPtr ppv));
             return Attach(ref ppv);
         }
     }

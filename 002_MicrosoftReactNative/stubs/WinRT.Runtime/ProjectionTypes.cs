@@ -50,8 +50,7 @@ namespace WinRT
                 Type helper = GetHelperType(t);
                 if (helper is null) return null;
                 if (helper.IsDefined(typeof(GuidAttribute), false)) return helper.GUID;
-                return ReadStatic<Guid?>(helper, "IID")
-                    ?? ReadStatic<Guid?>(helper.Assembly.GetType(helper.FullName + "Methods", false), "IID");
+                return ReadHelperStatic<Guid?>(helper, "IID");
             });
             iid = found ?? default;
             return found.HasValue;
@@ -71,11 +70,12 @@ namespace WinRT
         public static IntPtr GetAbiToProjectionVftable(Type type)
         {
             Type helper = GetHelperType(type);
-            if (helper is null) return IntPtr.Zero;
-            return ReadStatic<IntPtr?>(helper, "AbiToProjectionVftablePtr")
-                ?? ReadStatic<IntPtr?>(helper.Assembly.GetType(helper.FullName + "Methods", false), "AbiToProjectionVftablePtr")
-                ?? IntPtr.Zero;
+            return helper is null ? IntPtr.Zero : ReadHelperStatic<IntPtr?>(helper, "AbiToProjectionVftablePtr") ?? IntPtr.Zero;
         }
+
+        /// <summary>The static field or property <paramref name="name"/> of the ABI helper type, else of its *Methods class.</summary>
+        private static T ReadHelperStatic<T>(Type helper, string name)
+            => ReadStatic<T>(helper, name) ?? ReadStatic<T>(helper.Assembly.GetType(helper.FullName + "Methods", false), name);
 
         private static T ReadStatic<T>(Type type, string name)
         {
@@ -161,8 +161,6 @@ namespace WinRT
             g[8] = (byte)((g[8] & 0x3F) | 0x80);
             return new Guid(g, bigEndian: true);
         }
-
-        public static string GetSignature(Type type) => TryGetSignature(type) ?? throw new ArgumentException($"'{type}' has no WinRT signature.");
 
         internal static string TryGetSignature(Type type)
         {

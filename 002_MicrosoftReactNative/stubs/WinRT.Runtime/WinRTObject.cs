@@ -22,15 +22,6 @@ namespace WinRT
         ConcurrentDictionary<RuntimeTypeHandle, object> AdditionalTypeData => s_typeData.GetValue(this, _ => new());
 
         bool IDynamicInterfaceCastable.IsInterfaceImplemented(RuntimeTypeHandle interfaceType, bool throwIfNotImplemented)
-            => IsInterfaceImplementedFallback(interfaceType, throwIfNotImplemented);
-
-        RuntimeTypeHandle IDynamicInterfaceCastable.GetInterfaceImplementation(RuntimeTypeHandle interfaceType)
-        {
-            Type impl = ProjectionTypes.GetAbiImplementation(Type.GetTypeFromHandle(interfaceType));
-            return impl is null ? default : impl.TypeHandle;
-        }
-
-        bool IsInterfaceImplementedFallback(RuntimeTypeHandle interfaceType, bool throwIfNotImplemented)
         {
             Type type = Type.GetTypeFromHandle(interfaceType);
             if (QueryInterfaceCache.ContainsKey(interfaceType)) return true;
@@ -44,6 +35,12 @@ namespace WinRT
             if (throwIfNotImplemented)
                 throw new InvalidCastException($"The native object does not implement '{type}'.");
             return false;
+        }
+
+        RuntimeTypeHandle IDynamicInterfaceCastable.GetInterfaceImplementation(RuntimeTypeHandle interfaceType)
+        {
+            Type impl = ProjectionTypes.GetAbiImplementation(Type.GetTypeFromHandle(interfaceType));
+            return impl is null ? default : impl.TypeHandle;
         }
 
         /// <summary>The native object QueryInterface'd for the projected interface <paramref name="type"/> (cached).</summary>
@@ -61,16 +58,11 @@ namespace WinRT
         public override int GetHashCode() => _obj.ThisPtr.GetHashCode();
     }
 
-    /// <summary>Marks a projected type with its WinRT namespace (and struct/enum signature).</summary>
+    /// <summary>Marks a projected type (the first argument names its WinRT namespace) and gives a struct its signature.</summary>
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct | AttributeTargets.Enum | AttributeTargets.Delegate, Inherited = false)]
     public sealed class WindowsRuntimeTypeAttribute : Attribute
     {
-        public WindowsRuntimeTypeAttribute(string sourceMetadata = null, string guidSignature = null)
-        {
-            SourceMetadata = sourceMetadata;
-            GuidSignature = guidSignature;
-        }
-        public string SourceMetadata { get; }
+        public WindowsRuntimeTypeAttribute(string sourceMetadata = null, string guidSignature = null) => GuidSignature = guidSignature;
         public string GuidSignature { get; }
     }
 
@@ -124,9 +116,6 @@ namespace WinRT
         private DerivedComposed() { }
     }
 
-    /// <summary>Marks a projected class compiled into (embedded in) the assembly that uses it.</summary>
-    public interface IEmbeddedObject { }
-
     public static class ComWrappersHelper
     {
         /// <summary>Hook for reference-tracker setup after a composed object is created; nothing to track here.</summary>
@@ -139,11 +128,7 @@ namespace WinRT
 
 namespace System.Runtime.InteropServices.WindowsRuntime
 {
-    /// <summary>An array parameter the callee only reads.</summary>
-    [AttributeUsage(AttributeTargets.Parameter, Inherited = false)]
-    public sealed class ReadOnlyArrayAttribute : Attribute { }
-
-    /// <summary>An array parameter the callee only fills.</summary>
-    [AttributeUsage(AttributeTargets.Parameter, Inherited = false)]
-    public sealed class WriteOnlyArrayAttribute : Attribute { }
+    /// <summary>Only makes the namespace exist for the projection's `using System.Runtime.InteropServices.WindowsRuntime;`
+    /// (no type of it is used).</summary>
+    internal static class NamespaceMarker { }
 }

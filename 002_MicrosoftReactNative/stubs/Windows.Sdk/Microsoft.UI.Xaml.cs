@@ -24,14 +24,11 @@ namespace Microsoft.UI.Xaml
 
 namespace Microsoft.UI.Xaml.Markup
 {
-    // Implemented by XamlMetaDataProvider and XamlApplication; vtable slots 6, 7, 8 in member order.
+    // Implemented by XamlMetaDataProvider and XamlApplication, which call it through IXamlMetadataProviderMethods.
     // The IID is not given by the projection's callers: this is the stand-in's own value.
     [global::System.Runtime.InteropServices.Guid("4e449b33-9801-4b5c-8339-e2843eb66976")]
     public interface IXamlMetadataProvider
     {
-        IXamlType GetXamlType(global::System.Type type);
-        IXamlType GetXamlType(string fullName);
-        XmlnsDefinition[] GetXmlnsDefinitions();
     }
 
     public interface IXamlType

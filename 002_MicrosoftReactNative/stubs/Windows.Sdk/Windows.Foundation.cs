@@ -47,8 +47,6 @@ namespace Windows.Foundation
     // The projection's GenericTypeInstantiations call it through put_Completed (slot 6), get_Completed (7), GetResults (8).
     public interface IAsyncOperation<TResult>
     {
-        AsyncOperationCompletedHandler<TResult> Completed { get; set; }
-        TResult GetResults();
     }
 
     // Its Do_Abi_Invoke receives (asyncInfo, asyncStatus).
@@ -57,56 +55,25 @@ namespace Windows.Foundation
 
 namespace ABI.Windows.Foundation
 {
-    // Per-instantiation half of IAsyncOperation`1: the projection's GenericTypeInstantiations register
-    // its vtable calls (put_Completed, get_Completed, GetResults) here.
+    // Per-instantiation half of IAsyncOperation`1: the projection's GenericTypeInstantiations hand it their
+    // put_Completed, get_Completed and GetResults. The stand-in runtime has no IAsyncOperation`1 RCW to call
+    // them, so they are not kept.
     public static unsafe class IAsyncOperationMethods<TResult, TAbi>
     {
-        private static delegate*<global::WinRT.IObjectReference, global::Windows.Foundation.AsyncOperationCompletedHandler<TResult>, void> s_putCompleted;
-        private static delegate*<global::WinRT.IObjectReference, global::Windows.Foundation.AsyncOperationCompletedHandler<TResult>> s_getCompleted;
-        private static delegate*<global::WinRT.IObjectReference, TResult> s_getResults;
-
         public static bool InitRcwHelper(
             delegate*<global::WinRT.IObjectReference, global::Windows.Foundation.AsyncOperationCompletedHandler<TResult>, void> putCompleted,
             delegate*<global::WinRT.IObjectReference, global::Windows.Foundation.AsyncOperationCompletedHandler<TResult>> getCompleted,
             delegate*<global::WinRT.IObjectReference, TResult> getResults)
-        {
-            s_putCompleted = putCompleted;
-            s_getCompleted = getCompleted;
-            s_getResults = getResults;
-            return true;
-        }
-
-        public static void put_Completed(global::WinRT.IObjectReference obj, global::Windows.Foundation.AsyncOperationCompletedHandler<TResult> handler)
-        {
-            if (s_putCompleted == null) throw NotInitialized();
-            s_putCompleted(obj, handler);
-        }
-
-        public static global::Windows.Foundation.AsyncOperationCompletedHandler<TResult> get_Completed(global::WinRT.IObjectReference obj)
-            => s_getCompleted != null ? s_getCompleted(obj) : throw NotInitialized();
-
-        public static TResult GetResults(global::WinRT.IObjectReference obj)
-            => s_getResults != null ? s_getResults(obj) : throw NotInitialized();
-
-        private static global::System.InvalidOperationException NotInitialized()
-            => new global::System.InvalidOperationException($"IAsyncOperation<{typeof(TResult)}> is not initialized.");
+            => true;
     }
 
-    // Per-instantiation half of AsyncOperationCompletedHandler`1: the projection's GenericTypeInstantiations give
-    // its Do_Abi_Invoke (slot 3 of the CCW vtable) and call Abi_Invoke from it.
+    // Per-instantiation half of AsyncOperationCompletedHandler`1: the projection's GenericTypeInstantiations hand it
+    // their Do_Abi_Invoke, which calls Abi_Invoke. No CCW of the delegate is made here (put_Completed, which would
+    // make one, is never called), so InitCcw keeps no vtable.
     public static unsafe class AsyncOperationCompletedHandlerMethods<TResult, TAbi>
     {
-        // IUnknown + Invoke(asyncInfo, asyncStatus): the vtable of this instantiation's CCWs, once InitCcw has run.
-        public static global::System.IntPtr AbiToProjectionVftablePtr { get; private set; }
-
         public static bool InitCcw(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.AsyncStatus, int> invoke)
-        {
-            global::System.IntPtr p = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(AsyncOperationCompletedHandlerMethods<TResult, TAbi>), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
-            *(global::WinRT.Interop.IUnknownVftbl*)p = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
-            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Windows.Foundation.AsyncStatus, int>*)p)[3] = invoke;
-            AbiToProjectionVftablePtr = p;
-            return true;
-        }
+            => true;
 
         // Runs the managed handler behind the CCW thisPtr.
         public static void Abi_Invoke(global::System.IntPtr thisPtr, global::Windows.Foundation.IAsyncOperation<TResult> asyncInfo, global::Windows.Foundation.AsyncStatus asyncStatus)

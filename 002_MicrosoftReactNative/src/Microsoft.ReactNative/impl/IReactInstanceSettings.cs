@@ -18,7 +18,7 @@ namespace ABI.Microsoft.ReactNative
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceCreatedEventArgs>>> _InstanceCreated => _InstanceCreated_ ?? MakeInstanceCreatedTable();
         internal static EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceCreatedEventArgs>> Get_InstanceCreated2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
-            return _InstanceCreated.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceCreatedEventArgs>>(_obj, 25));
+            return _InstanceCreated.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceCreatedEventArgs>>(_obj, 57));
         }
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceDestroyedEventArgs>>>? _InstanceDestroyed_;
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceDestroyedEventArgs>>> MakeInstanceDestroyedTable()
@@ -30,7 +30,7 @@ namespace ABI.Microsoft.ReactNative
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceDestroyedEventArgs>>> _InstanceDestroyed => _InstanceDestroyed_ ?? MakeInstanceDestroyedTable();
         internal static EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceDestroyedEventArgs>> Get_InstanceDestroyed2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
-            return _InstanceDestroyed.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceDestroyedEventArgs>>(_obj, 27));
+            return _InstanceDestroyed.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceDestroyedEventArgs>>(_obj, 59));
         }
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceLoadedEventArgs>>>? _InstanceLoaded_;
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceLoadedEventArgs>>> MakeInstanceLoadedTable()
@@ -42,7 +42,7 @@ namespace ABI.Microsoft.ReactNative
         private static ConditionalWeakTable<object, EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceLoadedEventArgs>>> _InstanceLoaded => _InstanceLoaded_ ?? MakeInstanceLoadedTable();
         internal static EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceLoadedEventArgs>> Get_InstanceLoaded2(global::WinRT.IObjectReference _obj, object _thisObj)
         {
-            return _InstanceLoaded.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceLoadedEventArgs>>(_obj, 29));
+            return _InstanceLoaded.GetValue(_thisObj, (key) => new EventSource<global::System.EventHandler<global::Microsoft.ReactNative.InstanceLoadedEventArgs>>(_obj, 61));
         }
     }
 }

@@ -496,6 +496,7 @@ namespace WinRT.GenericTypeInstantiations
             return Windows_Foundation_Collections_IIterable_1_Microsoft_ReactNative_JsiPropertyIdRef.EnsureInitialized() && Windows_Foundation_Collections_IIterator_1_Microsoft_ReactNative_JsiPropertyIdRef.EnsureInitialized();
         }
     }
+
     internal static partial class Windows_Foundation_IAsyncOperation_1_Microsoft_ReactNative_Composition_ImageResponse
     {
         private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::Microsoft.ReactNative.Composition.ImageResponse> handler)

@@ -1,4 +1,5 @@
-// Enums of the core API; they cross the ABI as int32. Members are the ones their callers name.
+// Enums of the core API; they cross the ABI as int32. Members are the ones their callers name and those
+// before them, which fix their values.
 namespace Microsoft.ReactNative
 {
     [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]

@@ -2,8 +2,6 @@
 // an entry point in this tree take the remaining slots in the order the ABI interface declares them.
 #pragma warning disable
 using global::System;
-using global::System.Runtime.CompilerServices;
-using global::System.Runtime.InteropServices;
 using global::WinRT;
 
 namespace ABI.Microsoft.ReactNative

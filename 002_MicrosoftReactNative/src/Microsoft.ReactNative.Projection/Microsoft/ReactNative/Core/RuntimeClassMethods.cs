@@ -1,8 +1,8 @@
 // Vtable calls behind the core runtime classes (ReactNativeHost, ReactInstanceSettings, ...) and static helpers.
-// No entry point fixes these slots; they follow the order in which the projected classes declare the members.
+// No entry point fixes these slots; they follow the order in which the projected classes declare the members
+// (ReactInstanceSettings' events take the slots after its properties: add_/remove_ at 57/58, 59/60, 61/62).
 #pragma warning disable
 using global::System;
-using global::System.Runtime.CompilerServices;
 using global::System.Runtime.InteropServices;
 using global::WinRT;
 
