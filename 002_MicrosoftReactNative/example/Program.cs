@@ -6,25 +6,11 @@ using ReactNative.Engine;
 
 namespace Example
 {
-    // A property or notification name of the app's own.
-    internal sealed class PropertyName : IReactPropertyName, IReactPropertyNamespace
-    {
-        public PropertyName(string namespaceName, string localName)
-        {
-            NamespaceName = namespaceName;
-            LocalName = localName;
-        }
-
-        public string NamespaceName { get; }
-        public string LocalName { get; }
-        public IReactPropertyNamespace Namespace => this;
-    }
-
     // A module: an async method, a sync method, a constant, and an initializer that keeps the context.
     internal sealed class CalculatorModule
     {
-        private static readonly PropertyName TotalProperty = new PropertyName("Calculator", "Total");
-        private static readonly PropertyName AddedNotification = new PropertyName("Calculator", "Added");
+        private static readonly IReactPropertyName TotalProperty = ReactPropertyBagHelper.GetName(ReactPropertyBagHelper.GetNamespace("Calculator"), "Total");
+        private static readonly IReactPropertyName AddedNotification = ReactPropertyBagHelper.GetName(ReactPropertyBagHelper.GetNamespace("Calculator"), "Added");
         private IReactContext _context;
 
         public static void Register(IReactModuleBuilder builder)

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Microsoft.ReactNative.Tests
 {
-    // The app's side: a package, property names and JS value echoing, as an app writes them.
+    // The app's side: a package and JS value echoing, as an app writes them.
     internal sealed class Package : IReactPackageProvider
     {
         private readonly Action<IReactPackageBuilder> _create;
@@ -17,16 +17,11 @@ namespace Microsoft.ReactNative.Tests
         public void CreatePackage(IReactPackageBuilder packageBuilder) => _create(packageBuilder);
     }
 
-    internal sealed class Name : IReactPropertyName, IReactPropertyNamespace
-    {
-        public Name(string localName) => LocalName = localName;
-        public string LocalName { get; }
-        public string NamespaceName => "Tests";
-        public IReactPropertyNamespace Namespace => this;
-    }
-
     public class ProjectionTests
     {
+        // Property and notification names come from the engine, as apps get them.
+        private static IReactPropertyName Name(string localName) => ReactPropertyBagHelper.GetName(ReactPropertyBagHelper.GetNamespace("Tests"), localName);
+
         private static ReactEngine Load(Action<IReactModuleBuilder> register, Action<IReactPackageBuilder> more = null)
         {
             var engine = new ReactEngine();
@@ -113,21 +108,23 @@ namespace Microsoft.ReactNative.Tests
         {
             var context = LoadContext();
             var properties = context.Properties;
-            var name = new Name("count");
+            var name = Name("count");
 
             Assert.Null(properties.Get(name));
             Assert.Null(properties.Set(name, 1));
-            Assert.Equal(1, properties.Set(new Name("count"), "two"));
+            Assert.Equal(1, properties.Set(Name("count"), "two"));
             Assert.Equal("two", properties.Get(name));
             Assert.Equal("two", properties.GetOrCreate(name, () => "unused"));
-            Assert.Equal(3.5, properties.GetOrCreate(new Name("created"), () => 3.5));
+            Assert.Equal(3.5, properties.GetOrCreate(Name("created"), () => 3.5));
             Assert.Equal("two", properties.Set(name, null));
             Assert.Null(properties.Get(name));
 
-            var other = LoadContext();
-            other.Properties.Set(new Name("copied"), true);
-            properties.CopyFrom(other.Properties);
-            Assert.Equal(true, properties.Get(new Name("copied")));
+            var bag = ReactPropertyBagHelper.CreatePropertyBag();
+            bag.CopyFrom(properties);
+            Assert.Equal(3.5, bag.Get(Name("created")));
+            Assert.Same(name, Name("count"));
+            Assert.Same(context.UIDispatcher, properties.Get(ReactDispatcherHelper.UIDispatcherProperty));
+            Assert.Equal("", ReactPropertyBagHelper.GlobalNamespace.NamespaceName);
         }
 
         [Fact]
@@ -135,11 +132,13 @@ namespace Microsoft.ReactNative.Tests
         {
             var context = LoadContext();
             var received = new BlockingQueue();
-            var name = new Name("changed");
+            var name = Name("changed");
             var subscription = context.Notifications.Subscribe(name, context.JSDispatcher,
                 (sender, args) => received.Add((sender, args.Data, context.JSDispatcher.HasThreadAccess, args.Subscription.NotificationName.LocalName)));
             var unsubscribed = context.Notifications.Subscribe(name, null, (sender, args) => received.Add("unsubscribed handler called"));
             unsubscribed.Unsubscribe();
+            var other = ReactNotificationServiceHelper.CreateNotificationService();
+            other.Subscribe(name, null, (sender, args) => received.Add("other service's handler called"));
 
             context.Notifications.SendNotification(name, "sender", 5);
 
@@ -163,9 +162,9 @@ namespace Microsoft.ReactNative.Tests
         }
 
         [Fact]
-        public void NativeOnlyClassIsNotRegistered()
+        public void ClassThatNothingServesIsNotRegistered()
         {
-            var e = Assert.ThrowsAny<COMException>(() => new ReactNativeHost());
+            var e = Assert.ThrowsAny<COMException>(() => Microsoft.ReactNative.Composition.CompositionUIService.GetCompositor(ReactPropertyBagHelper.CreatePropertyBag()));
             Assert.Equal(unchecked((int)0x80040154), e.HResult);
             Assert.Contains("not registered", e.Message, StringComparison.OrdinalIgnoreCase);
         }

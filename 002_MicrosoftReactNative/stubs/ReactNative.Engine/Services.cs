@@ -65,6 +65,9 @@ namespace ReactNative.Engine
         private readonly BlockingCollection<ReactDispatcherCallback> _queue = new BlockingCollection<ReactDispatcherCallback>();
         private readonly Thread _thread;
 
+        // The process's UI thread (ReactDispatcherHelper.UIThreadDispatcher), which every instance's UI work runs on.
+        public static readonly Dispatcher UIThread = new Dispatcher("UI");
+
         public Dispatcher(string name)
         {
             _thread = new Thread(Run) { IsBackground = true, Name = name };
@@ -178,6 +181,8 @@ namespace ReactNative.Engine
         internal ReactContext(ReactEngine engine)
         {
             _engine = engine;
+            Properties.Set(DispatcherHelperFactory.UIDispatcherProperty, UIDispatcher);
+            Properties.Set(DispatcherHelperFactory.JSDispatcherProperty, JSDispatcher);
         }
 
         // The stand-in engine runs no JavaScript, so it has no JS runtime and no call invoker for it.
@@ -187,7 +192,7 @@ namespace ReactNative.Engine
         public IReactNotificationService Notifications { get; } = new NotificationService();
         public IReactPropertyBag Properties { get; } = new PropertyBag();
         public IReactSettingsSnapshot SettingsSnapshot { get; } = new SettingsSnapshot();
-        public IReactDispatcher UIDispatcher { get; } = new Dispatcher("UI");
+        public IReactDispatcher UIDispatcher => Dispatcher.UIThread;
         public LoadingState LoadingState => LoadingState.Loaded;
 
         public void CallJSFunction(string moduleName, string methodName, JSValueArgWriter paramsArgWriter)

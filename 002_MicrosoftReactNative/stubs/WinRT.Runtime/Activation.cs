@@ -1,9 +1,12 @@
 // Stands in for the CsWinRT runtime (WinRT.Runtime); written from the projection's callers.
 // Activation factories found as Windows finds them without registration: DllGetActivationFactory of the
 // native library the class's namespace names (Microsoft.ReactNative.Composition.Theme → Microsoft.ReactNative.Composition,
-// then Microsoft.ReactNative, then Microsoft). None found → COMException REGDB_E_CLASSNOTREG "Class not registered".
+// then Microsoft.ReactNative, then Microsoft); where no native library has that name, the managed assembly of that name
+// beside the app that stands in for it, through its static [UnmanagedCallersOnly] DllGetActivationFactory.
+// None found → COMException REGDB_E_CLASSNOTREG "Class not registered".
 using System;
 using System.Collections.Concurrent;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using WinRT.Interop;
 
@@ -51,8 +54,24 @@ namespace WinRT
                     && NativeLibrary.TryGetExport(lib, "DllGetActivationFactory", out IntPtr export))
                     return export;
             }
-            return IntPtr.Zero;
+            return FindManagedDllGetActivationFactory(m);
         });
+
+        /// <summary>The DllGetActivationFactory of the managed assembly named <paramref name="module"/> that stands in for
+        /// the native module, as the app's loader resolves it; zero when there is none.</summary>
+        private static IntPtr FindManagedDllGetActivationFactory(string module)
+        {
+            Assembly assembly;
+            try { assembly = Assembly.Load(new AssemblyName(module)); }
+            catch (Exception e) when (e is global::System.IO.FileNotFoundException or global::System.IO.FileLoadException or BadImageFormatException) { return IntPtr.Zero; }
+            foreach (Type type in assembly.GetExportedTypes())
+            {
+                MethodInfo m = type.GetMethod("DllGetActivationFactory", BindingFlags.Public | BindingFlags.Static);
+                if (m is not null && m.IsDefined(typeof(UnmanagedCallersOnlyAttribute), false))
+                    return m.MethodHandle.GetFunctionPointer();
+            }
+            return IntPtr.Zero;
+        }
     }
 }
 

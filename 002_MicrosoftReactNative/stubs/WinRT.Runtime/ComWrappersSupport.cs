@@ -108,6 +108,7 @@ namespace WinRT
         {
             if (obj is ValueBox box) return box.RuntimeClassName;
             Type type = obj.GetType();
+            if (type.GetCustomAttribute<WinRTRuntimeClassNameAttribute>(false) is { } named) return named.RuntimeClassName;
             if (type.IsDefined(typeof(WindowsRuntimeTypeAttribute), false)) return type.FullName;
             foreach (Type i in type.GetInterfaces())
                 if (i.IsDefined(typeof(WindowsRuntimeTypeAttribute), false)) return i.FullName;
@@ -166,6 +167,11 @@ namespace WinRT
                 }
                 else
                 {
+                    foreach (var exposed in type.GetCustomAttributes<WinRTExposedTypeAttribute>(false))
+                    {
+                        MethodInfo m = exposed.WinRTExposedTypeDetails?.GetMethod("GetExposedInterfaces", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                        if (m is not null) entries.AddRange((ComInterfaceEntry[])m.Invoke(null, null));
+                    }
                     foreach (Type i in type.GetInterfaces())
                     {
                         if (i.IsGenericType || !ProjectionTypes.TryGetIID(i, out Guid iid)) continue;

@@ -82,7 +82,17 @@ namespace WinRT
         public Type DefaultInterface { get; }
     }
 
-    /// <summary>Names a *TypeDetails type describing how a type is exposed to native code.</summary>
+    /// <summary>The runtime class name a managed object reports through IInspectable::GetRuntimeClassName
+    /// (a class written in C# that implements a WinRT runtime class).</summary>
+    [AttributeUsage(AttributeTargets.Class, Inherited = false)]
+    public sealed class WinRTRuntimeClassNameAttribute : Attribute
+    {
+        public WinRTRuntimeClassNameAttribute(string runtimeClassName) => RuntimeClassName = runtimeClassName;
+        public string RuntimeClassName { get; }
+    }
+
+    /// <summary>Names a *TypeDetails type describing how a type is exposed to native code: a delegate's interface
+    /// (GetDelegateInterface), or the interfaces a class exposes with vtables of its own (static GetExposedInterfaces).</summary>
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct | AttributeTargets.Enum | AttributeTargets.Delegate, Inherited = false, AllowMultiple = true)]
     public sealed class WinRTExposedTypeAttribute : Attribute
     {
