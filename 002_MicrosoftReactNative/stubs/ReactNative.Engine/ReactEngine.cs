@@ -9,7 +9,7 @@ using WinRT;
 
 namespace ReactNative.Engine
 {
-    public sealed class ReactEngine
+    public sealed partial class ReactEngine
     {
         private readonly Dictionary<string, Module> _modules = new Dictionary<string, Module>();
         private readonly List<string> _jsCalls = new List<string>();
@@ -124,7 +124,7 @@ namespace ReactNative.Engine
             return module;
         }
 
-        private sealed class PackageBuilder : IReactPackageBuilder
+        private sealed partial class PackageBuilder : IReactPackageBuilder
         {
             private readonly ReactEngine _engine;
             private readonly List<Module> _added;
@@ -147,7 +147,7 @@ namespace ReactNative.Engine
             }
         }
 
-        private sealed class Module : IReactModuleBuilder
+        private sealed partial class Module : IReactModuleBuilder
         {
             public Module(string name, ReactModuleProvider provider)
             {
