@@ -12,6 +12,7 @@ namespace ABI.Microsoft.ReactNative.Composition
             AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICustomResourceLoader), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::Microsoft.ReactNative.Composition.ResourceType, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetResource_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_add_ResourcesChanged_1;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_remove_ResourcesChanged_2;
         }
         private static volatile global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.ReactNative.Composition.ICustomResourceLoader, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<object?>>>? _ResourcesChanged_tokenTables;
@@ -35,6 +36,23 @@ namespace ABI.Microsoft.ReactNative.Composition
             return _ResourcesChanged_tokenTables;
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.ReactNative.Composition.ICustomResourceLoader, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<object?>>> _ResourcesChanged_TokenTables => _ResourcesChanged_tokenTables ?? MakeResourcesChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_add_ResourcesChanged_1(global::System.IntPtr thisPtr, global::System.IntPtr handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.ICustomResourceLoader>(thisPtr);
+                var __handler = global::WinRT.MarshalDelegate.FromAbi<global::System.EventHandler<object?>>(handler);
+                *token = _ResourcesChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ResourcesChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_remove_ResourcesChanged_2(global::System.IntPtr thisPtr, global::WinRT.EventRegistrationToken token)
         {

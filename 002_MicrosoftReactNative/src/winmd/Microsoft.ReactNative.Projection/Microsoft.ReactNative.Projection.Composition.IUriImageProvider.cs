@@ -26,6 +26,7 @@ namespace ABI.Microsoft.ReactNative.Composition
             AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IUriImageProvider), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 2);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CanLoadImageUri_0;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetImageResponseAsync_1;
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -37,6 +38,23 @@ namespace ABI.Microsoft.ReactNative.Composition
             {
                 __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.IUriImageProvider>(thisPtr).CanLoadImageUri(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactContext>.FromAbi(context), ABI.System.Uri.FromAbi(uri));
                 *result = (byte)(__result ? 1 : 0);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_GetImageResponseAsync_1(global::System.IntPtr thisPtr, global::System.IntPtr context, global::System.IntPtr imageSource, global::System.IntPtr* result)
+        {
+            global::Windows.Foundation.IAsyncOperation<global::Microsoft.ReactNative.Composition.ImageResponse> __result = default;
+            *result = default;
+            try
+            {
+                __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.IUriImageProvider>(thisPtr).GetImageResponseAsync(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactContext>.FromAbi(context), ABI.Microsoft.ReactNative.Composition.ImageSource.FromAbi(imageSource));
+                *result = global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Microsoft.ReactNative.Composition.ImageResponse>>.FromManaged(__result);
             }
             catch (global::System.Exception __exception__)
             {
