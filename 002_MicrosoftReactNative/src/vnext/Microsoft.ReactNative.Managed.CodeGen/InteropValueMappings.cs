@@ -174,6 +174,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
         ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_InsertAt_0;
         ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Remove_1;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, uint, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetAt_2;
         ((delegate* unmanaged[Stdcall]<global::System.IntPtr, float, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_Opacity_3;
         ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector3, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_Scale_4;
         ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Matrix4x4, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_TransformMatrix_5;
@@ -185,6 +186,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.Numerics.Vector2, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_RelativeSizeWithOffset_11;
         ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_get_BackfaceVisibility_12;
         ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.ReactNative.Composition.Experimental.BackfaceVisibility, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_put_BackfaceVisibility_13;
+        ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_get_Comment_14;
         ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_put_Comment_15;
         ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.ReactNative.Composition.Experimental.AnimationClass, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_AnimationClass_16;
     }
@@ -210,6 +212,24 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
       try
       {
         global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Remove(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IVisual>.FromAbi(visual));
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_GetAt_2(global::System.IntPtr thisPtr, uint index, global::System.IntPtr* result)
+    {
+      global::Microsoft.ReactNative.Composition.Experimental.IVisual __result = default;
+      *result = default;
+      try
+      {
+        __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).GetAt(index);
+        *result = global::WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IVisual>.FromManaged(__result);
       }
       catch (global::System.Exception __exception__)
       {
@@ -393,6 +413,24 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
       {
         __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).BackfaceVisibility;
         *value = __value;
+      }
+      catch (global::System.Exception __exception__)
+      {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+      }
+      return 0;
+    }
+
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    private static unsafe int Do_Abi_get_Comment_14(global::System.IntPtr thisPtr, global::System.IntPtr* value)
+    {
+      string __value = default;
+      *value = default;
+      try
+      {
+        __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IVisual>(thisPtr).Comment;
+        *value = global::WinRT.MarshalString.FromManaged(__value);
       }
       catch (global::System.Exception __exception__)
       {

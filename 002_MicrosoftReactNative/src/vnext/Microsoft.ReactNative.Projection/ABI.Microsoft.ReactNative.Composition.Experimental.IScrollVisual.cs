@@ -18,12 +18,18 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_Brush_0;
             ((delegate* unmanaged[Stdcall]<nint, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_ScrollEnabled_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_add_ScrollPositionChanged_2;
             ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_remove_ScrollPositionChanged_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_add_ScrollBeginDrag_4;
             ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_remove_ScrollBeginDrag_5;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_add_ScrollEndDrag_6;
             ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_remove_ScrollEndDrag_7;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_add_ScrollMomentumBegin_8;
             ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_remove_ScrollMomentumBegin_9;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_add_ScrollMomentumEnd_10;
             ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_remove_ScrollMomentumEnd_11;
             ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_ContentSize_12;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector3*, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_get_ScrollPosition_13;
             ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector3, byte, int>*)AbiToProjectionVftablePtr)[20] = &Do_Abi_ScrollBy_14;
             ((delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector3, byte, int>*)AbiToProjectionVftablePtr)[21] = &Do_Abi_TryUpdatePosition_15;
             ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[22] = &Do_Abi_OnPointerPressed_16;
@@ -76,6 +82,27 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
             try
             {
                 global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual>((nint)thisPtr).ContentSize(size);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_get_ScrollPosition_13(nint thisPtr, global::System.Numerics.Vector3* value)
+        {
+            global::System.Numerics.Vector3 __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual>((nint)thisPtr).ScrollPosition;
+
+                *value = __value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -294,6 +321,27 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs>>> _ScrollBeginDrag_TokenTables => _ScrollBeginDrag_tokenTables ?? MakeScrollBeginDragTable();
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_add_ScrollBeginDrag_4(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual>((nint)thisPtr);
+                global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs> __handler = global::WinRT.MarshalDelegate.FromAbi<global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs>>((nint)handler);
+
+                *token = _ScrollBeginDrag_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ScrollBeginDrag += __handler;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_remove_ScrollBeginDrag_5(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try
@@ -322,6 +370,27 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs>>> _ScrollEndDrag_TokenTables => _ScrollEndDrag_tokenTables ?? MakeScrollEndDragTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_add_ScrollEndDrag_6(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual>((nint)thisPtr);
+                global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs> __handler = global::WinRT.MarshalDelegate.FromAbi<global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs>>((nint)handler);
+
+                *token = _ScrollEndDrag_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ScrollEndDrag += __handler;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+
+            return 0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_remove_ScrollEndDrag_7(nint thisPtr, global::WinRT.EventRegistrationToken token)
@@ -354,6 +423,27 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs>>> _ScrollMomentumBegin_TokenTables => _ScrollMomentumBegin_tokenTables ?? MakeScrollMomentumBeginTable();
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_add_ScrollMomentumBegin_8(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual>((nint)thisPtr);
+                global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs> __handler = global::WinRT.MarshalDelegate.FromAbi<global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs>>((nint)handler);
+
+                *token = _ScrollMomentumBegin_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ScrollMomentumBegin += __handler;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_remove_ScrollMomentumBegin_9(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try
@@ -384,6 +474,27 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs>>> _ScrollMomentumEnd_TokenTables => _ScrollMomentumEnd_tokenTables ?? MakeScrollMomentumEndTable();
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_add_ScrollMomentumEnd_10(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual>((nint)thisPtr);
+                global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs> __handler = global::WinRT.MarshalDelegate.FromAbi<global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs>>((nint)handler);
+
+                *token = _ScrollMomentumEnd_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ScrollMomentumEnd += __handler;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_remove_ScrollMomentumEnd_11(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {
             try
@@ -412,6 +523,27 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual, global::WinRT.EventRegistrationTokenTable<global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs>>> _ScrollPositionChanged_TokenTables => _ScrollPositionChanged_tokenTables ?? MakeScrollPositionChangedTable();
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_add_ScrollPositionChanged_2(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+
+            try
+            {
+                global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual>((nint)thisPtr);
+                global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs> __handler = global::WinRT.MarshalDelegate.FromAbi<global::System.EventHandler<global::Microsoft.ReactNative.Composition.Experimental.IScrollPositionChangedArgs>>((nint)handler);
+
+                *token = _ScrollPositionChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.ScrollPositionChanged += __handler;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+
+            return 0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
         private static unsafe int Do_Abi_remove_ScrollPositionChanged_3(nint thisPtr, global::WinRT.EventRegistrationToken token)

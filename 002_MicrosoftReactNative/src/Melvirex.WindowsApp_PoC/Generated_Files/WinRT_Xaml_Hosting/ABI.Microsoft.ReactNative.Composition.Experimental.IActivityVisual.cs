@@ -224,6 +224,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         {
             AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICaretVisual), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 6);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_InnerVisual_0;
             ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_Size_1;
             ((delegate* unmanaged[Stdcall]<IntPtr, global::System.Numerics.Vector2, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_Position_2;
             ((delegate* unmanaged[Stdcall]<IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_IsVisible_3;
@@ -231,6 +232,23 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
             ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_Brush_5;
         }
 
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_InnerVisual_0(IntPtr thisPtr, IntPtr* value)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.IVisual __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ICaretVisual>(thisPtr).InnerVisual;
+                *value = MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IVisual>.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_Size_1(IntPtr thisPtr, global::System.Numerics.Vector2 size)
         {

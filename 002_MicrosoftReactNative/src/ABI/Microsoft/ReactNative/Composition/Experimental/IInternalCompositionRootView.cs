@@ -25,6 +25,7 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         {
             AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IInternalCompositionRootView), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 6);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_InternalRootVisual_0;
             ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_InternalRootVisual_1;
             ((delegate* unmanaged[Stdcall]<IntPtr, ulong, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_SetWindow_2;
             ((delegate* unmanaged[Stdcall]<IntPtr, uint, ulong, long, long*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_SendMessage_3;
@@ -90,6 +91,25 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
             {
                 ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IInternalCompositionRootView>(thisPtr)
                     .OnUnmounted();
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_InternalRootVisual_0(IntPtr thisPtr, IntPtr* value)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.IVisual __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IInternalCompositionRootView>(thisPtr)
+                    .InternalRootVisual;
+                *value = global::WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IVisual>.FromManaged(__value);
             }
             catch (Exception __exception__)
             {

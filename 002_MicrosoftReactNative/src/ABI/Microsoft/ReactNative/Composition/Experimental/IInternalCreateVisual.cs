@@ -25,7 +25,27 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
         {
             AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IInternalCreateVisual), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
             *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_CreateInternalVisualHandler_0;
             ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_CreateInternalVisualHandler_1;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_CreateInternalVisualHandler_0(IntPtr thisPtr, IntPtr* value)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.CreateInternalVisualDelegate __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IInternalCreateVisual>(thisPtr)
+                    .CreateInternalVisualHandler;
+                *value = global::ABI.Microsoft.ReactNative.Composition.Experimental.CreateInternalVisualDelegate.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
