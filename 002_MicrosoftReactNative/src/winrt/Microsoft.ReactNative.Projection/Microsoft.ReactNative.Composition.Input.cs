@@ -11,7 +11,9 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
                 *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
                 ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Handled_0;
                 ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_put_Handled_1;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.UI.Input.PhysicalKeyStatus*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_KeyStatus_2;
                 ((delegate* unmanaged[Stdcall]<global::System.IntPtr, int*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_KeyCode_3;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_KeyboardSource_4;
             }
 
             [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -30,6 +32,26 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
 }
 
             
+
+            
+
+            [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            unsafe private static int Do_Abi_get_KeyStatus_2(nint thisPtr, global::Microsoft.UI.Input.PhysicalKeyStatus* value)
+{
+    global::Microsoft.UI.Input.PhysicalKeyStatus __result = default(global::Microsoft.UI.Input.PhysicalKeyStatus);
+    *value = default;
+    try
+    {
+        __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Input.CharacterReceivedRoutedEventArgs>(thisPtr).KeyStatus;
+        *value = __result;
+    }
+    catch (global::System.Exception __exception__)
+    {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+    }
+    return 0;
+}
 
             
 
@@ -62,6 +84,26 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
     {
         __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Input.CharacterReceivedRoutedEventArgs>(thisPtr).KeyCode;
         *value = __result;
+    }
+    catch (global::System.Exception __exception__)
+    {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+    }
+    return 0;
+}
+
+            
+
+            [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            unsafe private static int Do_Abi_get_KeyboardSource_4(nint thisPtr, global::System.IntPtr* value)
+{
+    global::Microsoft.ReactNative.Composition.Input.KeyboardSource __result = default(global::Microsoft.ReactNative.Composition.Input.KeyboardSource);
+    *value = default;
+    try
+    {
+        __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Input.CharacterReceivedRoutedEventArgs>(thisPtr).KeyboardSource;
+        *value = global::WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Input.KeyboardSource>.FromManaged(__result);
     }
     catch (global::System.Exception __exception__)
     {
@@ -209,6 +251,79 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
         internal interface IPointerPointTransform : global::Microsoft.ReactNative.Composition.Input.IPointerPointTransform
         {
             public static readonly nint AbiToProjectionVftablePtr;
+            static unsafe IPointerPointTransform()
+            {
+                AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPointerPointTransform), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 3);
+                *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Inverse_0;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Point, global::Windows.Foundation.Point*, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_TryTransform_1;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect*, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_TryTransformBounds_2;
+            }
+
+            [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            unsafe private static int Do_Abi_get_Inverse_0(nint thisPtr, global::System.IntPtr* value)
+{
+    global::Microsoft.ReactNative.Composition.Input.IPointerPointTransform __result = default(global::Microsoft.ReactNative.Composition.Input.IPointerPointTransform);
+    *value = default;
+    try
+    {
+        __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Input.IPointerPointTransform>(thisPtr).Inverse;
+        *value = global::WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Input.IPointerPointTransform>.FromManaged(__result);
+    }
+    catch (global::System.Exception __exception__)
+    {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+    }
+    return 0;
+}
+
+            
+
+            [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            unsafe private static int Do_Abi_TryTransform_1(nint thisPtr, global::Windows.Foundation.Point inPoint, global::Windows.Foundation.Point* outPoint, byte* result)
+{
+    global::Windows.Foundation.Point __outPoint = default(global::Windows.Foundation.Point);
+    bool __result = default(bool);
+    *outPoint = default;
+    *result = default;
+    try
+    {
+        __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Input.IPointerPointTransform>(thisPtr).TryTransform(inPoint, out __outPoint);
+        *outPoint = __outPoint;
+        *result = (byte)(__result ? 1 : 0);
+    }
+    catch (global::System.Exception __exception__)
+    {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+    }
+    return 0;
+}
+
+            
+
+            [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            unsafe private static int Do_Abi_TryTransformBounds_2(nint thisPtr, global::Windows.Foundation.Rect inRect, global::Windows.Foundation.Rect* outRect, byte* result)
+{
+    global::Windows.Foundation.Rect __outRect = default(global::Windows.Foundation.Rect);
+    bool __result = default(bool);
+    *outRect = default;
+    *result = default;
+    try
+    {
+        __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Input.IPointerPointTransform>(thisPtr).TryTransformBounds(inRect, out __outRect);
+        *outRect = __outRect;
+        *result = (byte)(__result ? 1 : 0);
+    }
+    catch (global::System.Exception __exception__)
+    {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+    }
+    return 0;
+}
+
 
             bool global::Microsoft.ReactNative.Composition.Input.IPointerPointTransform.TryTransform(global::Windows.Foundation.Point inPoint, out global::Windows.Foundation.Point outPoint)
             {
@@ -246,10 +361,13 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
             {
                 AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(KeyRoutedEventArgs), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(global::System.IntPtr) * 7);
                 *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_DeviceId_0;
                 ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Handled_1;
                 ((delegate* unmanaged[Stdcall]<global::System.IntPtr, byte, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_put_Handled_2;
                 ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.System.VirtualKey*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_Key_3;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.UI.Input.PhysicalKeyStatus*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_KeyStatus_4;
                 ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Windows.System.VirtualKey*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_OriginalKey_5;
+                ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_KeyboardSource_6;
             }
 
             [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -273,11 +391,51 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
             
 
             [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            unsafe private static int Do_Abi_get_KeyStatus_4(nint thisPtr, global::Microsoft.UI.Input.PhysicalKeyStatus* value)
+{
+    global::Microsoft.UI.Input.PhysicalKeyStatus __result = default(global::Microsoft.UI.Input.PhysicalKeyStatus);
+    *value = default;
+    try
+    {
+        __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Input.KeyRoutedEventArgs>(thisPtr).KeyStatus;
+        *value = __result;
+    }
+    catch (global::System.Exception __exception__)
+    {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+    }
+    return 0;
+}
+
+            
+
+            [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
             unsafe private static int Do_Abi_put_Handled_2(nint thisPtr, byte value)
 {
     try
     {
         global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Input.KeyRoutedEventArgs>(thisPtr).Handled = value != 0;
+    }
+    catch (global::System.Exception __exception__)
+    {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+    }
+    return 0;
+}
+
+            
+
+            [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            unsafe private static int Do_Abi_get_DeviceId_0(nint thisPtr, global::System.IntPtr* value)
+{
+    string __result = default(string);
+    *value = default;
+    try
+    {
+        __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Input.KeyRoutedEventArgs>(thisPtr).DeviceId;
+        *value = global::WinRT.MarshalString.FromManaged(__result);
     }
     catch (global::System.Exception __exception__)
     {
@@ -318,6 +476,26 @@ namespace ABI.Microsoft.ReactNative.Composition.Input
     {
         __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Input.KeyRoutedEventArgs>(thisPtr).OriginalKey;
         *(int*)value = (int)__result;
+    }
+    catch (global::System.Exception __exception__)
+    {
+        global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+        return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+    }
+    return 0;
+}
+
+            
+
+            [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+            unsafe private static int Do_Abi_get_KeyboardSource_6(nint thisPtr, global::System.IntPtr* value)
+{
+    global::Microsoft.ReactNative.Composition.Input.KeyboardSource __result = default(global::Microsoft.ReactNative.Composition.Input.KeyboardSource);
+    *value = default;
+    try
+    {
+        __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Input.KeyRoutedEventArgs>(thisPtr).KeyboardSource;
+        *value = global::WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Input.KeyboardSource>.FromManaged(__result);
     }
     catch (global::System.Exception __exception__)
     {
