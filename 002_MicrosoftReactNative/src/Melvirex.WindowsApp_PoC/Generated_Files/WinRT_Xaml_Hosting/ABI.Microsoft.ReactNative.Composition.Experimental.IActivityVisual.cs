@@ -375,6 +375,174 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     internal interface ICompositionContext : global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext
     {
         public static new readonly nint AbiToProjectionVftablePtr;
+        static unsafe ICompositionContext()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICompositionContext), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 9);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_CreateSpriteVisual_0;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_CreateScrollerVisual_1;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_CreateRoundedRectangleVisual_2;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_CreateActivityVisual_3;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_CreateCaretVisual_4;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_CreateFocusVisual_5;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_CreateDropShadow_6;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.UI.Color, IntPtr*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_CreateColorBrush_7;
+            ((delegate* unmanaged[Stdcall]<IntPtr, global::Windows.Foundation.Size, global::Windows.Graphics.DirectX.DirectXPixelFormat, global::Windows.Graphics.DirectX.DirectXAlphaMode, IntPtr*, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_CreateDrawingSurfaceBrush_8;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateSpriteVisual_0(IntPtr thisPtr, IntPtr* result)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext>(thisPtr).CreateSpriteVisual();
+                *result = MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateScrollerVisual_1(IntPtr thisPtr, IntPtr* result)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext>(thisPtr).CreateScrollerVisual();
+                *result = MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IScrollVisual>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateRoundedRectangleVisual_2(IntPtr thisPtr, IntPtr* result)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.IRoundedRectangleVisual __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext>(thisPtr).CreateRoundedRectangleVisual();
+                *result = MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IRoundedRectangleVisual>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateActivityVisual_3(IntPtr thisPtr, IntPtr* result)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.IActivityVisual __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext>(thisPtr).CreateActivityVisual();
+                *result = MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IActivityVisual>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateCaretVisual_4(IntPtr thisPtr, IntPtr* result)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.ICaretVisual __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext>(thisPtr).CreateCaretVisual();
+                *result = MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.ICaretVisual>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateFocusVisual_5(IntPtr thisPtr, IntPtr* result)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.IFocusVisual __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext>(thisPtr).CreateFocusVisual();
+                *result = MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IFocusVisual>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateDropShadow_6(IntPtr thisPtr, IntPtr* result)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.IDropShadow __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext>(thisPtr).CreateDropShadow();
+                *result = MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IDropShadow>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateColorBrush_7(IntPtr thisPtr, global::Windows.UI.Color color, IntPtr* result)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.IBrush __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext>(thisPtr).CreateColorBrush(color);
+                *result = MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IBrush>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateDrawingSurfaceBrush_8(IntPtr thisPtr, global::Windows.Foundation.Size surfaceSize, global::Windows.Graphics.DirectX.DirectXPixelFormat pixelFormat, global::Windows.Graphics.DirectX.DirectXAlphaMode alphaMode, IntPtr* result)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.IDrawingSurfaceBrush __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext>(thisPtr).CreateDrawingSurfaceBrush(surfaceSize, pixelFormat, alphaMode);
+                *result = MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IDrawingSurfaceBrush>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
 
         global::Microsoft.ReactNative.Composition.Experimental.ISpriteVisual global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext.CreateSpriteVisual()
         {

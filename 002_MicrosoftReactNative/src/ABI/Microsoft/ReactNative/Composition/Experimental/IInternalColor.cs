@@ -21,6 +21,32 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
+        static unsafe IInternalColor()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IInternalColor), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_AsInternalBrush_0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_AsInternalBrush_0(IntPtr thisPtr, IntPtr theme, IntPtr* result)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.IBrush __result = default;
+            *result = default;
+            try
+            {
+                __result = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IInternalColor>(thisPtr)
+                    .AsInternalBrush(global::ABI.Microsoft.ReactNative.Composition.Theme.FromAbi(theme));
+                *result = global::WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.IBrush>.FromManaged(__result);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         global::Microsoft.ReactNative.Composition.Experimental.IBrush global::Microsoft.ReactNative.Composition.Experimental.IInternalColor.AsInternalBrush(global::Microsoft.ReactNative.Composition.Theme theme)
         {
             var ThisPtr = ((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.ReactNative.Composition.Experimental.IInternalColor).TypeHandle);

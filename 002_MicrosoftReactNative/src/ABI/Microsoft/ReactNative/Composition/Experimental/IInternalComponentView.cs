@@ -21,6 +21,32 @@ namespace ABI.Microsoft.ReactNative.Composition.Experimental
     {
         public static readonly IntPtr AbiToProjectionVftablePtr;
 
+        static unsafe IInternalComponentView()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IInternalComponentView), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_CompositionContext_0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_CompositionContext_0(IntPtr thisPtr, IntPtr* value)
+        {
+            global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext __value = default;
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.Experimental.IInternalComponentView>(thisPtr)
+                    .CompositionContext;
+                *value = global::WinRT.MarshalInterface<global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext>.FromManaged(__value);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         global::Microsoft.ReactNative.Composition.Experimental.ICompositionContext global::Microsoft.ReactNative.Composition.Experimental.IInternalComponentView.CompositionContext
         {
             get
