@@ -1,7 +1,6 @@
 // Stands in for the CsWinRT runtime (WinRT.Runtime); written from the projection's callers.
 // ABI forms of the .NET types the projection maps Windows.Foundation types onto.
 using System;
-using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using WinRT;
 
@@ -28,17 +27,26 @@ namespace ABI.System
 
 namespace ABI.System.Collections.Generic
 {
-    /// <summary>IIterable`1 RCW calls. The projection's GenericTypeInstantiations register First here; this runtime
-    /// projects no native IIterable`1 onto IEnumerable`1 (nothing calls First), so the registration is not kept.</summary>
+    /// <summary>IIterable`1 RCW calls: the projection's GenericTypeInstantiations register First for their T,
+    /// which the IIterable`1 and vector RCWs then enumerate through.</summary>
     public static unsafe class IEnumerableMethods<T, TAbi>
     {
-        public static bool InitRcwHelper(delegate*<IObjectReference, IEnumerator<T>> first) => true;
+        public static bool InitRcwHelper(delegate*<IObjectReference, global::System.Collections.Generic.IEnumerator<T>> first)
+        {
+            IterableRcw<T>.RegisteredFirst = first;
+            return true;
+        }
     }
 
-    /// <summary>IIterator`1 RCW calls. As IEnumerableMethods: get_Current/GetMany are registered and not kept.</summary>
+    /// <summary>IIterator`1 RCW calls: get_Current is kept for the IIterator`1 RCW of T; GetMany is not needed
+    /// (the RCW reads one element at a time).</summary>
     public static unsafe class IEnumeratorMethods<T, TAbi>
     {
-        public static bool InitRcwHelper(delegate*<IObjectReference, T> getCurrent, delegate*<IObjectReference, T[], uint> getMany) => true;
+        public static bool InitRcwHelper(delegate*<IObjectReference, T> getCurrent, delegate*<IObjectReference, T[], uint> getMany)
+        {
+            IteratorRcw<T>.RegisteredCurrent = getCurrent;
+            return true;
+        }
     }
 }
 

@@ -99,6 +99,7 @@ namespace WinRT
             }
             if (target.IsClass && ProjectionTypes.GetRcwFactory(target) is { } targetFactory)
                 return targetFactory.CreateInstance(inspectable);
+            if (ProjectionTypes.GetInterfaceRcwFactory(target) is { } interfaceFactory) return interfaceFactory(objRef);
             return new InspectableRcw(objRef);
         }
 
@@ -168,7 +169,7 @@ namespace WinRT
                 {
                     foreach (Type i in type.GetInterfaces())
                     {
-                        if (i.IsGenericType || !ProjectionTypes.TryGetIID(i, out Guid iid)) continue;
+                        if (!ProjectionTypes.TryGetIID(i, out Guid iid)) continue;
                         IntPtr vtable = ProjectionTypes.GetAbiToProjectionVftable(i);
                         if (vtable != IntPtr.Zero && !entries.Exists(x => x.IID == iid))
                             entries.Add(new ComInterfaceEntry { IID = iid, Vtable = vtable });

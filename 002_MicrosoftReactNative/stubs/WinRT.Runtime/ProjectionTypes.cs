@@ -16,14 +16,40 @@ namespace WinRT
         private const BindingFlags StaticAll = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
         private static readonly ConcurrentDictionary<Type, Guid?> s_iids = new();
 
-        /// <summary>The ABI type named by [WindowsRuntimeHelperType] (or the same name under "ABI.").</summary>
+        /// <summary>The ABI type named by [WindowsRuntimeHelperType] (or the same name under "ABI."); for a generic
+        /// type, the ABI type of its definition made for the same arguments.</summary>
         public static Type GetHelperType(Type type)
         {
-            if (type.IsGenericType) return null;
+            if (type.IsGenericType)
+                return type.IsGenericTypeDefinition ? GetGenericHelper(type) : GetGenericHelper(type.GetGenericTypeDefinition())?.MakeGenericType(type.GetGenericArguments());
             var attr = type.GetCustomAttribute<WindowsRuntimeHelperTypeAttribute>(false);
             if (attr?.HelperType is not null) return attr.HelperType;
             return type.Assembly.GetType("ABI." + type.FullName, false);
         }
+
+        /// <summary>The .NET collection interfaces stand for WinRT ones whose ABI types are the runtime's own.</summary>
+        private static readonly Dictionary<Type, Type> s_genericHelpers = new()
+        {
+            [typeof(IEnumerable<>)] = typeof(global::ABI.System.Collections.Generic.IEnumerable<>),
+            [typeof(IEnumerator<>)] = typeof(global::ABI.System.Collections.Generic.IEnumerator<>),
+            [typeof(IList<>)] = typeof(global::ABI.System.Collections.Generic.IList<>),
+            [typeof(IReadOnlyList<>)] = typeof(global::ABI.System.Collections.Generic.IReadOnlyList<>),
+        };
+
+        private static Type GetGenericHelper(Type definition)
+            => s_genericHelpers.TryGetValue(definition, out Type helper) ? helper : definition.Assembly.GetType("ABI." + definition.FullName, false);
+
+        private static readonly ConcurrentDictionary<Type, Func<IObjectReference, object>> s_interfaceRcwFactories = new();
+
+        /// <summary>For an interface whose ABI type is a class with a static CreateRcw(IObjectReference) (the collection
+        /// and async interfaces), that method: it makes the RCW for a native pointer of the interface.</summary>
+        public static Func<IObjectReference, object> GetInterfaceRcwFactory(Type type)
+            => s_interfaceRcwFactories.GetOrAdd(type, static t =>
+            {
+                Type helper = t.IsInterface ? GetHelperType(t) : null;
+                MethodInfo m = helper is { IsInterface: false } ? helper.GetMethod("CreateRcw", StaticAll, new[] { typeof(IObjectReference) }) : null;
+                return m?.CreateDelegate<Func<IObjectReference, object>>();
+            });
 
         /// <summary>The [DynamicInterfaceCastableImplementation] interface implementing projected interface <paramref name="type"/>.</summary>
         public static Type GetAbiImplementation(Type type)
@@ -186,9 +212,11 @@ namespace WinRT
             if (type.IsGenericType)
             {
                 Type def = type.GetGenericTypeDefinition();
+                Type helper = ProjectionTypes.GetHelperType(def);
                 Guid? pguid = def == typeof(EventHandler<>) ? s_eventHandler
                     : def == typeof(Nullable<>) ? s_reference
-                    : def.IsDefined(typeof(GuidAttribute), false) ? def.GUID : null;
+                    : def.IsDefined(typeof(GuidAttribute), false) ? def.GUID
+                    : helper is not null && helper.IsDefined(typeof(GuidAttribute), false) ? helper.GUID : null;
                 if (pguid is null) return null;
                 var args = type.GetGenericArguments().Select(TryGetSignature).ToArray();
                 if (args.Any(a => a is null)) return null;
