@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.ReactNative;
+using Microsoft.ReactNative.Composition;
+using Microsoft.ReactNative.Composition.Input;
+using ReactNative.Engine;
+using Xunit;
+
+namespace Microsoft.ReactNative.Tests
+{
+    // The app's side of a Fabric component: its props object reads what SetProp gives it.
+    internal sealed class SliderProps : IComponentProps
+    {
+        public SliderProps(ViewProps viewProps) => ViewProps = viewProps;
+        public ViewProps ViewProps { get; }
+        public Dictionary<string, string> Values { get; } = new Dictionary<string, string>();
+        public void SetProp(uint hash, string propName, IJSValueReader value) => Values[propName] = value.ValueType == JSValueType.String ? value.GetString() : value.GetDouble().ToString();
+    }
+
+    public class FabricTests
+    {
+        private static ReactEngine Load(Action<IReactPackageBuilderFabric> register)
+        {
+            var engine = new ReactEngine();
+            engine.AddPackageProvider(new Package(builder => register((IReactPackageBuilderFabric)builder)));
+            return engine;
+        }
+
+        [Fact]
+        public void ViewComponentIsRenderedWithPropsAndReachesJS()
+        {
+            SliderProps props = null;
+            var calls = new List<string>();
+            var engine = Load(fabric => fabric.AddViewComponent("Slider", builder =>
+            {
+                builder.SetCreateProps(viewProps => props = new SliderProps(viewProps));
+                builder.SetComponentViewInitializer(view =>
+                {
+                    calls.Add("initialized " + view.Tag);
+                    view.PointerPressed += (sender, args) => { calls.Add("pressed " + ((ComponentView)sender).Tag); args.Handled = true; };
+                });
+                var composition = (IReactCompositionViewComponentBuilder)builder;
+                composition.SetViewComponentViewInitializer(view => calls.Add("view props " + view.ViewProps.TestId));
+                composition.SetCreateVisualHandler(view => { calls.Add("visual for " + view.Tag); return new Microsoft.UI.Composition.Visual(); });
+                EventEmitter emitter = null;
+                builder.SetUpdateEventEmitterHandler((view, e) => emitter = e);
+                builder.SetCustomCommandHandler((view, args) =>
+                {
+                    args.CommandArgs.GetNextArrayItem();
+                    emitter.DispatchEvent("onChange", w => w.WriteDouble(args.CommandArgs.GetDouble()));
+                    args.Handled = args.CommandName == "setValue";
+                });
+            }));
+
+            int tag = engine.Render("Slider", "{\"value\":0.5,\"testID\":\"volume\",\"opacity\":0.25}");
+
+            Assert.Equal("0.5", props.Values["value"]);
+            Assert.Equal("volume", props.Values["testID"]);
+            Assert.Equal(0.25f, props.ViewProps.Opacity);
+            Assert.Equal(new[] { "initialized 1", "view props volume", "visual for 1" }, calls);
+            Assert.True(engine.DispatchCommand(tag, "setValue", "[0.75]"));
+            Assert.Equal(new[] { "1.onChange[0.75]" }, engine.JSCalls);
+            Assert.True(engine.RaisePointerEvent(tag, "PointerPressed"));
+            Assert.Equal("pressed 1", calls[3]);
+        }
+
+        [Fact]
+        public void ComponentNobodyRegisteredIsRefused()
+        {
+            var engine = Load(fabric => fabric.AddViewComponent("Slider", builder => { }));
+            Assert.Contains("Switch", Assert.Throws<KeyNotFoundException>(() => engine.Render("Switch", "{}")).Message);
+        }
+    }
+}
