@@ -17,6 +17,18 @@ namespace Microsoft.ReactNative.Tests
         public void SetProp(uint hash, string propName, IJSValueReader value) => Values[propName] = value.ValueType == JSValueType.String ? value.GetString() : value.GetDouble().ToString();
     }
 
+    // The app's theme resources: named colors, an alias, and a ResourcesChanged it raises.
+    internal sealed class Resources : ICustomResourceLoader
+    {
+        public event EventHandler<object> ResourcesChanged;
+        public void Change() => ResourcesChanged?.Invoke(this, null);
+        public void GetResource(string resourceId, ResourceType resourceType, CustomResourceResult result)
+        {
+            if (resourceId == "Accent") result.Resource = new Windows.UI.Color { A = 255, R = 0, G = 120, B = 215 };
+            else if (resourceId == "Highlight") result.AlternateResourceId = "Accent";
+        }
+    }
+
     public class FabricTests
     {
         private static ReactEngine Load(Action<IReactPackageBuilderFabric> register)
@@ -62,6 +74,22 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal(new[] { "1.onChange[0.75]" }, engine.JSCalls);
             Assert.True(engine.RaisePointerEvent(tag, "PointerPressed"));
             Assert.Equal("pressed 1", calls[3]);
+        }
+
+        [Fact]
+        public void ThemeResolvesColorsThroughTheAppsLoader()
+        {
+            var resources = new Resources();
+            var theme = new Theme(null, resources);
+            var changed = 0;
+            theme.ThemeChanged += (sender, args) => changed++;
+
+            Assert.True(theme.TryGetPlatformColor("Highlight", out var color));
+            Assert.Equal((255, 0, 120, 215), (color.A, color.R, color.G, color.B));
+            Assert.False(theme.TryGetPlatformColor("Unknown", out _));
+            Assert.False(theme.IsEmpty);
+            resources.Change();
+            Assert.Equal(1, changed);
         }
 
         [Fact]
