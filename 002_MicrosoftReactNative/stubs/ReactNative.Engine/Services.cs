@@ -178,9 +178,15 @@ namespace ReactNative.Engine
     {
         private readonly ReactEngine _engine;
 
-        internal ReactContext(ReactEngine engine)
+        internal ReactContext(ReactEngine engine) : this(engine, new PropertyBag(), new NotificationService(), Dispatcher.UIThread) { }
+
+        // A host's instance: on its settings' property bag, notification service and UI dispatcher.
+        internal ReactContext(ReactEngine engine, IReactPropertyBag properties, IReactNotificationService notifications, IReactDispatcher uiDispatcher)
         {
             _engine = engine;
+            Properties = properties;
+            Notifications = notifications;
+            UIDispatcher = uiDispatcher;
             Properties.Set(DispatcherHelperFactory.UIDispatcherProperty, UIDispatcher);
             Properties.Set(DispatcherHelperFactory.JSDispatcherProperty, JSDispatcher);
         }
@@ -189,10 +195,11 @@ namespace ReactNative.Engine
         public CallInvoker CallInvoker => null;
         public IReactDispatcher JSDispatcher { get; } = new Dispatcher("JS");
         public object JSRuntime => null;
-        public IReactNotificationService Notifications { get; } = new NotificationService();
-        public IReactPropertyBag Properties { get; } = new PropertyBag();
+        public IReactNotificationService Notifications { get; }
+        public IReactPropertyBag Properties { get; }
         public IReactSettingsSnapshot SettingsSnapshot { get; } = new SettingsSnapshot();
-        public IReactDispatcher UIDispatcher => Dispatcher.UIThread;
+        public IReactDispatcher UIDispatcher { get; }
+        internal ReactEngine Engine => _engine;
         public LoadingState LoadingState => LoadingState.Loaded;
 
         public void CallJSFunction(string moduleName, string methodName, JSValueArgWriter paramsArgWriter)
