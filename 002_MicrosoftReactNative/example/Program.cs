@@ -75,13 +75,23 @@ namespace Example
         }
     }
 
-    // Loads the package into the stand-in engine and calls "add" with the numbers given on the command line.
+    // Starts as an app does: a ReactNativeHost with the package, the context kept from InstanceLoaded; then the JS side
+    // calls "add" with the numbers given on the command line.
     internal static class Program
     {
         private static async Task<int> Main(string[] args)
         {
-            var engine = new ReactEngine();
-            engine.AddPackageProvider(new CalculatorPackage());
+            var host = new ReactNativeHost();
+            host.PackageProviders.Add(new CalculatorPackage());
+            IReactContext context = null;
+            host.InstanceSettings.InstanceLoaded += (sender, e) => context = e.Failed ? null : e.Context;
+            await host.LoadInstance();
+            if (context == null)
+            {
+                Console.WriteLine("the instance failed to load");
+                return 1;
+            }
+            var engine = ReactEngine.FromContext(context);
             Console.WriteLine("modules: " + string.Join(", ", engine.ModuleNames));
             Console.WriteLine("constants: " + engine.GetConstants("Calculator"));
             try

@@ -35,8 +35,8 @@ namespace ReactNative.Engine
     // Tasks of the engine as Windows.Foundation async actions.
     internal static class AsyncAbi
     {
-        public static Windows.Foundation.IAsyncAction Action(Task task) => throw new NotImplementedException("IAsyncAction");
-        public static IntPtr FromTask(Task task) => MarshalInterface<Windows.Foundation.IAsyncAction>.FromManaged(Action(task));
+        public static Windows.Foundation.IAsyncAction Action(Task task) => task.AsAsyncAction();
+        public static IntPtr FromTask(Task task) => MarshalInterface<Windows.Foundation.IAsyncAction>.FromManaged(task.AsAsyncAction());
     }
 
     // The default interface IID of a projected runtime class (some *Methods classes are internal to the projection).
