@@ -167,8 +167,8 @@ namespace ReactNative.Engine
 
             public void AddInitializer(InitializerDelegate initializer) => Initializers.Add(initializer);
 
-            // The stand-in engine runs no JavaScript, so it has no JSI runtime to hand to a JSI initializer.
-            public void AddJsiInitializer(JsiInitializerDelegate initializer) => throw new NotSupportedException("no JSI runtime in the stand-in engine");
+            // A JSI initializer runs with the other initializers, given the JSI runtime of the context (Jsi.cs).
+            public void AddJsiInitializer(JsiInitializerDelegate initializer) => Initializers.Add(context => initializer(context, JsiHeap.For(context)));
 
             public void AddConstantProvider(ConstantProviderDelegate constantProvider) => ConstantProviders.Add(constantProvider);
 

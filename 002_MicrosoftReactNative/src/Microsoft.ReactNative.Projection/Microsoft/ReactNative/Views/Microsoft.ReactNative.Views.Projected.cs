@@ -2,7 +2,7 @@
 #pragma warning disable
 namespace Microsoft.ReactNative
 {
-    // Enums crossing the ABI as int32; no caller in this tree names a member.
+    // Enums crossing the ABI as int32; members only where a caller names them.
     [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.ImageSourceType>))]
     public enum ImageSourceType
@@ -12,11 +12,21 @@ namespace Microsoft.ReactNative
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.JsiErrorType>))]
     public enum JsiErrorType
     {
+        JSError,
+        NativeException,
     }
     [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.JsiValueKind>))]
     public enum JsiValueKind
     {
+        Undefined,
+        Null,
+        Boolean,
+        Number,
+        Symbol,
+        BigInt,
+        String,
+        Object,
     }
     [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.LayoutDirection>))]
