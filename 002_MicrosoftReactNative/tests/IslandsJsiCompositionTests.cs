@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Numerics;
 using System.Text;
 using Microsoft.ReactNative;
+using Microsoft.ReactNative.Composition.Experimental;
+using Microsoft.ReactNative.Xaml;
 using ReactNative.Engine;
 using Xunit;
 
@@ -107,6 +110,74 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal(JsiErrorType.NativeException, error.ErrorType);
             Assert.Equal("bad input", error.Message);
             Assert.Contains("fail", error.Stack);
+        }
+
+        [Fact]
+        public void VisualTreeBuiltThroughTheContextHelperReadsBack()
+        {
+            var compositor = new Windows.UI.Composition.Compositor();
+            var context = SystemCompositionContextHelper.CreateContext(compositor);
+            Assert.Same(compositor, SystemCompositionContextHelper.InnerCompositor(context));
+
+            var root = context.CreateSpriteVisual();
+            var child = context.CreateRoundedRectangleVisual();
+            var appVisual = new Windows.UI.Composition.Visual();
+            var wrapped = SystemCompositionContextHelper.CreateVisual(appVisual);
+            root.InsertAt(child, 0);
+            root.InsertAt(wrapped, 0);
+            Assert.Equal(wrapped, root.GetAt(0));
+            Assert.Equal(child, root.GetAt(1));
+            root.Remove(wrapped);
+            Assert.Equal(child, root.GetAt(0));
+            Assert.Same(appVisual, SystemCompositionContextHelper.InnerVisual(wrapped));
+            Assert.IsType<Windows.UI.Composition.Visual>(SystemCompositionContextHelper.InnerVisual(root));
+
+            var brush = context.CreateColorBrush(new Windows.UI.Color { A = 255, R = 1 });
+            var shadow = context.CreateDropShadow();
+            shadow.BlurRadius(4);
+            root.Brush(brush);
+            root.Shadow(shadow);
+            root.Opacity(0.5f);
+            root.Offset(new Vector3(1, 2, 0));
+            root.Comment = "root";
+            var properties = SceneObject.PropertiesOf(root);
+            Assert.Equal(0.5f, properties["Opacity"]);
+            Assert.Equal(new Vector3(1, 2, 0), properties["Offset"]);
+            Assert.Equal(brush, properties["Brush"]);
+            Assert.Equal(4f, SceneObject.PropertiesOf(shadow)["BlurRadius"]);
+            Assert.Equal("root", root.Comment);
+            Assert.IsType<Windows.UI.Composition.CompositionBrush>(SystemCompositionContextHelper.InnerBrush(brush));
+
+            var microsoft = MicrosoftCompositionContextHelper.CreateContext(new Microsoft.UI.Composition.Compositor());
+            var surfaceBrush = microsoft.CreateDrawingSurfaceBrush(new Windows.Foundation.Size { Width = 8, Height = 4 }, default, default);
+            Assert.Equal(8, ((Surface)MicrosoftCompositionContextHelper.InnerSurface(surfaceBrush)).Size.Width);
+            Assert.IsType<Microsoft.UI.Composition.Visual>(MicrosoftCompositionContextHelper.InnerVisual(microsoft.CreateSpriteVisual()));
+            Assert.ThrowsAny<ArgumentException>(() => root.GetAt(5));
+        }
+
+        [Fact]
+        public void XamlRootIsKeptInThePropertiesThroughXamlUIService()
+        {
+            IReactContext context = null;
+            new ReactEngine().AddPackageProvider(new Package(p => p.AddModule("Xaml", b => { b.AddInitializer(c => context = c); return null; })));
+            var xamlRoot = new Microsoft.UI.Xaml.XamlRoot();
+            var accessibleRoot = new Microsoft.UI.Xaml.FrameworkElement();
+
+            XamlUIService.SetXamlRoot(context.Properties, xamlRoot);
+            XamlUIService.SetAccessibleRoot(context.Properties, accessibleRoot);
+            XamlUIService.SetIslandWindowHandle(context.Properties, 0x1234);
+
+            Assert.Same(xamlRoot, XamlUIService.GetXamlRoot(context.Properties));
+            Assert.Same(accessibleRoot, XamlUIService.GetAccessibleRoot(context.Properties));
+            Assert.Equal(0x1234UL, XamlUIService.GetIslandWindowHandle(context.Properties));
+            Assert.Null(XamlUIService.GetXamlRoot(ReactPropertyBagHelper.CreatePropertyBag()));
+            Assert.Equal(XamlUIService.FromContext(context), XamlUIService.FromContext(context));
+
+            var application = new XamlApplication();
+            application.AddMetadataProvider(new XamlMetaDataProvider());
+            Assert.Same(application, XamlApplication.Current);
+            Assert.Null(application.GetXamlType("Microsoft.UI.Xaml.Controls.Button"));
+            Assert.Empty(new XamlMetaDataProvider().GetXmlnsDefinitions());
         }
     }
 }
