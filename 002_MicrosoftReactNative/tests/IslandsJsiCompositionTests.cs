@@ -71,6 +71,7 @@ namespace Microsoft.ReactNative.Tests
             engine.SetJsiProperty("counter", "count", "7");
             Assert.Equal(7, counter.Count);
             Assert.Equal("7", engine.GetJsiProperty("counter", "count"));
+            Assert.Equal(new[] { "count", "step" }, engine.GetJsiPropertyIds("counter"));
 
             Assert.Equal("bad input", Assert.Throws<InvalidOperationException>(() => engine.CallJsiFunction("fail", "[]")).Message);
             Assert.Equal("read-only", Assert.Throws<InvalidOperationException>(() => engine.SetJsiProperty("counter", "step", "2")).Message);

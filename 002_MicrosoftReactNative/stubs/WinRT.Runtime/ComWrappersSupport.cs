@@ -71,7 +71,7 @@ namespace WinRT
         {
             if (ptr == IntPtr.Zero) return default;
             // A host type that stands in for a native one (no WinRT metadata) comes back as itself, as its RCW would.
-            if (typeof(T) != typeof(object) && !typeof(T).IsDefined(typeof(WindowsRuntimeTypeAttribute), false)
+            if (typeof(T) != typeof(object) && !typeof(T).IsDefined(typeof(WindowsRuntimeTypeAttribute), false) && !ProjectionTypes.TryGetIID(typeof(T), out _)
                 && ComWrappers.TryGetObject(ptr, out object own) && own is T standIn) return standIn;
             Type previous = t_rcwTargetType;
             t_rcwTargetType = typeof(T);
@@ -102,6 +102,7 @@ namespace WinRT
             }
             if (target.IsClass && ProjectionTypes.GetRcwFactory(target) is { } targetFactory)
                 return targetFactory.CreateInstance(inspectable);
+            if (ProjectionTypes.GetInterfaceRcwFactory(target) is { } interfaceFactory) return interfaceFactory(objRef);
             return new InspectableRcw(objRef);
         }
 
@@ -177,7 +178,7 @@ namespace WinRT
                     }
                     foreach (Type i in type.GetInterfaces())
                     {
-                        if (i.IsGenericType || !ProjectionTypes.TryGetIID(i, out Guid iid)) continue;
+                        if (!ProjectionTypes.TryGetIID(i, out Guid iid)) continue;
                         IntPtr vtable = ProjectionTypes.GetAbiToProjectionVftable(i);
                         if (vtable != IntPtr.Zero && !entries.Exists(x => x.IID == iid))
                             entries.Add(new ComInterfaceEntry { IID = iid, Vtable = vtable });
