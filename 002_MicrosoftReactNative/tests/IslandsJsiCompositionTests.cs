@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Numerics;
 using System.Text;
+using System.Threading.Tasks;
 using Microsoft.ReactNative;
 using Microsoft.ReactNative.Composition.Experimental;
 using Microsoft.ReactNative.Xaml;
@@ -179,6 +180,46 @@ namespace Microsoft.ReactNative.Tests
             Assert.Same(application, XamlApplication.Current);
             Assert.Null(application.GetXamlType("Microsoft.UI.Xaml.Controls.Button"));
             Assert.Empty(new XamlMetaDataProvider().GetXmlnsDefinitions());
+        }
+
+        [Fact]
+        public async Task Win32AppStartsHeadlessAndItsIslandsShowComponents()
+        {
+            var window = new Microsoft.UI.Windowing.AppWindow();
+            var app = new ReactNativeAppBuilder().SetAppWindow(window).Build();
+            var loaded = new TaskCompletionSource<IReactContext>();
+            app.ReactNativeHost.InstanceSettings.InstanceLoaded += (sender, args) => loaded.TrySetResult(args.Context);
+            app.ReactNativeHost.PackageProviders.Add(new Package(p => p.AddModule("Greeter", b => null)));
+            app.ReactViewOptions.ComponentName = "App";
+            app.ReactViewOptions.InitialProps = w => { w.WriteObjectBegin(); w.WritePropertyName("greeting"); w.WriteString("hi"); w.WriteObjectEnd(); };
+
+            var started = Task.Run(app.Start);
+            var engine = ReactEngine.FromContext(await loaded.Task.WaitAsync(TimeSpan.FromSeconds(5)));
+            Assert.Contains("Greeter", engine.ModuleNames);
+            Assert.Same(window, app.AppWindow);
+            Assert.True(window.IsVisible);
+            for (int i = 0; i < 100 && engine.JSCalls.Count == 0; i++) await Task.Delay(50);
+            Assert.Matches("^AppRegistry.runApplication\\[\"App\",\\{\"rootTag\":\\d+,\"initialProps\":\\{\"greeting\":\"hi\"\\}\\}\\]$", engine.JSCalls[0]);
+
+            var island = new ReactNativeIsland();
+            island.ReactViewHost = ReactCoreInjection.MakeViewHost(app.ReactNativeHost, new ReactViewOptions { ComponentName = "Second" });
+            island.SetProperties(w => { w.WriteObjectBegin(); w.WritePropertyName("count"); w.WriteInt64(2); w.WriteObjectEnd(); });
+            Assert.Contains($"AppRegistry.runApplication[\"Second\",{{\"rootTag\":{island.RootTag},\"initialProps\":{{}}}}]", engine.JSCalls);
+            Assert.Contains($"AppRegistry.setSurfaceProps[{island.RootTag},{{\"count\":2}}]", engine.JSCalls);
+
+            var constraints = new LayoutConstraints { MinimumSize = new Windows.Foundation.Size { Width = 10, Height = 10 }, MaximumSize = new Windows.Foundation.Size { Width = 300, Height = float.PositiveInfinity } };
+            Assert.Equal(new Windows.Foundation.Size { Width = 300, Height = 10 }, island.Measure(constraints, default));
+            Windows.Foundation.Size? arranged = null;
+            island.SizeChanged += (sender, args) => arranged = args.Size;
+            island.Arrange(constraints, default);
+            Assert.Equal(island.Size, arranged);
+            Assert.True(island.NavigateFocus(new FocusNavigationRequest(FocusNavigationReason.First)).WasFocusMoved);
+            Assert.Throws<InvalidOperationException>(() => new ReactNativeIsland().SetProperties(w => w.WriteNull()));
+
+            window.Destroy();
+            await started.WaitAsync(TimeSpan.FromSeconds(5));
+            Assert.False(window.IsVisible);
+            Assert.StartsWith("AppRegistry.unmountApplicationComponentAtRootTag[", engine.JSCalls[engine.JSCalls.Count - 1]);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace ReactNative.Engine
     // Tasks of the engine as Windows.Foundation async actions.
     internal static class AsyncAbi
     {
-        public static Windows.Foundation.IAsyncAction Action(Task task) => throw new NotImplementedException("IAsyncAction");
+        public static Windows.Foundation.IAsyncAction Action(Task task) => task.AsAsyncAction();
         public static IntPtr FromTask(Task task) => MarshalInterface<Windows.Foundation.IAsyncAction>.FromManaged(Action(task));
     }
 

@@ -57,7 +57,17 @@ namespace Microsoft.UI.Input
 
 namespace Microsoft.UI.Windowing
 {
+    // Shown by ReactNativeWin32App.Start, which returns once the window is destroyed.
     public class AppWindow
     {
+        public bool IsVisible { get; private set; }
+        public event global::System.EventHandler Destroying;
+        public void Show() => IsVisible = true;
+
+        public void Destroy()
+        {
+            IsVisible = false;
+            Destroying?.Invoke(this, global::System.EventArgs.Empty);
+        }
     }
 }

@@ -1,0 +1,460 @@
+// Stand-in for the native engine's islands and Win32 app: ReactNativeAppBuilder, ReactNativeWin32App,
+// ReactNativeIsland (with FocusNavigationRequest, FocusNavigationResult and RootViewSizeChangedEventArgs),
+// CompositionHwndHost and FocusManager, with vtables of their own in the slot order of the projection's *Methods.
+// Headless: an island shows its component by running it on its instance's JS side (AppRegistry.runApplication with
+// its root tag and initial properties, setSurfaceProps for later ones) and fills the space its constraints allow;
+// Start shows the host's window, loads the instance, shows the options' component and returns when the window is
+// destroyed.
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using Microsoft.ReactNative;
+using WinRT;
+using AppWindow = Microsoft.UI.Windowing.AppWindow;
+using Size = Windows.Foundation.Size;
+using Point = Windows.Foundation.Point;
+
+namespace ReactNative.Engine
+{
+    internal static class ViewsAbi
+    {
+        // IIDs of *Methods classes internal to the projection.
+        public static Guid Iid(string methodsClass)
+            => (Guid)typeof(IReactContext).Assembly.GetType(methodsClass, true).GetProperty("IID").GetValue(null);
+
+        public static IntPtr Give(object obj, Guid iid) => ComWrappersSupport.CreateCCWForObjectForABI(obj, iid);
+    }
+
+    // IReactNativeIsland: NavigateFocus 6, Measure 7, Arrange 8, GetUiaProvider 9, SetProperties 10, add_SizeChanged 11,
+    // remove_SizeChanged 12, get_FontSizeMultiplier 13, get_Island 14, get/put_ReactViewHost 15/16, get/put_Resources
+    // 17/18, get_RootTag 19, get_RootVisual 20, get/put_ScaleFactor 21/22, get_Size 23, get_Theme 24.
+    [WinRTRuntimeClassName("Microsoft.ReactNative.ReactNativeIsland")]
+    [WinRTExposedType(typeof(Island))]
+    internal sealed unsafe class Island : IReactViewInstance
+    {
+        public static readonly Guid Iid = ViewsAbi.Iid("ABI.Microsoft.ReactNative.IReactNativeIslandMethods");
+        private static long s_lastTag;
+        private readonly AbiEvent _sizeChanged = new AbiEvent();
+        private readonly Microsoft.UI.Content.ContentIsland _contentIsland = new Microsoft.UI.Content.ContentIsland();
+        private readonly Microsoft.UI.Composition.Visual _rootVisual = new Microsoft.UI.Composition.Visual();
+        private ReactEngine _engine;
+        private IReactViewHost _viewHost;
+        private object _resources;
+        private float _scaleFactor = 1;
+        private Size _size;
+
+        public long RootTag { get; } = Interlocked.Increment(ref s_lastTag);
+        internal object Content { get; set; } // the compositor or portal it was made for
+
+        // Runs the component on the instance's JS side with its root tag and initial properties.
+        public void Show(ReactEngine engine, string componentName, JSValueArgWriter initialProps)
+        {
+            _engine = engine;
+            engine.RecordJS("AppRegistry.runApplication" + JsonValueWriter.FromArgWriter(w =>
+            {
+                w.WriteString(componentName);
+                w.WriteObjectBegin();
+                w.WritePropertyName("rootTag");
+                w.WriteInt64(RootTag);
+                w.WritePropertyName("initialProps");
+                if (initialProps != null) initialProps(w);
+                else { w.WriteObjectBegin(); w.WriteObjectEnd(); }
+                w.WriteObjectEnd();
+            }));
+        }
+
+        // IReactViewInstance: the view host attached to the island initializes it with its instance and options.
+        public void InitRootView(IReactContext context, ReactViewOptions viewOptions) => Show(ReactEngine.FromContext(context), viewOptions.ComponentName, viewOptions.InitialProps);
+        public void UpdateRootView() { }
+
+        public void UninitRootView()
+        {
+            _engine?.RecordJS("AppRegistry.unmountApplicationComponentAtRootTag[" + RootTag + "]");
+            _engine = null;
+        }
+
+        private void SetProperties(JSValueArgWriter props)
+            => (_engine ?? throw new InvalidOperationException("the island shows no component")).RecordJS(
+                "AppRegistry.setSurfaceProps" + JsonValueWriter.FromArgWriter(w => { w.WriteInt64(RootTag); props?.Invoke(w); }));
+
+        // With no layout engine the island takes all the space it is allowed (its minimum where that is unbounded).
+        private static Size Measure(LayoutConstraints constraints) => new Size
+        {
+            Width = float.IsFinite(constraints.MaximumSize.Width) ? constraints.MaximumSize.Width : constraints.MinimumSize.Width,
+            Height = float.IsFinite(constraints.MaximumSize.Height) ? constraints.MaximumSize.Height : constraints.MinimumSize.Height,
+        };
+
+        private void Arrange(LayoutConstraints constraints)
+        {
+            var size = Measure(constraints);
+            if (size.Width == _size.Width && size.Height == _size.Height) return;
+            _size = size;
+            _sizeChanged.Raise(this, new SizeChangedArgs(size), SizeChangedArgs.Iid);
+        }
+
+        // Focus moves into the island when it shows a component.
+        public FocusResult NavigateFocus(IntPtr request) => new FocusResult(_engine != null && Abi.Find<FocusRequest>(request) != null);
+
+        internal IntPtr ViewHost => MarshalInterface<IReactViewHost>.FromManaged(_viewHost);
+
+        // A view host set on the island attaches it, which shows the host's component.
+        internal void SetViewHost(IntPtr value)
+        {
+            _viewHost?.DetachViewInstance().AsTask().Wait();
+            _viewHost = MarshalInterface<IReactViewHost>.FromAbi(value);
+            _viewHost?.AttachViewInstance(this).AsTask().Wait();
+        }
+
+        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
+        {
+            Vtable.Entry(Iid,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)&Do_Abi_NavigateFocus_0,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, LayoutConstraints, Point, Size*, int>)&Do_Abi_Measure_1,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, LayoutConstraints, Point, int>)&Do_Abi_Arrange_2,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_GetUiaProvider_3,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_SetProperties_4,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, EventRegistrationToken*, int>)&Do_Abi_add_SizeChanged_5,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, EventRegistrationToken, int>)&Do_Abi_remove_SizeChanged_6,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, float*, int>)&Do_Abi_get_FontSizeMultiplier_7,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_Island_8,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_ReactViewHost_9,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_ReactViewHost_10,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_Resources_11,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_Resources_12,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, long*, int>)&Do_Abi_get_RootTag_13,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_RootVisual_14,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, float*, int>)&Do_Abi_get_ScaleFactor_15,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, float, int>)&Do_Abi_put_ScaleFactor_16,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, Size*, int>)&Do_Abi_get_Size_17,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_Theme_18),
+        };
+
+        private static Island Of(IntPtr thisPtr) => ComWrappersSupport.FindObject<Island>(thisPtr);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_NavigateFocus_0(IntPtr thisPtr, IntPtr request, IntPtr* result)
+            => Abi.Return(result, () => ViewsAbi.Give(Of(thisPtr).NavigateFocus(request), FocusResult.Iid));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_Measure_1(IntPtr thisPtr, LayoutConstraints constraints, Point viewportOffset, Size* result) => Abi.Return(result, () => Measure(constraints));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_Arrange_2(IntPtr thisPtr, LayoutConstraints constraints, Point viewportOffset) => Abi.Call(() => Of(thisPtr).Arrange(constraints));
+
+        // No UI Automation without a window system.
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_GetUiaProvider_3(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_SetProperties_4(IntPtr thisPtr, IntPtr props) => Abi.Call(() => Of(thisPtr).SetProperties(MarshalDelegate.FromAbi<JSValueArgWriter>(props)));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_add_SizeChanged_5(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token) => Of(thisPtr)._sizeChanged.Add(handler, token);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_remove_SizeChanged_6(IntPtr thisPtr, EventRegistrationToken token) => Of(thisPtr)._sizeChanged.Remove(token);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_FontSizeMultiplier_7(IntPtr thisPtr, float* result) => Abi.Return(result, () => 1f);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Island_8(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(Of(thisPtr)._contentIsland));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_ReactViewHost_9(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => Of(thisPtr).ViewHost);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_ReactViewHost_10(IntPtr thisPtr, IntPtr value) => Abi.Call(() => Of(thisPtr).SetViewHost(value));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Resources_11(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(Of(thisPtr)._resources));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_Resources_12(IntPtr thisPtr, IntPtr value) => Abi.Call(() => Of(thisPtr)._resources = MarshalInspectable<object>.FromAbi(value));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_RootTag_13(IntPtr thisPtr, long* result) => Abi.Return(result, () => Of(thisPtr).RootTag);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_RootVisual_14(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(Of(thisPtr)._rootVisual));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_ScaleFactor_15(IntPtr thisPtr, float* result) => Abi.Return(result, () => Of(thisPtr)._scaleFactor);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_ScaleFactor_16(IntPtr thisPtr, float value) => Abi.Call(() => Of(thisPtr)._scaleFactor = value);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Size_17(IntPtr thisPtr, Size* result) => Abi.Return(result, () => Of(thisPtr)._size);
+
+        // The island's theme comes from its view host's instance; headless it has none of its own.
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Theme_18(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
+    }
+
+    // IReactNativeIslandFactory: CreateInstance(Compositor) 6; IReactNativeIslandStatics: CreatePortal 6.
+    [ActivatableClass("Microsoft.ReactNative.ReactNativeIsland")]
+    [WinRTExposedType(typeof(IslandFactory))]
+    internal sealed unsafe class IslandFactory : ActivationFactory
+    {
+        public override object ActivateInstance() => new Island();
+
+        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
+        {
+            ActivationFactory.Entry,
+            Vtable.Entry(global::ABI.Microsoft.ReactNative.IReactNativeIslandFactoryMethods.IID,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)&Do_Abi_CreateInstance_0),
+            Vtable.Entry(global::ABI.Microsoft.ReactNative.IReactNativeIslandStaticsMethods.IID,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)&Do_Abi_CreatePortal_0),
+        };
+
+        private static int Create(IntPtr content, IntPtr* result)
+            => Abi.Return(result, () => ViewsAbi.Give(new Island { Content = MarshalInspectable<object>.FromAbi(content) }, Island.Iid));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_CreateInstance_0(IntPtr thisPtr, IntPtr compositor, IntPtr* result) => Create(compositor, result);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_CreatePortal_0(IntPtr thisPtr, IntPtr portal, IntPtr* result) => Create(portal, result);
+    }
+
+    // IRootViewSizeChangedEventArgs: get_Size 6.
+    [WinRTRuntimeClassName("Microsoft.ReactNative.RootViewSizeChangedEventArgs")]
+    [WinRTExposedType(typeof(SizeChangedArgs))]
+    internal sealed unsafe class SizeChangedArgs
+    {
+        public static readonly Guid Iid = global::ABI.Microsoft.ReactNative.IRootViewSizeChangedEventArgsMethods.IID;
+        private readonly Size _size;
+
+        public SizeChangedArgs(Size size) => _size = size;
+
+        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
+        {
+            Vtable.Entry(Iid, (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, Size*, int>)&Do_Abi_get_Size_0),
+        };
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Size_0(IntPtr thisPtr, Size* result) => Abi.Return(result, () => ComWrappersSupport.FindObject<SizeChangedArgs>(thisPtr)._size);
+    }
+
+    // IFocusNavigationRequest: get_Reason 6, put_Reason 7; made by IFocusNavigationRequestFactory.CreateInstance 6.
+    [WinRTRuntimeClassName("Microsoft.ReactNative.FocusNavigationRequest")]
+    [WinRTExposedType(typeof(FocusRequest))]
+    internal sealed unsafe class FocusRequest
+    {
+        private FocusNavigationReason _reason;
+
+        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
+        {
+            Vtable.Entry(global::ABI.Microsoft.ReactNative.IFocusNavigationRequestMethods.IID,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, FocusNavigationReason*, int>)&Do_Abi_get_Reason_0,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, FocusNavigationReason, int>)&Do_Abi_put_Reason_1),
+        };
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Reason_0(IntPtr thisPtr, FocusNavigationReason* result) => Abi.Return(result, () => ComWrappersSupport.FindObject<FocusRequest>(thisPtr)._reason);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_Reason_1(IntPtr thisPtr, FocusNavigationReason value) => Abi.Call(() => ComWrappersSupport.FindObject<FocusRequest>(thisPtr)._reason = value);
+
+        [ActivatableClass("Microsoft.ReactNative.FocusNavigationRequest")]
+        [WinRTExposedType(typeof(Factory))]
+        internal sealed class Factory : ActivationFactory
+        {
+            internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
+            {
+                ActivationFactory.Entry,
+                Vtable.Entry(global::ABI.Microsoft.ReactNative.IFocusNavigationRequestFactoryMethods.IID,
+                    (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, FocusNavigationReason, IntPtr*, int>)&Do_Abi_CreateInstance_0),
+            };
+
+            [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+            private static int Do_Abi_CreateInstance_0(IntPtr thisPtr, FocusNavigationReason reason, IntPtr* result)
+                => Abi.Return(result, () => ViewsAbi.Give(new FocusRequest { _reason = reason }, global::ABI.Microsoft.ReactNative.IFocusNavigationRequestMethods.IID));
+        }
+    }
+
+    // IFocusNavigationResult: get_WasFocusMoved 6.
+    [WinRTRuntimeClassName("Microsoft.ReactNative.FocusNavigationResult")]
+    [WinRTExposedType(typeof(FocusResult))]
+    internal sealed unsafe class FocusResult
+    {
+        public static readonly Guid Iid = global::ABI.Microsoft.ReactNative.IFocusNavigationResultMethods.IID;
+        private readonly bool _moved;
+
+        public FocusResult(bool moved) => _moved = moved;
+
+        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
+        {
+            Vtable.Entry(Iid, (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_WasFocusMoved_0),
+        };
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_WasFocusMoved_0(IntPtr thisPtr, byte* result) => Abi.Return(result, () => ComWrappersSupport.FindObject<FocusResult>(thisPtr)._moved ? (byte)1 : (byte)0);
+    }
+
+    // IReactNativeAppBuilder: SetAppWindow 6 (answers the builder), Build 7.
+    [WinRTRuntimeClassName("Microsoft.ReactNative.ReactNativeAppBuilder")]
+    [WinRTExposedType(typeof(AppBuilder))]
+    internal sealed unsafe class AppBuilder
+    {
+        private static readonly Guid Iid = global::ABI.Microsoft.ReactNative.IReactNativeAppBuilderMethods.IID;
+        private AppWindow _window;
+
+        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
+        {
+            Vtable.Entry(Iid,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)&Do_Abi_SetAppWindow_0,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_Build_1),
+        };
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_SetAppWindow_0(IntPtr thisPtr, IntPtr appWindow, IntPtr* result) => Abi.Return(result, () =>
+        {
+            var builder = ComWrappersSupport.FindObject<AppBuilder>(thisPtr);
+            builder._window = MarshalInspectable<AppWindow>.FromAbi(appWindow);
+            return ViewsAbi.Give(builder, Iid);
+        });
+
+        // The app: a host, view options, the window given (or a new one) and the island that shows the component.
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_Build_1(IntPtr thisPtr, IntPtr* result)
+            => Abi.Return(result, () => ViewsAbi.Give(new Win32App(ComWrappersSupport.FindObject<AppBuilder>(thisPtr)._window ?? new AppWindow()), Win32App.Iid));
+    }
+
+    [ActivatableClass("Microsoft.ReactNative.ReactNativeAppBuilder")]
+    [WinRTExposedType(typeof(AppBuilderFactory))]
+    internal sealed class AppBuilderFactory : ActivationFactory
+    {
+        public override object ActivateInstance() => new AppBuilder();
+        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[] { ActivationFactory.Entry };
+    }
+
+    // IReactNativeWin32App: Start 6, get_AppWindow 7, get_ReactNativeHost 8, get_ReactViewOptions 9.
+    [WinRTRuntimeClassName("Microsoft.ReactNative.ReactNativeWin32App")]
+    [WinRTExposedType(typeof(Win32App))]
+    internal sealed unsafe class Win32App
+    {
+        public static readonly Guid Iid = global::ABI.Microsoft.ReactNative.IReactNativeWin32AppMethods.IID;
+        private readonly AppWindow _window;
+        private readonly NativeHost _host = new NativeHost();
+        private readonly ViewOptions _options = new ViewOptions();
+        private readonly Island _island = new Island();
+
+        public Win32App(AppWindow window) => _window = window;
+
+        public void Start()
+        {
+            using var destroyed = new ManualResetEventSlim();
+            EventHandler onDestroying = (sender, args) => destroyed.Set();
+            _window.Destroying += onDestroying;
+            try
+            {
+                _window.Show();
+                _host.LoadInstance().Wait();
+                _island.Show(_host.Instance, _options.ComponentName, _options.InitialProps);
+                destroyed.Wait();
+                _island.UninitRootView();
+                _host.UnloadInstance().Wait();
+            }
+            finally
+            {
+                _window.Destroying -= onDestroying;
+            }
+        }
+
+        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
+        {
+            Vtable.Entry(Iid,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int>)&Do_Abi_Start_0,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_AppWindow_1,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_ReactNativeHost_2,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_ReactViewOptions_3),
+        };
+
+        private static Win32App Of(IntPtr thisPtr) => ComWrappersSupport.FindObject<Win32App>(thisPtr);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_Start_0(IntPtr thisPtr) => Abi.Call(() => Of(thisPtr).Start());
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_AppWindow_1(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(Of(thisPtr)._window));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_ReactNativeHost_2(IntPtr thisPtr, IntPtr* result)
+            => Abi.Return(result, () => ViewsAbi.Give(Of(thisPtr)._host, global::ABI.Microsoft.ReactNative.IReactNativeHostMethods.IID));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_ReactViewOptions_3(IntPtr thisPtr, IntPtr* result)
+            => Abi.Return(result, () => ViewsAbi.Give(Of(thisPtr)._options, global::ABI.Microsoft.ReactNative.IReactViewOptionsMethods.IID));
+    }
+
+    // ICompositionHwndHost: Initialize 6, NavigateFocus 7, TranslateMessage 8, get/put_ReactViewHost 9/10,
+    // get_UiaProvider 11. It hosts an island in the window it is given; headless it handles no window message.
+    [WinRTRuntimeClassName("Microsoft.ReactNative.CompositionHwndHost")]
+    [WinRTExposedType(typeof(HwndHost))]
+    internal sealed unsafe class HwndHost
+    {
+        private readonly Island _island = new Island();
+        private ulong _hwnd;
+
+        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
+        {
+            Vtable.Entry(global::ABI.Microsoft.ReactNative.ICompositionHwndHostMethods.IID,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, ulong, int>)&Do_Abi_Initialize_0,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)&Do_Abi_NavigateFocus_1,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint, ulong, long, long*, int>)&Do_Abi_TranslateMessage_2,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_ReactViewHost_3,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, int>)&Do_Abi_put_ReactViewHost_4,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_UiaProvider_5),
+        };
+
+        private static HwndHost Of(IntPtr thisPtr) => ComWrappersSupport.FindObject<HwndHost>(thisPtr);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_Initialize_0(IntPtr thisPtr, ulong hwnd) => Abi.Call(() => Of(thisPtr)._hwnd = hwnd);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_NavigateFocus_1(IntPtr thisPtr, IntPtr request, IntPtr* result)
+            => Abi.Return(result, () => ViewsAbi.Give(Of(thisPtr)._island.NavigateFocus(request), FocusResult.Iid));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_TranslateMessage_2(IntPtr thisPtr, uint msg, ulong wParam, long lParam, long* result) => Abi.Return(result, () => 0L);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_ReactViewHost_3(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => Of(thisPtr)._island.ViewHost);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_ReactViewHost_4(IntPtr thisPtr, IntPtr value) => Abi.Call(() => Of(thisPtr)._island.SetViewHost(value));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_UiaProvider_5(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
+    }
+
+    [ActivatableClass("Microsoft.ReactNative.CompositionHwndHost")]
+    [WinRTExposedType(typeof(HwndHostFactory))]
+    internal sealed class HwndHostFactory : ActivationFactory
+    {
+        public override object ActivateInstance() => new HwndHost();
+        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[] { ActivationFactory.Entry };
+    }
+
+    // IFocusManagerStatics: FindFirstFocusableElement 6, FindLastFocusableElement 7. A headless view takes no focus,
+    // so none is found.
+    [ActivatableClass("Microsoft.ReactNative.Composition.FocusManager")]
+    [WinRTExposedType(typeof(FocusManagerFactory))]
+    internal sealed unsafe class FocusManagerFactory : ActivationFactory
+    {
+        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
+        {
+            ActivationFactory.Entry,
+            Vtable.Entry(ViewsAbi.Iid("ABI.Microsoft.ReactNative.Composition.IFocusManagerStaticsMethods"),
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)&Do_Abi_FindFocusableElement,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)&Do_Abi_FindFocusableElement),
+        };
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_FindFocusableElement(IntPtr thisPtr, IntPtr searchScope, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
+    }
+}
