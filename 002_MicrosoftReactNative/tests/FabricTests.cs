@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Threading.Tasks;
 using Microsoft.ReactNative;
 using Microsoft.ReactNative.Composition;
 using Microsoft.ReactNative.Composition.Input;
@@ -26,6 +28,22 @@ namespace Microsoft.ReactNative.Tests
         {
             if (resourceId == "Accent") result.Resource = new Windows.UI.Color { A = 255, R = 0, G = 120, B = 215 };
             else if (resourceId == "Highlight") result.AlternateResourceId = "Accent";
+        }
+    }
+
+    // The app's images: bytes for app://logo, a brush for app://accent, a failure for any other app:// uri.
+    internal sealed class Images : IUriImageProvider
+    {
+        public bool CanLoadImageUri(IReactContext context, Uri uri) => uri.Scheme == "app";
+
+        public Windows.Foundation.IAsyncOperation<ImageResponse> GetImageResponseAsync(IReactContext context, Composition.ImageSource imageSource) => Load(imageSource.Uri).AsAsyncOperation();
+
+        private static async Task<ImageResponse> Load(Uri uri)
+        {
+            await Task.Yield();
+            if (uri.Host == "logo") return new StreamImageResponse(new MemoryStream(new byte[] { 137, 80, 78, 71 }).AsRandomAccessStream());
+            if (uri.Host == "accent") return new UriBrushFactoryImageResponse((context, compositor) => compositor.CreateColorBrush(new Windows.UI.Color { A = 255, R = 0, G = 120, B = 215 }));
+            return new ImageFailedResponse("no image at " + uri.Host);
         }
     }
 
@@ -74,6 +92,23 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal(new[] { "1.onChange[0.75]" }, engine.JSCalls);
             Assert.True(engine.RaisePointerEvent(tag, "PointerPressed"));
             Assert.Equal("pressed 1", calls[3]);
+        }
+
+        [Fact]
+        public async Task ImageProvidersResponsesReachJS()
+        {
+            var engine = Load(fabric => fabric.AddUriImageProvider(new Images()));
+
+            foreach (var uri in new[] { "app://logo", "app://accent", "app://missing", "http://elsewhere" })
+                await engine.RenderImageAsync("{\"source\":{\"uri\":\"" + uri + "\"}}");
+
+            Assert.Equal(new[]
+            {
+                "Image.onLoad[\"app://logo\",[137,80,78,71]]",
+                "Image.onLoad[\"app://accent\",\"#FF0078D7\"]",
+                "Image.onError[\"app://missing\",\"no image at missing\"]",
+                "Image.onError[\"http://elsewhere\",\"no image provider for http://elsewhere\"]",
+            }, engine.JSCalls);
         }
 
         [Fact]

@@ -66,10 +66,13 @@ namespace WinRT
         [ThreadStatic] private static Type t_rcwTargetType;
 
         /// <summary>The managed object for a native IInspectable pointer: its projected class (by runtime class name),
-        /// an unboxed value, or a generic RCW cast to <typeparamref name="T"/>. A CCW is not unwrapped.</summary>
+        /// an unboxed value, or a generic RCW cast to <typeparamref name="T"/>. A CCW is not unwrapped (but for a host stand-in type).</summary>
         public static T CreateRcwForComObject<T>(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero) return default;
+            // A host type that stands in for a native one (no WinRT metadata) comes back as itself, as its RCW would.
+            if (typeof(T) != typeof(object) && !typeof(T).IsDefined(typeof(WindowsRuntimeTypeAttribute), false) && !ProjectionTypes.TryGetIID(typeof(T), out _)
+                && ComWrappers.TryGetObject(ptr, out object own) && own is T standIn) return standIn;
             Type previous = t_rcwTargetType;
             t_rcwTargetType = typeof(T);
             object o;

@@ -5,6 +5,7 @@ namespace Microsoft.UI.Composition
 {
     public class Compositor
     {
+        public CompositionColorBrush CreateColorBrush(global::Windows.UI.Color color) => new CompositionColorBrush { Color = color };
     }
 
     public class Visual
@@ -13,6 +14,11 @@ namespace Microsoft.UI.Composition
 
     public class CompositionBrush
     {
+    }
+
+    public class CompositionColorBrush : CompositionBrush
+    {
+        public global::Windows.UI.Color Color { get; set; }
     }
 
     public class DropShadow

@@ -31,7 +31,7 @@ namespace ABI.Microsoft.ReactNative.Composition
         {
             AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(global::ABI.Microsoft.ReactNative.Composition.UriBrushFactory), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
             *((global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr) = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
-            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+            ((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, IntPtr*, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
         }
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.ReactNative.Composition.UriBrushFactory managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, global::ABI.Microsoft.ReactNative.Composition.UriBrushFactory.IID, true) : null;
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.ReactNative.Composition.UriBrushFactory managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, global::ABI.Microsoft.ReactNative.Composition.UriBrushFactory.IID, true);

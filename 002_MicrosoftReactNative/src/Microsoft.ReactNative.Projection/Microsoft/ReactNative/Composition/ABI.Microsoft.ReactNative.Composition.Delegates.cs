@@ -124,11 +124,13 @@ namespace ABI.Microsoft.ReactNative.Composition
         public static global::System.Guid IID { get; } = new global::System.Guid("3C8F31B3-272E-55F7-9CA8-A2B77D632E29");
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr reactContext, global::System.IntPtr compositor)
+        private static unsafe int Do_Abi_Invoke(global::System.IntPtr thisPtr, global::System.IntPtr reactContext, global::System.IntPtr compositor, global::System.IntPtr* __return_value__)
         {
+            *__return_value__ = default;
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.UriBrushFactory>(thisPtr).Invoke(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactContext>.FromAbi(reactContext), global::WinRT.MarshalInspectable<global::Microsoft.UI.Composition.Compositor>.FromAbi(compositor));
+                var ____return_value__ = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.ReactNative.Composition.UriBrushFactory>(thisPtr).Invoke(global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactContext>.FromAbi(reactContext), global::WinRT.MarshalInspectable<global::Microsoft.UI.Composition.Compositor>.FromAbi(compositor));
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.UI.Composition.CompositionBrush>.FromManaged(____return_value__);
             }
             catch (global::System.Exception __exception__)
             {
@@ -140,22 +142,25 @@ namespace ABI.Microsoft.ReactNative.Composition
 
         private sealed partial class NativeDelegateWrapper
         {
-            public unsafe void Invoke(global::Microsoft.ReactNative.IReactContext reactContext, global::Microsoft.UI.Composition.Compositor compositor)
+            public unsafe global::Microsoft.UI.Composition.CompositionBrush Invoke(global::Microsoft.ReactNative.IReactContext reactContext, global::Microsoft.UI.Composition.Compositor compositor)
             {
                 var ThisPtr = _nativeDelegate.ThisPtr;
                 global::WinRT.ObjectReferenceValue __reactContext = default;
                 global::WinRT.ObjectReferenceValue __compositor = default;
+                global::System.IntPtr __retval = default;
                 try
                 {
                     __reactContext = global::WinRT.MarshalInterface<global::Microsoft.ReactNative.IReactContext>.CreateMarshaler2(reactContext);
                     __compositor = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(compositor);
-                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[3](ThisPtr, __reactContext.GetAbi(), __compositor.GetAbi()));
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[3](ThisPtr, __reactContext.GetAbi(), __compositor.GetAbi(), &__retval));
                     global::System.GC.KeepAlive(_nativeDelegate);
+                    return global::WinRT.MarshalInspectable<global::Microsoft.UI.Composition.CompositionBrush>.FromAbi(__retval);
                 }
                 finally
                 {
                     __reactContext.Dispose();
                     __compositor.Dispose();
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
                 }
             }
         }

@@ -35,7 +35,7 @@ namespace Microsoft.ReactNative.Composition
     [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.ReactNative.Composition.UriBrushFactory))]
     [global::Windows.Foundation.Metadata.Experimental]
-    public delegate void UriBrushFactory(global::Microsoft.ReactNative.IReactContext reactContext, global::Microsoft.UI.Composition.Compositor compositor);
+    public delegate global::Microsoft.UI.Composition.CompositionBrush UriBrushFactory(global::Microsoft.ReactNative.IReactContext reactContext, global::Microsoft.UI.Composition.Compositor compositor);
 
     // Passed by value across the ABI (IReactCompositionViewComponentBuilder's Do_Abi_SetViewFeatures_4).
     [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
