@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.ReactNative;
 using Microsoft.ReactNative.Composition;
@@ -71,7 +72,11 @@ namespace Microsoft.ReactNative.Tests
                 });
                 var composition = (IReactCompositionViewComponentBuilder)builder;
                 composition.SetViewComponentViewInitializer(view => calls.Add("view props " + view.ViewProps.TestId));
-                composition.SetCreateVisualHandler(view => { calls.Add("visual for " + view.Tag); return new Microsoft.UI.Composition.Visual(); });
+                composition.SetCreateVisualHandler(view =>
+                {
+                    calls.Add("visual for " + view.Tag + (((Composition.ComponentView)view).Compositor is Microsoft.UI.Composition.Compositor ? " with the compositor" : ""));
+                    return new Microsoft.UI.Composition.Visual();
+                });
                 EventEmitter emitter = null;
                 builder.SetUpdateEventEmitterHandler((view, e) => emitter = e);
                 builder.SetCustomCommandHandler((view, args) =>
@@ -87,11 +92,61 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal("0.5", props.Values["value"]);
             Assert.Equal("volume", props.Values["testID"]);
             Assert.Equal(0.25f, props.ViewProps.Opacity);
-            Assert.Equal(new[] { "initialized 1", "view props volume", "visual for 1" }, calls);
+            Assert.Equal(new[] { "initialized 1", "view props volume", "visual for 1 with the compositor" }, calls);
             Assert.True(engine.DispatchCommand(tag, "setValue", "[0.75]"));
             Assert.Equal(new[] { "1.onChange[0.75]" }, engine.JSCalls);
             Assert.True(engine.RaisePointerEvent(tag, "PointerPressed"));
             Assert.Equal("pressed 1", calls[3]);
+        }
+
+        [Fact]
+        public void ViewsAreLaidOutMountedAndGetInput()
+        {
+            var calls = new List<string>();
+            var views = new Dictionary<int, ComponentView>();
+            var engine = Load(fabric => fabric.AddViewComponent("Panel", builder =>
+            {
+                builder.SetInitialStateDataFactory(props => 1.0);
+                builder.SetCreateShadowNode(node => node.Tag = "panel");
+                builder.SetMeasureContentHandler((node, context, constraints) =>
+                {
+                    calls.Add($"measure {node.Tag} state {node.StateData} at {context.PointScaleFactor}x");
+                    return new Windows.Foundation.Size { Width = 500, Height = 40 };
+                });
+                builder.SetLayoutHandler((node, context) => calls.Add("layout " + node.Tag));
+                ((IReactCompositionViewComponentBuilder)builder).SetUpdateLayoutMetricsHandler((view, metrics, old) => calls.Add($"metrics {metrics.Frame.Width}x{metrics.Frame.Height}"));
+                builder.SetUpdateStateHandler((view, state) => state.UpdateState((double)state.Data + 1));
+                builder.SetMountChildComponentViewHandler((view, args) => calls.Add($"mount {args.Child.Tag} at {args.Index}"));
+                builder.SetUnmountChildComponentViewHandler((view, args) => calls.Add($"unmount {args.Child.Tag}"));
+                builder.SetComponentViewInitializer(view =>
+                {
+                    views[view.Tag] = view;
+                    view.KeyDown += (sender, args) => { calls.Add($"key {(int)args.Key} on {args.OriginalSource}"); args.Handled = true; };
+                    view.CharacterReceived += (sender, args) => calls.Add("char " + (char)args.KeyCode);
+                    view.GotFocus += (sender, args) => calls.Add("focus " + args.OriginalSource);
+                });
+            }));
+            int panel = engine.Render("Panel", "{}"), child = engine.Render("Panel", "{}");
+            var constraints = new LayoutConstraints { MaximumSize = new Windows.Foundation.Size { Width = 200, Height = 100 } };
+
+            engine.Layout(panel, constraints, 2);
+            var metrics = engine.Layout(panel, constraints, 2);
+            engine.Mount(panel, child, 0);
+            Assert.Equal(new[] { child }, views[panel].Children.Select(view => view.Tag));
+            Assert.Equal(panel, views[child].Parent.Tag);
+            Assert.Equal(metrics, views[panel].LayoutMetrics);
+            engine.Unmount(panel, child);
+            Assert.Empty(views[panel].Children);
+            Assert.True(engine.RaiseKeyEvent(child, "KeyDown", 65));
+            engine.RaiseCharacterEvent(child, 'a');
+            engine.RaiseFocusEvent(child, "GotFocus");
+
+            Assert.Equal((200f, 40f, 2f), (metrics.Frame.Width, metrics.Frame.Height, metrics.PointScaleFactor));
+            Assert.Equal(new[]
+            {
+                "measure panel state 1 at 2x", "layout panel", "metrics 200x40", "measure panel state 2 at 2x", "layout panel", "metrics 200x40",
+                "mount 2 at 0", "unmount 2", "key 65 on 2", "char a", "focus 2",
+            }, calls);
         }
 
         [Fact]

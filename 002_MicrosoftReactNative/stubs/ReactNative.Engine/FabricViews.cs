@@ -47,9 +47,9 @@ namespace ReactNative.Engine
 
         public ViewComponentBuilder Component { get; }
         public int Tag { get; }
-        public EngineComponentView Parent { get; private set; }
+        public EngineComponentView Parent { get; internal set; }
         public List<EngineComponentView> Children { get; } = new List<EngineComponentView>();
-        public LayoutMetrics LayoutMetrics { get; private set; }
+        public LayoutMetrics LayoutMetrics { get; internal set; }
         public JsonElement Props { get; private set; }
         // What the app's handlers answered, kept as its ABI pointers: the props object and the visual (not drawn).
         public IComponentProps AppProps { get; private set; }
@@ -252,10 +252,10 @@ namespace ReactNative.Engine
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_ReleasePointerCapture_1(IntPtr thisPtr, IntPtr pointer) => 0;
 
-        // The stand-in Compositor is a plain managed class of the host, which can't come back across the ABI as itself.
+        // The host's stand-in Compositor comes back across the ABI as itself.
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_Compositor_4(IntPtr thisPtr, IntPtr* result)
-            => Abi.Return(result, () => throw new NotSupportedException("no compositor in the stand-in engine"));
+            => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(This(thisPtr)._engine.Compositor));
 
         // Views rendered by the engine's JS side are not in an island, so they have no root view.
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
