@@ -45,11 +45,12 @@ namespace Microsoft.ReactNative.Tests
         {
             var app = new App();
             var settings = new ReactInstanceSettings { JavaScriptBundleFile = "index.windows", UseDeveloperSupport = true, SourceBundlePort = 8081 };
-            settings.InstanceLoaded += (sender, args) => app.Events.Add("loaded on the new settings");
+            settings.InstanceLoaded += (sender, args) =>
+                app.Events.Add($"loaded on the new settings: {args.Context.SettingsSnapshot.JavaScriptBundleFile}:{args.Context.SettingsSnapshot.SourceBundlePort}");
             app.Host.InstanceSettings = settings;
 
             await app.Host.LoadInstance();
-            Assert.Equal(new[] { "loaded on the new settings" }, app.TakeEvents());
+            Assert.Equal(new[] { "loaded on the new settings: index.windows:8081" }, app.TakeEvents());
             Assert.Equal(("index.windows", true, (ushort)8081), (app.Host.InstanceSettings.JavaScriptBundleFile, app.Host.InstanceSettings.UseDeveloperSupport, app.Host.InstanceSettings.SourceBundlePort));
 
             app = new App();

@@ -57,6 +57,7 @@ namespace Microsoft.ReactNative.Tests
                 b.AddJsiInitializer((context, runtimeHandle) =>
                 {
                     var runtime = (JsiRuntime)runtimeHandle;
+                    Assert.Same(runtime, context.JSRuntime);
                     var add = runtime.CreatePropertyId("add");
                     runtime.SetProperty(runtime.Global, add, Value(runtime.CreateFunctionFromHostFunction(add, 2,
                         (rt, self, args) => Number(ToNumber(args[0]) + ToNumber(args[1])))));

@@ -21,7 +21,7 @@ namespace ReactNative.Engine
         {
             Host = host;
             Settings = settings;
-            _context = new ReactContext(this, settings.Properties, settings.Notifications, settings.UIDispatcher);
+            _context = new ReactContext(this, settings);
         }
 
         internal NativeHost Host { get; }
@@ -42,45 +42,6 @@ namespace ReactNative.Engine
     internal static class DefaultIid
     {
         public static Guid Of<TClass>() => typeof(TClass).GetCustomAttribute<ProjectedRuntimeClassAttribute>(false).DefaultInterface.GUID;
-    }
-
-    // An event of one of the engine's own vtables: the app's handlers are kept as ABI pointers (EventHandler`1, Invoke
-    // at slot 3) and raised with the sender and args as the engine's objects.
-    internal sealed unsafe class AbiEvent
-    {
-        private readonly Dictionary<long, IntPtr> _handlers = new Dictionary<long, IntPtr>();
-        private long _next;
-
-        public int Add(IntPtr handler, EventRegistrationToken* token) => Abi.Return(token, () =>
-        {
-            Marshal.AddRef(handler);
-            lock (_handlers) _handlers[++_next] = handler;
-            return new EventRegistrationToken { Value = _next };
-        });
-
-        public int Remove(EventRegistrationToken token) => Abi.Call(() =>
-        {
-            IntPtr handler;
-            lock (_handlers) if (!_handlers.Remove(token.Value, out handler)) return;
-            Marshal.Release(handler);
-        });
-
-        public void Raise(object sender, object args, Guid argsIid)
-        {
-            IntPtr[] handlers;
-            lock (_handlers) handlers = new List<IntPtr>(_handlers.Values).ToArray();
-            IntPtr s = MarshalInspectable<object>.FromManaged(sender), a = ComWrappersSupport.CreateCCWForObjectForABI(args, argsIid);
-            try
-            {
-                foreach (var h in handlers)
-                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(void***)h)[3])(h, s, a));
-            }
-            finally
-            {
-                Marshal.Release(s);
-                Marshal.Release(a);
-            }
-        }
     }
 
     // IInstanceCreatedEventArgs: Context 6, RuntimeHandle 7; IInstanceDestroyedEventArgs: Context 6;

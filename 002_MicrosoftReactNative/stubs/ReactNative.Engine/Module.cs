@@ -90,6 +90,45 @@ namespace ReactNative.Engine
         }
     }
 
+    // An event of one of the engine's own vtables: the app's handlers are kept as ABI pointers (EventHandler`1, Invoke
+    // at slot 3) and raised with the sender and args as the engine's objects.
+    internal sealed unsafe class AbiEvent
+    {
+        private readonly Dictionary<long, IntPtr> _handlers = new Dictionary<long, IntPtr>();
+        private long _next;
+
+        public int Add(IntPtr handler, EventRegistrationToken* token) => Abi.Return(token, () =>
+        {
+            Marshal.AddRef(handler);
+            lock (_handlers) _handlers[++_next] = handler;
+            return new EventRegistrationToken { Value = _next };
+        });
+
+        public int Remove(EventRegistrationToken token) => Abi.Call(() =>
+        {
+            IntPtr handler;
+            lock (_handlers) if (!_handlers.Remove(token.Value, out handler)) return;
+            Marshal.Release(handler);
+        });
+
+        public void Raise(object sender, object args, Guid argsIid)
+        {
+            IntPtr[] handlers;
+            lock (_handlers) handlers = new List<IntPtr>(_handlers.Values).ToArray();
+            IntPtr s = MarshalInspectable<object>.FromManaged(sender), a = args == null ? IntPtr.Zero : ComWrappersSupport.CreateCCWForObjectForABI(args, argsIid);
+            try
+            {
+                foreach (var h in handlers)
+                    ExceptionHelpers.ThrowExceptionForHR(((delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr, int>)(*(void***)h)[3])(h, s, a));
+            }
+            finally
+            {
+                Marshal.Release(s);
+                if (a != IntPtr.Zero) Marshal.Release(a);
+            }
+        }
+    }
+
     // The bodies of the engine's entry points: an exception becomes the HRESULT (and error info) the caller sees.
     internal static unsafe class Abi
     {

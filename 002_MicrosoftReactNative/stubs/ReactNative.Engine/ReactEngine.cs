@@ -17,7 +17,7 @@ namespace ReactNative.Engine
 
         public ReactEngine()
         {
-            _context = new ReactContext(this);
+            _context = new ReactContext(this, new InstanceSettings());
         }
 
         public IReadOnlyCollection<string> ModuleNames => _modules.Keys;

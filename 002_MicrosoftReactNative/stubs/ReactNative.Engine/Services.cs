@@ -157,47 +157,63 @@ namespace ReactNative.Engine
         }
     }
 
-    // The stand-in engine loads no JavaScript bundle and runs no debugger: its settings are all unset.
+    // The instance's settings as they were when the instance was created (the stand-in engine loads no bundle and
+    // runs no debugger, so nothing else reads them).
     public sealed class SettingsSnapshot : IReactSettingsSnapshot
     {
-        public bool UseFastRefresh => false;
-        public bool UseDirectDebugger => false;
-        public bool DebuggerBreakOnNextLine => false;
-        public ushort DebuggerPort => 0;
-        public string BundleAppId => "";
-        public string BundleRootPath => "";
-        public string DebugBundlePath => "";
-        public ushort SourceBundlePort => 0;
-        public bool RequestInlineSourceMap => false;
-        public string JavaScriptBundleFile => "";
-        public string SourceBundleHost => "";
-        public bool RequestDevBundle => false;
+        internal SettingsSnapshot(InstanceSettings settings)
+        {
+            UseFastRefresh = settings.Get<bool>("UseFastRefresh");
+            UseDirectDebugger = settings.Get<bool>("UseDirectDebugger");
+            DebuggerBreakOnNextLine = settings.Get<bool>("DebuggerBreakOnNextLine");
+            DebuggerPort = settings.Get<ushort>("DebuggerPort");
+            BundleAppId = settings.Get<string>("BundleAppId") ?? "";
+            BundleRootPath = settings.Get<string>("BundleRootPath") ?? "";
+            DebugBundlePath = settings.Get<string>("DebugBundlePath") ?? "";
+            SourceBundlePort = settings.Get<ushort>("SourceBundlePort");
+            RequestInlineSourceMap = settings.Get<bool>("RequestInlineSourceMap");
+            JavaScriptBundleFile = settings.Get<string>("JavaScriptBundleFile") ?? "";
+            SourceBundleHost = settings.Get<string>("SourceBundleHost") ?? "";
+            RequestDevBundle = settings.Get<bool>("RequestDevBundle");
+        }
+
+        public bool UseFastRefresh { get; }
+        public bool UseDirectDebugger { get; }
+        public bool DebuggerBreakOnNextLine { get; }
+        public ushort DebuggerPort { get; }
+        public string BundleAppId { get; }
+        public string BundleRootPath { get; }
+        public string DebugBundlePath { get; }
+        public ushort SourceBundlePort { get; }
+        public bool RequestInlineSourceMap { get; }
+        public string JavaScriptBundleFile { get; }
+        public string SourceBundleHost { get; }
+        public bool RequestDevBundle { get; }
     }
 
     public sealed class ReactContext : IReactContext
     {
         private readonly ReactEngine _engine;
 
-        internal ReactContext(ReactEngine engine) : this(engine, new PropertyBag(), new NotificationService(), Dispatcher.UIThread) { }
-
-        // A host's instance: on its settings' property bag, notification service and UI dispatcher.
-        internal ReactContext(ReactEngine engine, IReactPropertyBag properties, IReactNotificationService notifications, IReactDispatcher uiDispatcher)
+        // On its settings' property bag, notification service and UI dispatcher (default settings for an engine no host made).
+        internal ReactContext(ReactEngine engine, InstanceSettings settings)
         {
             _engine = engine;
-            Properties = properties;
-            Notifications = notifications;
-            UIDispatcher = uiDispatcher;
+            Properties = settings.Properties;
+            Notifications = settings.Notifications;
+            UIDispatcher = settings.UIDispatcher;
+            SettingsSnapshot = new SettingsSnapshot(settings);
             Properties.Set(DispatcherHelperFactory.UIDispatcherProperty, UIDispatcher);
             Properties.Set(DispatcherHelperFactory.JSDispatcherProperty, JSDispatcher);
         }
 
-        // The stand-in engine runs no JavaScript, so it has no JS runtime and no call invoker for it.
+        // The stand-in engine runs no JavaScript, so it has no call invoker; its JS runtime is the JSI value heap.
         public CallInvoker CallInvoker => null;
         public IReactDispatcher JSDispatcher { get; } = new Dispatcher("JS");
-        public object JSRuntime => null;
+        public object JSRuntime => JsiHeap.For(this);
         public IReactNotificationService Notifications { get; }
         public IReactPropertyBag Properties { get; }
-        public IReactSettingsSnapshot SettingsSnapshot { get; } = new SettingsSnapshot();
+        public IReactSettingsSnapshot SettingsSnapshot { get; }
         public IReactDispatcher UIDispatcher { get; }
         internal ReactEngine Engine => _engine;
         public LoadingState LoadingState => LoadingState.Loaded;

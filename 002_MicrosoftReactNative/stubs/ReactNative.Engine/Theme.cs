@@ -57,21 +57,12 @@ namespace ReactNative.Engine
     internal sealed unsafe class EngineTheme
     {
         private readonly ICustomResourceLoader _loader;
-        private readonly EventRegistrationTokenTable<IObjectReference> _themeChanged = new EventRegistrationTokenTable<IObjectReference>();
-        private readonly List<IObjectReference> _handlers = new List<IObjectReference>();
+        private readonly AbiEvent _themeChanged = new AbiEvent();
 
         public EngineTheme(ICustomResourceLoader loader)
         {
             _loader = loader;
-            if (loader != null) loader.ResourcesChanged += (sender, args) => RaiseThemeChanged();
-        }
-
-        private void RaiseThemeChanged()
-        {
-            IObjectReference[] handlers;
-            lock (_handlers) handlers = _handlers.ToArray();
-            var sender = Projected.Of<Theme>(this);
-            foreach (var handler in handlers) MarshalDelegate.FromAbi<EventHandler<object>>(handler.ThisPtr)(sender, null);
+            if (loader != null) loader.ResourcesChanged += (sender, args) => _themeChanged.Raise(this, null, default);
         }
 
         // Asks the app's loader for a resource; an alternate id it answers is resolved in turn. Answers the resource's pointer.
@@ -128,22 +119,10 @@ namespace ReactNative.Engine
         });
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_add_ThemeChanged_2(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token) => Abi.Return(token, () =>
-        {
-            var theme = This(thisPtr);
-            var kept = ObjectReference<IUnknownVftbl>.FromAbi(handler);
-            lock (theme._handlers) theme._handlers.Add(kept);
-            return theme._themeChanged.AddEventHandler(kept);
-        });
+        private static int Do_Abi_add_ThemeChanged_2(IntPtr thisPtr, IntPtr handler, EventRegistrationToken* token) => This(thisPtr)._themeChanged.Add(handler, token);
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_remove_ThemeChanged_3(IntPtr thisPtr, EventRegistrationToken token) => Abi.Call(() =>
-        {
-            var theme = This(thisPtr);
-            if (!theme._themeChanged.RemoveEventHandler(token, out var handler)) return;
-            lock (theme._handlers) theme._handlers.Remove(handler);
-            handler.Dispose();
-        });
+        private static int Do_Abi_remove_ThemeChanged_3(IntPtr thisPtr, EventRegistrationToken token) => This(thisPtr)._themeChanged.Remove(token);
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_IsEmpty_4(IntPtr thisPtr, byte* result) => Abi.Return(result, () => (byte)(This(thisPtr)._loader == null ? 1 : 0));
