@@ -9,7 +9,8 @@ using Xunit;
 namespace Microsoft.ReactNative.Tests
 {
     // Async operations and collections crossing the ABI: a managed one handed out as a native pointer (its CCW) and
-    // that pointer taken back as native code's object (an RCW, which calls through the vtable).
+    // that pointer taken back as native code takes it (an RCW, which calls through the vtable; the app would get its
+    // own object back).
     public class AsyncAndCollectionsTests
     {
         private static T Cross<T>(T managed, Action<T> use)
@@ -17,8 +18,8 @@ namespace Microsoft.ReactNative.Tests
             IntPtr ptr = MarshalInterface<T>.FromManaged(managed);
             try
             {
-                T native = MarshalInterface<T>.FromAbi(ptr);
-                Assert.IsAssignableFrom<IWinRTObject>(native);
+                Assert.Same((object)managed, (object)MarshalInterface<T>.FromAbi(ptr));
+                T native = (T)ComWrappersSupport.CreateRcw(ptr, typeof(T));
                 use(native);
                 return native;
             }

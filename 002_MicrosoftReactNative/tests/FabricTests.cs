@@ -65,6 +65,7 @@ namespace Microsoft.ReactNative.Tests
             var engine = Load(fabric => fabric.AddViewComponent("Slider", builder =>
             {
                 builder.SetCreateProps(viewProps => props = new SliderProps(viewProps));
+                builder.SetUpdatePropsHandler((view, newProps, oldProps) => calls.Add("props " + ((SliderProps)newProps).Values["value"]));
                 builder.SetComponentViewInitializer(view =>
                 {
                     calls.Add("initialized " + view.Tag);
@@ -92,11 +93,11 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal("0.5", props.Values["value"]);
             Assert.Equal("volume", props.Values["testID"]);
             Assert.Equal(0.25f, props.ViewProps.Opacity);
-            Assert.Equal(new[] { "initialized 1", "view props volume", "visual for 1 with the compositor" }, calls);
+            Assert.Equal(new[] { "initialized 1", "view props volume", "visual for 1 with the compositor", "props 0.5" }, calls);
             Assert.True(engine.DispatchCommand(tag, "setValue", "[0.75]"));
             Assert.Equal(new[] { "1.onChange[0.75]" }, engine.JSCalls);
             Assert.True(engine.RaisePointerEvent(tag, "PointerPressed"));
-            Assert.Equal("pressed 1", calls[3]);
+            Assert.Equal("pressed 1", calls[4]);
         }
 
         [Fact]

@@ -22,7 +22,7 @@ namespace Microsoft.ReactNative.Tests
             public App(Action<IReactPackageBuilder> more = null)
             {
                 var settings = Host.InstanceSettings;
-                settings.InstanceCreated += (sender, args) => Events.Add("created");
+                settings.InstanceCreated += (sender, args) => Events.Add("created" + (args.Context.LoadingState == LoadingState.Loading ? "" : " " + args.Context.LoadingState));
                 settings.InstanceLoaded += (sender, args) =>
                 {
                     Context = args.Context;
@@ -47,11 +47,15 @@ namespace Microsoft.ReactNative.Tests
             var settings = new ReactInstanceSettings { JavaScriptBundleFile = "index.windows", UseDeveloperSupport = true, SourceBundlePort = 8081 };
             settings.InstanceLoaded += (sender, args) =>
                 app.Events.Add($"loaded on the new settings: {args.Context.SettingsSnapshot.JavaScriptBundleFile}:{args.Context.SettingsSnapshot.SourceBundlePort}");
+            settings.InstanceDestroyed += (sender, args) => app.Events.Add("destroyed on the new settings");
             app.Host.InstanceSettings = settings;
 
             await app.Host.LoadInstance();
             Assert.Equal(new[] { "loaded on the new settings: index.windows:8081" }, app.TakeEvents());
             Assert.Equal(("index.windows", true, (ushort)8081), (app.Host.InstanceSettings.JavaScriptBundleFile, app.Host.InstanceSettings.UseDeveloperSupport, app.Host.InstanceSettings.SourceBundlePort));
+            app.Host.InstanceSettings = new ReactInstanceSettings();
+            await app.Host.UnloadInstance();
+            Assert.Equal(new[] { "destroyed on the new settings" }, app.TakeEvents());
 
             app = new App();
             var name = ReactPropertyBagHelper.GetName(ReactPropertyBagHelper.GetNamespace("Tests"), "Hosting");
@@ -62,9 +66,11 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal("\"hi\"", app.JS.CallSyncMethod("Echo", "echo", "[]"));
             Assert.Equal(app.Host, ReactNativeHost.FromContext(first));
             Assert.Equal("set before load", first.Properties.Get(name));
+            Assert.Equal(LoadingState.Loaded, first.LoadingState);
 
-            await app.Host.ReloadInstance();
+            await app.Host.LoadInstance();
             Assert.Equal(new[] { "destroyed", "created", "loaded" }, app.TakeEvents());
+            Assert.Equal(LoadingState.Unloaded, first.LoadingState);
             Assert.NotSame(ReactEngine.FromContext(first), app.JS);
             Assert.Equal(new[] { "Echo" }, app.JS.ModuleNames);
 
@@ -76,8 +82,10 @@ namespace Microsoft.ReactNative.Tests
         public async Task ProviderOrInitializerThatThrowsFailsTheInstance()
         {
             var throwing = new App(p => p.AddModule("Broken", b => { b.AddInitializer(c => throw new InvalidOperationException("no")); return null; }));
+            throwing.Host.InstanceSettings.NativeLogger = (level, message) => throwing.Events.Add(level + ": " + message);
             await throwing.Host.LoadInstance();
-            Assert.Equal(new[] { "created", "loaded failed" }, throwing.TakeEvents());
+            Assert.Equal(new[] { "created", "Error: instance failed to load: no", "loaded failed" }, throwing.TakeEvents());
+            Assert.Equal(LoadingState.HasError, throwing.Context.LoadingState);
 
             var app = new App();
             app.Host.PackageProviders.Add(new Package(p => throw new ArgumentException("bad package")));
@@ -164,6 +172,26 @@ namespace Microsoft.ReactNative.Tests
 
             var viewHost = ReactCoreInjection.MakeViewHost(app.Host, new ReactViewOptions { ComponentName = "App" });
             Assert.Equal(app.Host, viewHost.ReactNativeHost);
+            Assert.Equal("Value cannot be null. (Parameter 'host')", Assert.Throws<ArgumentNullException>(() => ReactCoreInjection.MakeViewHost(null, new ReactViewOptions())).Message);
+        }
+
+        [Fact]
+        public async Task ViewHostAttachedBeforeLoadShowsItsComponentOnEachInstance()
+        {
+            var app = new App();
+            var island = new ReactNativeIsland { ReactViewHost = ReactCoreInjection.MakeViewHost(app.Host, new ReactViewOptions { ComponentName = "App" }) };
+            string run = $"AppRegistry.runApplication[\"App\",{{\"rootTag\":{island.RootTag},\"initialProps\":{{}}}}]", unmount = $"AppRegistry.unmountApplicationComponentAtRootTag[{island.RootTag}]";
+
+            await app.Host.LoadInstance();
+            var first = app.JS;
+            Assert.Equal(new[] { run }, first.JSCalls);
+
+            await app.Host.ReloadInstance();
+            Assert.Equal(new[] { run, unmount }, first.JSCalls);
+            Assert.Equal(new[] { run }, app.JS.JSCalls);
+
+            await app.Host.UnloadInstance();
+            Assert.Equal(new[] { run, unmount }, app.JS.JSCalls);
         }
     }
 

@@ -89,8 +89,8 @@ namespace ReactNative.Engine
         }
     }
 
-    // IReactViewHost for a host and view options: attaching a view instance initializes its root view with the host's
-    // context and the options.
+    // IReactViewHost for a host and view options: an attached view instance has its root view initialized with the
+    // context and the options of each instance the host loads, and uninitialized when that instance unloads.
     internal sealed class ViewHost : IReactViewHost
     {
         private readonly NativeHost _host;
@@ -106,7 +106,7 @@ namespace ReactNative.Engine
 
         public ReactNativeHost ReactNativeHost { get; }
 
-        public Windows.Foundation.IAsyncAction ReloadViewInstance() => AsyncAbi.Action(_host.ReloadInstance().ContinueWith(_ => InitRootView()));
+        public Windows.Foundation.IAsyncAction ReloadViewInstance() => AsyncAbi.Action(_host.ReloadInstance());
 
         public Windows.Foundation.IAsyncAction ReloadViewInstanceWithOptions(ReactViewOptions options)
         {
@@ -114,24 +114,28 @@ namespace ReactNative.Engine
             return ReloadViewInstance();
         }
 
-        public Windows.Foundation.IAsyncAction UnloadViewInstance() => AsyncAbi.Action(Task.Run(() => _view?.UninitRootView()));
+        public Windows.Foundation.IAsyncAction UnloadViewInstance() => AsyncAbi.Action(Task.Run(UninitRootView));
 
-        public Windows.Foundation.IAsyncAction AttachViewInstance(IReactViewInstance viewInstance)
+        public Windows.Foundation.IAsyncAction AttachViewInstance(IReactViewInstance viewInstance) => AsyncAbi.Action(_host.Then(() =>
         {
             _view = viewInstance;
-            return AsyncAbi.Action(Task.Run(InitRootView));
-        }
-
-        public Windows.Foundation.IAsyncAction DetachViewInstance() => AsyncAbi.Action(Task.Run(() =>
-        {
-            _view?.UninitRootView();
-            _view = null;
+            _host.ViewHosts.Add(this);
+            InitRootView();
         }));
 
-        private void InitRootView()
+        public Windows.Foundation.IAsyncAction DetachViewInstance() => AsyncAbi.Action(_host.Then(() =>
+        {
+            UninitRootView();
+            _view = null;
+            _host.ViewHosts.Remove(this);
+        }));
+
+        internal void InitRootView()
         {
             if (_view != null && _host.Instance != null) _view.InitRootView(_host.Instance.Context, _options);
         }
+
+        internal void UninitRootView() => _view?.UninitRootView();
     }
 
     // IReactCoreInjectionStatics: SetUIBatchCompleteCallback 6, MakeViewHost 7, PostToUIBatchingQueue 8,

@@ -22,10 +22,14 @@ namespace ReactNative.Engine
             Host = host;
             Settings = settings;
             _context = new ReactContext(this, settings);
+            LoadingState = LoadingState.Loading;
         }
 
         internal NativeHost Host { get; }
         internal InstanceSettings Settings { get; }
+
+        // Loaded for an engine no host made; a host's instance is Loading until its packages are loaded.
+        internal LoadingState LoadingState { get; set; } = LoadingState.Loaded;
 
         // The JS side of the instance that owns a context (e.g. the one an InstanceLoaded handler got).
         public static ReactEngine FromContext(IReactContext context) => Native.Find<ReactContext, IReactContext>(context).Engine;
@@ -45,7 +49,7 @@ namespace ReactNative.Engine
     }
 
     // IInstanceCreatedEventArgs: Context 6, RuntimeHandle 7; IInstanceDestroyedEventArgs: Context 6;
-    // IInstanceLoadedEventArgs: Context 6, Failed 7, RuntimeHandle 8. The stand-in engine has no JS runtime handle.
+    // IInstanceLoadedEventArgs: Context 6, Failed 7, RuntimeHandle 8. The runtime handle is the context's JS runtime.
     internal abstract unsafe class InstanceEventArgs
     {
         protected InstanceEventArgs(IReactContext context, bool failed = false)
@@ -69,7 +73,8 @@ namespace ReactNative.Engine
             => Abi.Return(result, () => (byte)(ComWrappersSupport.FindObject<InstanceEventArgs>(thisPtr).Failed ? 1 : 0));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_RuntimeHandle(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
+        private static int Do_Abi_get_RuntimeHandle(IntPtr thisPtr, IntPtr* result)
+            => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(ComWrappersSupport.FindObject<InstanceEventArgs>(thisPtr).Context.JSRuntime));
     }
 
     [WinRTRuntimeClassName("Microsoft.ReactNative.InstanceCreatedEventArgs")]
@@ -103,7 +108,8 @@ namespace ReactNative.Engine
     }
 
     // ReactNativeHost: LoadInstance 6, ReloadInstance 7, UnloadInstance 8, get_InstanceSettings 9, set_InstanceSettings 10,
-    // get_PackageProviders 11 (the settings' list). Loads, reloads and unloads run one after another.
+    // get_PackageProviders 11 (the settings' list). Loads, reloads and unloads run one after another; loading a loaded
+    // host reloads it. The view hosts attached to the host show their views on each instance it loads.
     [WinRTRuntimeClassName("Microsoft.ReactNative.ReactNativeHost")]
     [WinRTExposedType(typeof(NativeHost))]
     internal sealed unsafe class NativeHost
@@ -113,21 +119,22 @@ namespace ReactNative.Engine
 
         public InstanceSettings Settings { get; set; } = new InstanceSettings();
         public ReactEngine Instance { get; private set; }
+        internal List<ViewHost> ViewHosts { get; } = new List<ViewHost>();
 
         // The host whose instance owns the context, or null.
         public static NativeHost FromContext(ReactContext context) => context.Engine.Host;
 
-        public Task LoadInstance() => Then(Load);
-        public Task ReloadInstance() => Then(() => { Unload(); Load(); });
+        public Task LoadInstance() => Then(() => { Unload(); Load(); });
+        public Task ReloadInstance() => LoadInstance();
         public Task UnloadInstance() => Then(Unload);
 
-        private Task Then(Action action)
+        internal Task Then(Action action)
         {
             lock (_lock) return _last = _last.ContinueWith(_ => action(), TaskScheduler.Default);
         }
 
         // Creates the instance, loads each package provider; InstanceLoaded says Failed when one of them (or a module's
-        // initializer) throws.
+        // initializer) throws, and the failure goes to the settings' NativeLogger (else to stderr).
         private void Load()
         {
             var settings = Settings;
@@ -139,12 +146,15 @@ namespace ReactNative.Engine
                 try { engine.AddPackageProvider(provider); }
                 catch (Exception e)
                 {
-                    Console.Error.WriteLine("instance failed to load: " + e.Message);
+                    if (settings.NativeLogger is { } logger) logger(LogLevel.Error, "instance failed to load: " + e.Message);
+                    else Console.Error.WriteLine("instance failed to load: " + e.Message);
                     failed = true;
                     break;
                 }
             }
+            engine.LoadingState = failed ? LoadingState.HasError : LoadingState.Loaded;
             settings.InstanceLoaded.Raise(settings, new InstanceLoadedArgs(engine.Context, failed), InstanceLoadedArgs.Iid);
+            foreach (var viewHost in ViewHosts.ToArray()) viewHost.InitRootView();
         }
 
         private void Unload()
@@ -152,8 +162,10 @@ namespace ReactNative.Engine
             var engine = Instance;
             if (engine == null) return;
             Instance = null;
+            foreach (var viewHost in ViewHosts.ToArray()) viewHost.UninitRootView();
             engine.DismissRedBox();
-            Settings.InstanceDestroyed.Raise(Settings, new InstanceDestroyedArgs(engine.Context), InstanceDestroyedArgs.Iid);
+            engine.LoadingState = LoadingState.Unloaded;
+            engine.Settings.InstanceDestroyed.Raise(engine.Settings, new InstanceDestroyedArgs(engine.Context), InstanceDestroyedArgs.Iid);
         }
 
         internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]

@@ -22,8 +22,7 @@ namespace ReactNative.Engine
             var handler = Settings?.RedBoxHandler;
             if (handler == null || !handler.IsDevSupportEnabled) return;
             var data = JsonDocument.Parse(exceptionDataJson).RootElement;
-            // RedBoxErrorType: JavaScriptFatal 0, JavaScriptSoft 1.
-            handler.ShowNewError(new RedBoxErrorInfo(data), (RedBoxErrorType)(data.TryGetProperty("isFatal", out var fatal) && fatal.GetBoolean() ? 0 : 1));
+            handler.ShowNewError(new RedBoxErrorInfo(data), data.TryGetProperty("isFatal", out var fatal) && fatal.GetBoolean() ? RedBoxErrorType.JavaScriptFatal : RedBoxErrorType.JavaScriptSoft);
             _redBox = handler;
         }
 

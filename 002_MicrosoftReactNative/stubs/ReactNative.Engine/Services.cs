@@ -216,7 +216,7 @@ namespace ReactNative.Engine
         public IReactSettingsSnapshot SettingsSnapshot { get; }
         public IReactDispatcher UIDispatcher { get; }
         internal ReactEngine Engine => _engine;
-        public LoadingState LoadingState => LoadingState.Loaded;
+        public LoadingState LoadingState => _engine.LoadingState;
 
         public void CallJSFunction(string moduleName, string methodName, JSValueArgWriter paramsArgWriter)
             => _engine.RecordJS(moduleName + "." + methodName + JsonValueWriter.FromArgWriter(paramsArgWriter));

@@ -64,14 +64,24 @@ namespace WinRT
             Assembly assembly;
             try { assembly = Assembly.Load(new AssemblyName(module)); }
             catch (Exception e) when (e is global::System.IO.FileNotFoundException or global::System.IO.FileLoadException or BadImageFormatException) { return IntPtr.Zero; }
-            foreach (Type type in assembly.GetExportedTypes())
+            return StandInEntryPoint(assembly)?.MethodHandle.GetFunctionPointer() ?? IntPtr.Zero;
+        }
+
+        private static readonly ConcurrentDictionary<Assembly, MethodInfo> s_entryPoints = new();
+
+        /// <summary>Whether <paramref name="assembly"/> stands in for a native module (it exports DllGetActivationFactory).</summary>
+        internal static bool IsStandInModule(Assembly assembly) => StandInEntryPoint(assembly) is not null;
+
+        private static MethodInfo StandInEntryPoint(Assembly assembly) => s_entryPoints.GetOrAdd(assembly, static a =>
+        {
+            if (a.IsDynamic) return null;
+            foreach (Type type in a.GetExportedTypes())
             {
                 MethodInfo m = type.GetMethod("DllGetActivationFactory", BindingFlags.Public | BindingFlags.Static);
-                if (m is not null && m.IsDefined(typeof(UnmanagedCallersOnlyAttribute), false))
-                    return m.MethodHandle.GetFunctionPointer();
+                if (m is not null && m.IsDefined(typeof(UnmanagedCallersOnlyAttribute), false)) return m;
             }
-            return IntPtr.Zero;
-        }
+            return null;
+        });
     }
 }
 

@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -54,6 +55,7 @@ namespace WinRT
                 ExceptionHelpers.ThrowExceptionForHR(objRef.TryAs(iid, out IntPtr p));
                 return p;
             }
+            if (!Boxing.IsBoxable(obj) && OwnerOf(obj) is null) s_handedOutByNative.TryAdd(obj, OnNativeSide());
             IntPtr unk = Wrappers.GetOrCreateComInterfaceForObject(Boxing.IsBoxable(obj) ? new ValueBox(obj) : obj, CreateComInterfaceFlags.None);
             try
             {
@@ -65,11 +67,54 @@ namespace WinRT
 
         [ThreadStatic] private static Type t_rcwTargetType;
 
-        /// <summary>The managed object for a native IInspectable pointer: its projected class (by runtime class name),
-        /// an unboxed value, or a generic RCW cast to <typeparamref name="T"/>. A CCW is not unwrapped (but for a host stand-in type).</summary>
+        // Which side handed out an object of a shared type (a .NET list, a delegate to the platform's code) first.
+        private static readonly ConditionalWeakTable<object, object> s_handedOutByNative = new();
+
+        // Whether a stand-in native module owns obj: true for its types and its delegates, false for the app's; for
+        // shared types, the side that handed it out first (null before that).
+        private static bool? OwnerOf(object obj)
+        {
+            Assembly assembly = obj is Delegate d ? d.Method.DeclaringType?.Assembly : obj.GetType().Assembly;
+            if (assembly is not null && ActivationFactory.IsStandInModule(assembly)) return true;
+            if (assembly is not null && !IsShared(assembly)) return false;
+            return s_handedOutByNative.TryGetValue(obj, out object native) ? (bool)native : null;
+        }
+
+        private static bool IsShared(Assembly assembly) => assembly == typeof(ComWrappersSupport).Assembly || ProjectionTypes.IsProjectionAssembly(assembly)
+            || assembly == typeof(object).Assembly || assembly.GetName().Name.StartsWith("System.", StringComparison.Ordinal);
+
+        // Whether the code running now is a stand-in native module's: the nearest frame that is not the runtime's, a
+        // projection's or the platform's decides; a projection's entry point on the way is where a call crossed the ABI,
+        // so the code after it runs for the other side.
+        private static bool OnNativeSide()
+        {
+            bool crossed = false;
+            foreach (StackFrame frame in new StackTrace().GetFrames())
+            {
+                MethodBase method = frame.GetMethod();
+                Assembly assembly = method?.DeclaringType?.Assembly;
+                if (assembly is null) continue;
+                if (!IsShared(assembly)) return ActivationFactory.IsStandInModule(assembly) != crossed;
+                if (method.IsDefined(typeof(UnmanagedCallersOnlyAttribute), false)) crossed = !crossed;
+            }
+            return false;
+        }
+
+        /// <summary>The app's own object behind a CCW it handed out, when the app (not a stand-in native module) asks.</summary>
+        internal static bool TryUnwrap<T>(IntPtr ptr, out T own)
+        {
+            own = default;
+            if (!ComWrappers.TryGetObject(ptr, out object o) || o is ValueBox || o is not T t || OwnerOf(o) != false || OnNativeSide()) return false;
+            own = t;
+            return true;
+        }
+
+        /// <summary>The managed object for a native IInspectable pointer: the app's own object when it is a CCW the app
+        /// made, its projected class (by runtime class name), an unboxed value, or a generic RCW cast to <typeparamref name="T"/>.</summary>
         public static T CreateRcwForComObject<T>(IntPtr ptr)
         {
             if (ptr == IntPtr.Zero) return default;
+            if (TryUnwrap(ptr, out T appObject)) return appObject;
             // A host type that stands in for a native one (no WinRT metadata) comes back as itself, as its RCW would.
             if (typeof(T) != typeof(object) && !typeof(T).IsDefined(typeof(WindowsRuntimeTypeAttribute), false) && !ProjectionTypes.TryGetIID(typeof(T), out _)
                 && ComWrappers.TryGetObject(ptr, out object own) && own is T standIn) return standIn;

@@ -46,11 +46,12 @@ namespace WinRT
             t_errorInfo = null;
             if (info is not null && info.HResult == hr)
             {
-                if (info.ExceptionType is { } t && t != typeof(COMException) && t.GetConstructor(new[] { typeof(string) }) is { } ctor)
+                // (message, inner): the (string) constructor of an ArgumentException takes a parameter name.
+                if (info.ExceptionType is { } t && t != typeof(COMException) && t.GetConstructor(new[] { typeof(string), typeof(Exception) }) is { } ctor)
                 {
                     try
                     {
-                        var rebuilt = (Exception)ctor.Invoke(new object[] { info.Message });
+                        var rebuilt = (Exception)ctor.Invoke(new object[] { info.Message, null });
                         if (rebuilt.HResult == hr) return rebuilt;
                     }
                     catch (Exception) { }

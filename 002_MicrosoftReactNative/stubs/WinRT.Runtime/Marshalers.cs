@@ -147,7 +147,7 @@ namespace WinRT
         public static IntPtr GetAbi(IObjectReference objRef) => MarshalInterfaceHelper<T>.GetAbi(objRef);
         public static IntPtr GetAbi(ObjectReferenceValue value) => value.GetAbi();
 
-        /// <summary>The managed object for an IInspectable pointer (not unwrapped if it is a CCW).</summary>
+        /// <summary>The managed object for an IInspectable pointer (the app's own object for a CCW it made).</summary>
         public static T FromAbi(IntPtr ptr) => ComWrappersSupport.CreateRcwForComObject<T>(ptr);
 
         /// <summary>An owned IInspectable pointer for <paramref name="o"/>.</summary>
@@ -195,6 +195,7 @@ namespace WinRT
         internal static Delegate FromAbi(Type delegateType, IntPtr nativeDelegate)
         {
             if (nativeDelegate == IntPtr.Zero) return null;
+            if (ComWrappersSupport.TryUnwrap(nativeDelegate, out Delegate own) && delegateType.IsInstanceOfType(own)) return own;
             return s_rcwFactories.GetOrAdd(delegateType, static t =>
             {
                 if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(EventHandler<>))

@@ -128,6 +128,11 @@ namespace WinRT
             s_byName.Clear();
         }
 
+        internal static bool IsProjectionAssembly(Assembly assembly)
+        {
+            lock (s_assemblies) return s_assemblies.Contains(assembly);
+        }
+
         public static Type FindProjectedType(string runtimeClassName)
         {
             if (string.IsNullOrEmpty(runtimeClassName)) return null;

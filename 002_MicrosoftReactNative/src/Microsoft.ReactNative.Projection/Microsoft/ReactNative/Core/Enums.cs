@@ -20,6 +20,8 @@ namespace Microsoft.ReactNative
     {
         Loading,
         Loaded,
+        HasError,
+        Unloaded,
     }
     [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.MethodReturnType>))]
@@ -34,6 +36,11 @@ namespace Microsoft.ReactNative
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.LogLevel>))]
     public enum LogLevel
     {
+        Trace,
+        Info,
+        Warning,
+        Error,
+        Fatal,
     }
     [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.JSIEngine>))]
@@ -44,5 +51,7 @@ namespace Microsoft.ReactNative
     [global::WinRT.WinRTExposedType(typeof(global::WinRT.EnumTypeDetails<global::Microsoft.ReactNative.RedBoxErrorType>))]
     public enum RedBoxErrorType
     {
+        JavaScriptFatal,
+        JavaScriptSoft,
     }
 }
