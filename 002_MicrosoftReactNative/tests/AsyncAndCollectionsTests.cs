@@ -18,7 +18,7 @@ namespace Microsoft.ReactNative.Tests
             IntPtr ptr = MarshalInterface<T>.FromManaged(managed);
             try
             {
-                Assert.Same((object)managed, (object)MarshalInterface<T>.FromAbi(ptr));
+                Assert.True(ReferenceEquals(managed, MarshalInterface<T>.FromAbi(ptr)));
                 T native = (T)ComWrappersSupport.CreateRcw(ptr, typeof(T));
                 use(native);
                 return native;

@@ -111,6 +111,8 @@ namespace Microsoft.ReactNative.Tests
             var app = new App();
             var handler = new RedBoxHandler();
             app.Host.InstanceSettings.RedBoxHandler = handler;
+            Assert.Same(handler, app.Host.InstanceSettings.RedBoxHandler);
+            Assert.IsType<Package>(app.Host.PackageProviders[0]);
             await app.Host.LoadInstance();
 
             app.JS.ReportException("{\"message\":\"undefined is not a function\",\"id\":3,\"isFatal\":true,\"stack\":["
