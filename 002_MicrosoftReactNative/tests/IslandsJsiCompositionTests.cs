@@ -190,7 +190,17 @@ namespace Microsoft.ReactNative.Tests
             var app = new ReactNativeAppBuilder().SetAppWindow(window).Build();
             var loaded = new TaskCompletionSource<IReactContext>();
             app.ReactNativeHost.InstanceSettings.InstanceLoaded += (sender, args) => loaded.TrySetResult(args.Context);
-            app.ReactNativeHost.PackageProviders.Add(new Package(p => p.AddModule("Greeter", b => null)));
+            var views = new Dictionary<int, ComponentView>();
+            var focused = new List<int>();
+            app.ReactNativeHost.PackageProviders.Add(new Package(p =>
+            {
+                p.AddModule("Greeter", b => null);
+                ((IReactPackageBuilderFabric)p).AddViewComponent("Panel", b => b.SetComponentViewInitializer(view =>
+                {
+                    views[view.Tag] = view;
+                    view.GotFocus += (sender, args) => focused.Add(args.OriginalSource);
+                }));
+            }));
             app.ReactViewOptions.ComponentName = "App";
             app.ReactViewOptions.InitialProps = w => { w.WriteObjectBegin(); w.WritePropertyName("greeting"); w.WriteString("hi"); w.WriteObjectEnd(); };
 
@@ -214,7 +224,16 @@ namespace Microsoft.ReactNative.Tests
             island.SizeChanged += (sender, args) => arranged = args.Size;
             island.Arrange(constraints, default);
             Assert.Equal(island.Size, arranged);
+            Assert.False(island.NavigateFocus(new FocusNavigationRequest(FocusNavigationReason.First)).WasFocusMoved);
+            int panel = engine.Render("Panel", "{}"), first = engine.Render("Panel", "{}"), last = engine.Render("Panel", "{}");
+            engine.Mount(panel, first, 0);
+            engine.Mount(panel, last, 1);
+            engine.MountInSurface(island.RootTag, panel, 0);
+            Assert.True(island.NavigateFocus(new FocusNavigationRequest(FocusNavigationReason.Last)).WasFocusMoved);
             Assert.True(island.NavigateFocus(new FocusNavigationRequest(FocusNavigationReason.First)).WasFocusMoved);
+            Assert.Equal(new[] { Composition.FocusManager.FindLastFocusableElement(views[panel]).Tag, panel }, focused);
+            Assert.Equal(first, Composition.FocusManager.FindFirstFocusableElement(views[panel]).Tag);
+            Assert.Null(Composition.FocusManager.FindFirstFocusableElement(views[last]));
             Assert.Throws<InvalidOperationException>(() => new ReactNativeIsland().SetProperties(w => w.WriteNull()));
 
             window.Destroy();

@@ -3,13 +3,16 @@
 // CompositionHwndHost and FocusManager, with vtables of their own in the slot order of the projection's *Methods.
 // Headless: an island shows its component by running it on its instance's JS side (AppRegistry.runApplication with
 // its root tag and initial properties, setSurfaceProps for later ones) and fills the space its constraints allow;
-// Start shows the host's window, loads the instance, shows the options' component and returns when the window is
-// destroyed.
+// its content is the views the JS side mounts in its surface, among which focus moves and key messages go to the
+// focused one. Start shows the host's window, loads the instance, shows the options' component and returns when the
+// window is destroyed.
 using System;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 using Microsoft.ReactNative;
+using Microsoft.ReactNative.Composition;
 using WinRT;
 using AppWindow = Microsoft.UI.Windowing.AppWindow;
 using Size = Windows.Foundation.Size;
@@ -17,6 +20,20 @@ using Point = Windows.Foundation.Point;
 
 namespace ReactNative.Engine
 {
+    public sealed partial class ReactEngine
+    {
+        private readonly Dictionary<long, List<EngineComponentView>> _surfaces = new Dictionary<long, List<EngineComponentView>>();
+
+        // The JS side mounts a rendered view at an index of the surface of the island with that root tag: its content.
+        public void MountInSurface(long rootTag, int childTag, uint index)
+        {
+            if (!_surfaces.TryGetValue(rootTag, out var views)) _surfaces[rootTag] = views = new List<EngineComponentView>();
+            views.Insert((int)index, View(childTag));
+        }
+
+        internal List<EngineComponentView> SurfaceViews(long rootTag) => _surfaces.TryGetValue(rootTag, out var views) ? views : new List<EngineComponentView>();
+    }
+
     internal static class ViewsAbi
     {
         // IIDs of *Methods classes internal to the projection.
@@ -41,6 +58,8 @@ namespace ReactNative.Engine
         private ReactEngine _engine;
         private IReactViewHost _viewHost;
         private object _resources;
+        private EngineTheme _theme;
+        private EngineComponentView _focused;
         private float _scaleFactor = 1;
         private Size _size;
 
@@ -93,8 +112,40 @@ namespace ReactNative.Engine
             _sizeChanged.Raise(this, new SizeChangedArgs(size), SizeChangedArgs.Iid);
         }
 
-        // Focus moves into the island when it shows a component.
-        public FocusResult NavigateFocus(IntPtr request) => new FocusResult(_engine != null && Abi.Find<FocusRequest>(request) != null);
+        // Focus moves to the first or last view of the content that takes focus, or back to the view that had it.
+        public FocusResult NavigateFocus(IntPtr request)
+        {
+            var views = FocusManagerFactory.Focusable(_engine?.SurfaceViews(RootTag) ?? new List<EngineComponentView>());
+            var target = Abi.Find<FocusRequest>(request).Reason switch
+            {
+                FocusNavigationReason.First => views.Count > 0 ? views[0] : null,
+                FocusNavigationReason.Last => views.Count > 0 ? views[^1] : null,
+                _ => views.Contains(_focused) ? _focused : null,
+            };
+            if (target == null) return new FocusResult(false);
+            if (_focused != null && _focused != target) _engine.RaiseFocusEvent(_focused.Tag, "LostFocus");
+            _focused = target;
+            _engine.RaiseFocusEvent(target.Tag, "GotFocus");
+            return new FocusResult(true);
+        }
+
+        // WM_KEYDOWN, WM_KEYUP and WM_CHAR reach the focused view; answers whether it handled them.
+        public long TranslateMessage(uint msg, ulong wParam)
+        {
+            if (_focused == null) return 0;
+            var handled = msg switch
+            {
+                0x0100 => _engine.RaiseKeyEvent(_focused.Tag, "KeyDown", (int)wParam),
+                0x0101 => _engine.RaiseKeyEvent(_focused.Tag, "KeyUp", (int)wParam),
+                0x0102 => _engine.RaiseCharacterEvent(_focused.Tag, (char)wParam),
+                _ => false,
+            };
+            return handled ? 1 : 0;
+        }
+
+        // The content's theme: over the Resources the app set, else the default theme of the instance's context.
+        private object Theme => _engine == null ? null
+            : _resources is ICustomResourceLoader loader ? _theme ??= new EngineTheme(loader) : ThemeFactory.DefaultTheme(_engine.Context.Properties);
 
         internal IntPtr ViewHost => MarshalInterface<IReactViewHost>.FromManaged(_viewHost);
 
@@ -171,7 +222,12 @@ namespace ReactNative.Engine
         private static int Do_Abi_get_Resources_11(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(Of(thisPtr)._resources));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_put_Resources_12(IntPtr thisPtr, IntPtr value) => Abi.Call(() => Of(thisPtr)._resources = MarshalInspectable<object>.FromAbi(value));
+        private static int Do_Abi_put_Resources_12(IntPtr thisPtr, IntPtr value) => Abi.Call(() =>
+        {
+            var island = Of(thisPtr);
+            island._resources = MarshalInspectable<object>.FromAbi(value);
+            island._theme = null;
+        });
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_RootTag_13(IntPtr thisPtr, long* result) => Abi.Return(result, () => Of(thisPtr).RootTag);
@@ -188,9 +244,8 @@ namespace ReactNative.Engine
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_Size_17(IntPtr thisPtr, Size* result) => Abi.Return(result, () => Of(thisPtr)._size);
 
-        // The island's theme comes from its view host's instance; headless it has none of its own.
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_Theme_18(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
+        private static int Do_Abi_get_Theme_18(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(Of(thisPtr).Theme));
     }
 
     // IReactNativeIslandFactory: CreateInstance(Compositor) 6; IReactNativeIslandStatics: CreatePortal 6.
@@ -244,6 +299,8 @@ namespace ReactNative.Engine
     internal sealed unsafe class FocusRequest
     {
         private FocusNavigationReason _reason;
+
+        public FocusNavigationReason Reason => _reason;
 
         internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
         {
@@ -391,7 +448,7 @@ namespace ReactNative.Engine
     }
 
     // ICompositionHwndHost: Initialize 6, NavigateFocus 7, TranslateMessage 8, get/put_ReactViewHost 9/10,
-    // get_UiaProvider 11. It hosts an island in the window it is given; headless it handles no window message.
+    // get_UiaProvider 11. It hosts an island in the window it is given and passes it key and character messages.
     [WinRTRuntimeClassName("Microsoft.ReactNative.CompositionHwndHost")]
     [WinRTExposedType(typeof(HwndHost))]
     internal sealed unsafe class HwndHost
@@ -420,7 +477,7 @@ namespace ReactNative.Engine
             => Abi.Return(result, () => ViewsAbi.Give(Of(thisPtr)._island.NavigateFocus(request), FocusResult.Iid));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_TranslateMessage_2(IntPtr thisPtr, uint msg, ulong wParam, long lParam, long* result) => Abi.Return(result, () => 0L);
+        private static int Do_Abi_TranslateMessage_2(IntPtr thisPtr, uint msg, ulong wParam, long lParam, long* result) => Abi.Return(result, () => Of(thisPtr)._island.TranslateMessage(msg, wParam));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_ReactViewHost_3(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => Of(thisPtr)._island.ViewHost);
@@ -440,8 +497,8 @@ namespace ReactNative.Engine
         internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[] { ActivationFactory.Entry };
     }
 
-    // IFocusManagerStatics: FindFirstFocusableElement 6, FindLastFocusableElement 7. A headless view takes no focus,
-    // so none is found.
+    // IFocusManagerStatics: FindFirstFocusableElement 6, FindLastFocusableElement 7: the first or last view under the
+    // scope in the engine's view tree that takes focus, as every view of the stand-in engine does.
     [ActivatableClass("Microsoft.ReactNative.Composition.FocusManager")]
     [WinRTExposedType(typeof(FocusManagerFactory))]
     internal sealed unsafe class FocusManagerFactory : ActivationFactory
@@ -450,11 +507,32 @@ namespace ReactNative.Engine
         {
             ActivationFactory.Entry,
             Vtable.Entry(ViewsAbi.Iid("ABI.Microsoft.ReactNative.Composition.IFocusManagerStaticsMethods"),
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)&Do_Abi_FindFocusableElement,
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)&Do_Abi_FindFocusableElement),
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)&Do_Abi_FindFirstFocusableElement_0,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)&Do_Abi_FindLastFocusableElement_1),
         };
 
+        // The views among these and their descendants that take focus, in tab order (a view before its children).
+        internal static List<EngineComponentView> Focusable(IEnumerable<EngineComponentView> views)
+        {
+            var found = new List<EngineComponentView>();
+            foreach (var view in views)
+            {
+                found.Add(view);
+                found.AddRange(Focusable(view.Children));
+            }
+            return found;
+        }
+
+        private static int Find(IntPtr searchScope, IntPtr* result, bool last) => Abi.Return(result, () =>
+        {
+            var views = Focusable(Abi.Find<EngineComponentView>(searchScope).Children);
+            return MarshalInspectable<object>.FromManaged(views.Count == 0 ? null : last ? views[^1] : views[0]);
+        });
+
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_FindFocusableElement(IntPtr thisPtr, IntPtr searchScope, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
+        private static int Do_Abi_FindFirstFocusableElement_0(IntPtr thisPtr, IntPtr searchScope, IntPtr* result) => Find(searchScope, result, false);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_FindLastFocusableElement_1(IntPtr thisPtr, IntPtr searchScope, IntPtr* result) => Find(searchScope, result, true);
     }
 }

@@ -20,7 +20,7 @@ namespace ReactNative.Engine
     {
         // Where SetDefaultResources keeps the loader: the settings' properties, which the instance's context shares.
         private static readonly PropertyName DefaultResources = PropertyNamespace.Get("ReactNative.Composition").GetName("DefaultResources");
-        private static readonly PropertyName DefaultTheme = PropertyNamespace.Get("ReactNative.Composition").GetName("DefaultTheme");
+        private static readonly PropertyName DefaultThemeProperty = PropertyNamespace.Get("ReactNative.Composition").GetName("DefaultTheme");
 
         internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
         {
@@ -38,13 +38,12 @@ namespace ReactNative.Engine
             => Abi.Return(result, () => MarshalInspectable<object>.CreateMarshaler2(new EngineTheme(MarshalInterface<ICustomResourceLoader>.FromAbi(loader)), typeof(ITheme).GUID).Detach());
 
         // One default theme per context, over the resources set for its settings (an empty theme when none are).
+        internal static object DefaultTheme(IReactPropertyBag properties)
+            => properties.GetOrCreate(DefaultThemeProperty, () => new EngineTheme(properties.Get(DefaultResources) as ICustomResourceLoader));
+
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_GetDefaultTheme_0(IntPtr thisPtr, IntPtr context, IntPtr* result) => Abi.Return(result, () =>
-        {
-            var properties = MarshalInterface<IReactContext>.FromAbi(context).Properties;
-            var theme = properties.GetOrCreate(DefaultTheme, () => new EngineTheme(properties.Get(DefaultResources) as ICustomResourceLoader));
-            return MarshalInspectable<object>.FromManaged(theme);
-        });
+        private static int Do_Abi_GetDefaultTheme_0(IntPtr thisPtr, IntPtr context, IntPtr* result)
+            => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(DefaultTheme(MarshalInterface<IReactContext>.FromAbi(context).Properties)));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_SetDefaultResources_1(IntPtr thisPtr, IntPtr settings, IntPtr loader)
