@@ -47,6 +47,19 @@ namespace Microsoft.ReactNative.Tests
             public void GetData(JsiByteArrayUser useBytes) => useBytes(_bytes);
         }
 
+        // The app's own Xaml metadata: one type, by name and by type, and one namespace.
+        private sealed class CardType : Microsoft.UI.Xaml.Markup.IXamlType
+        {
+        }
+
+        private sealed class AppMetadata : Microsoft.UI.Xaml.Markup.IXamlMetadataProvider
+        {
+            public readonly CardType Card = new CardType();
+            public Microsoft.UI.Xaml.Markup.IXamlType GetXamlType(Type type) => type == typeof(CardType) ? Card : null;
+            public Microsoft.UI.Xaml.Markup.IXamlType GetXamlType(string fullName) => fullName == "App.Card" ? Card : null;
+            public Microsoft.UI.Xaml.Markup.XmlnsDefinition[] GetXmlnsDefinitions() => new[] { new Microsoft.UI.Xaml.Markup.XmlnsDefinition { XmlNamespace = "using:App", Namespace = "App" } };
+        }
+
         [Fact]
         public void JsiInitializerPutsHostFunctionAndHostObjectOnTheGlobalObject()
         {
@@ -177,9 +190,14 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal(XamlUIService.FromContext(context), XamlUIService.FromContext(context));
 
             var application = new XamlApplication();
+            var metadata = new AppMetadata();
             application.AddMetadataProvider(new XamlMetaDataProvider());
+            application.AddMetadataProvider(metadata);
             Assert.Same(application, XamlApplication.Current);
             Assert.Null(application.GetXamlType("Microsoft.UI.Xaml.Controls.Button"));
+            Assert.Same(metadata.Card, application.GetXamlType("App.Card"));
+            Assert.Same(metadata.Card, application.GetXamlType(typeof(CardType)));
+            Assert.Equal(metadata.GetXmlnsDefinitions(), application.GetXmlnsDefinitions());
             Assert.Empty(new XamlMetaDataProvider().GetXmlnsDefinitions());
         }
 

@@ -1,12 +1,17 @@
 // Stand-in for the native engine's Xaml classes: XamlUIService (FromContext, and the statics that keep the Xaml root,
 // the accessible root and the island window handle in a property bag), XamlApplication and XamlMetaDataProvider.
-// WinUI stays a plain stand-in (stubs/Windows.Sdk): the engine keeps what it is given and knows no Xaml types.
+// WinUI stays a plain stand-in (stubs/Windows.Sdk): the engine keeps what it is given and knows no Xaml types but
+// those of the metadata providers the app adds.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.ReactNative;
+using Microsoft.UI.Xaml.Markup;
 using WinRT;
+using TypeName = ABI.Microsoft.UI.Xaml.Markup.IXamlMetadataProviderMethods.TypeName;
+using XmlnsDefinitionAbi = ABI.Microsoft.UI.Xaml.Markup.IXamlMetadataProviderMethods.XmlnsDefinitionAbi;
 
 namespace ReactNative.Engine
 {
@@ -76,37 +81,42 @@ namespace ReactNative.Engine
         internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[] { Vtable.Entry(global::ABI.Microsoft.ReactNative.IXamlUIServiceMethods.IID) };
     }
 
-    // IXamlMetadataProvider: GetXamlType(TypeName) 6, GetXamlType(string) 7, GetXmlnsDefinitions 8. With no WinUI the
-    // engine's providers know no Xaml type and define no namespace.
+    // IXamlMetadataProvider: GetXamlType(TypeName) 6, GetXamlType(string) 7, GetXmlnsDefinitions 8: the first answer of
+    // the providers added, in order, and all their namespaces. With no WinUI the engine itself knows no Xaml type and
+    // defines no namespace.
     [WinRTRuntimeClassName("Microsoft.ReactNative.XamlMetaDataProvider")]
     [WinRTExposedType(typeof(XamlMetadata))]
     internal unsafe class XamlMetadata
     {
-        private struct TypeName
-        {
-            public IntPtr Name;
-            public int Kind;
-        }
+        public readonly List<IXamlMetadataProvider> Providers = new List<IXamlMetadataProvider>();
+
+        private static IntPtr Find(IntPtr thisPtr, Func<IXamlMetadataProvider, IXamlType> ask)
+            => MarshalInspectable<object>.FromManaged(ComWrappersSupport.FindObject<XamlMetadata>(thisPtr).Providers.Select(ask).FirstOrDefault(type => type != null));
 
         internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[] { Provider };
 
         protected static readonly ComWrappers.ComInterfaceEntry Provider = Vtable.Entry(global::ABI.Microsoft.UI.Xaml.Markup.IXamlMetadataProviderMethods.IID,
             (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, TypeName, IntPtr*, int>)&Do_Abi_GetXamlType_0,
             (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr, IntPtr*, int>)&Do_Abi_GetXamlType_1,
-            (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, IntPtr*, int>)&Do_Abi_GetXmlnsDefinitions_2);
+            (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, uint*, XmlnsDefinitionAbi**, int>)&Do_Abi_GetXmlnsDefinitions_2);
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_GetXamlType_0(IntPtr thisPtr, TypeName type, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_GetXamlType_1(IntPtr thisPtr, IntPtr fullName, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_GetXmlnsDefinitions_2(IntPtr thisPtr, uint* length, IntPtr* data)
+        private static int Do_Abi_GetXamlType_0(IntPtr thisPtr, TypeName type, IntPtr* result) => Abi.Return(result, () =>
         {
-            *length = 0;
-            return Abi.Return(data, () => Marshal.AllocCoTaskMem(1));
-        }
+            var managed = type.ToManaged();
+            return Find(thisPtr, provider => provider.GetXamlType(managed));
+        });
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_GetXamlType_1(IntPtr thisPtr, IntPtr fullName, IntPtr* result)
+            => Abi.Return(result, () => Find(thisPtr, provider => provider.GetXamlType(MarshalString.FromAbi(fullName))));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_GetXmlnsDefinitions_2(IntPtr thisPtr, uint* length, XmlnsDefinitionAbi** data) => Abi.Call(() =>
+        {
+            var providers = ComWrappersSupport.FindObject<XamlMetadata>(thisPtr).Providers;
+            XmlnsDefinitionAbi.FromManagedArray(providers.SelectMany(provider => provider.GetXmlnsDefinitions()).ToArray(), length, data);
+        });
     }
 
     [ActivatableClass("Microsoft.ReactNative.XamlMetaDataProvider")]
@@ -117,14 +127,13 @@ namespace ReactNative.Engine
         internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[] { ActivationFactory.Entry };
     }
 
-    // The Xaml application: it keeps the metadata providers added to it; the last one made is Current.
+    // The Xaml application: the metadata providers added to it answer for it; the last one made is Current.
     // IXamlApplication: AddMetadataProvider 6. IXamlApplicationStatics: get_Current 6.
     [WinRTRuntimeClassName("Microsoft.ReactNative.Xaml.XamlApplication")]
     [WinRTExposedType(typeof(XamlApplicationObject))]
     internal sealed unsafe class XamlApplicationObject : XamlMetadata
     {
         public static XamlApplicationObject Current;
-        public readonly List<object> Providers = new List<object>();
 
         internal static new ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
         {
@@ -135,7 +144,7 @@ namespace ReactNative.Engine
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_AddMetadataProvider_0(IntPtr thisPtr, IntPtr otherProvider)
-            => Abi.Call(() => ComWrappersSupport.FindObject<XamlApplicationObject>(thisPtr).Providers.Add(MarshalInspectable<object>.FromAbi(otherProvider) ?? throw new ArgumentNullException(nameof(otherProvider))));
+            => Abi.Call(() => ComWrappersSupport.FindObject<XamlApplicationObject>(thisPtr).Providers.Add(MarshalInterface<IXamlMetadataProvider>.FromAbi(otherProvider) ?? throw new ArgumentNullException(nameof(otherProvider))));
     }
 
     [ActivatableClass("Microsoft.ReactNative.Xaml.XamlApplication")]

@@ -24,11 +24,14 @@ namespace Microsoft.UI.Xaml
 
 namespace Microsoft.UI.Xaml.Markup
 {
-    // Implemented by XamlMetaDataProvider and XamlApplication, which call it through IXamlMetadataProviderMethods.
-    // The IID is not given by the projection's callers: this is the stand-in's own value.
+    // Implemented by XamlMetaDataProvider and XamlApplication, which call it through IXamlMetadataProviderMethods, and
+    // by an app's own provider. The IID is not given by the projection's callers: this is the stand-in's own value.
     [global::System.Runtime.InteropServices.Guid("4e449b33-9801-4b5c-8339-e2843eb66976")]
     public interface IXamlMetadataProvider
     {
+        IXamlType GetXamlType(global::System.Type type);
+        IXamlType GetXamlType(string fullName);
+        XmlnsDefinition[] GetXmlnsDefinitions();
     }
 
     public interface IXamlType
@@ -52,7 +55,7 @@ namespace ABI.Microsoft.UI.Xaml.Markup
         public static global::System.Guid IID => typeof(global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider).GUID;
 
         // Windows.UI.Xaml.Interop.TypeName on the ABI: the type's name and kind (0 primitive, 1 WinRT metadata, 2 custom).
-        private struct TypeName
+        public struct TypeName
         {
             public global::System.IntPtr Name;
             public int Kind;
@@ -65,16 +68,40 @@ namespace ABI.Microsoft.UI.Xaml.Markup
                 string name = kind == 0 ? type.Name : kind == 1 ? type.FullName : type.AssemblyQualifiedName;
                 return new TypeName { Name = global::WinRT.MarshalString.FromManaged(name), Kind = kind };
             }
+
+            // The type named, among the types loaded (null when none is).
+            public global::System.Type ToManaged()
+            {
+                string name = global::WinRT.MarshalString.FromAbi(Name);
+                if (string.IsNullOrEmpty(name)) return null;
+                if (Kind != 1) return global::System.Type.GetType(Kind == 0 ? "System." + name : name);
+                foreach (var assembly in global::System.AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    if (assembly.GetType(name) is { } type) return type;
+                }
+                return null;
+            }
         }
 
         // Microsoft.UI.Xaml.Markup.XmlnsDefinition on the ABI: its two strings as HSTRINGs (filled by the callee).
-#pragma warning disable 0649
-        private struct XmlnsDefinitionAbi
+        public struct XmlnsDefinitionAbi
         {
             public global::System.IntPtr XmlNamespace;
             public global::System.IntPtr Namespace;
+
+            // The definitions as the callee returns them: a CoTaskMem array the caller frees, with its strings (none for null).
+            public static unsafe void FromManagedArray(global::Microsoft.UI.Xaml.Markup.XmlnsDefinition[] definitions, uint* length, XmlnsDefinitionAbi** data)
+            {
+                definitions ??= global::System.Array.Empty<global::Microsoft.UI.Xaml.Markup.XmlnsDefinition>();
+                *length = (uint)definitions.Length;
+                *data = (XmlnsDefinitionAbi*)global::System.Runtime.InteropServices.Marshal.AllocCoTaskMem(global::System.Math.Max(1, definitions.Length) * sizeof(XmlnsDefinitionAbi));
+                for (int i = 0; i < definitions.Length; i++)
+                {
+                    (*data)[i].XmlNamespace = global::WinRT.MarshalString.FromManaged(definitions[i].XmlNamespace);
+                    (*data)[i].Namespace = global::WinRT.MarshalString.FromManaged(definitions[i].Namespace);
+                }
+            }
         }
-#pragma warning restore 0649
 
         public static unsafe global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlType(global::WinRT.IObjectReference _obj, global::System.Type type)
         {
@@ -145,6 +172,42 @@ namespace ABI.Microsoft.UI.Xaml.Markup
                 }
             }
         }
+    }
+
+    // Callee side of IXamlMetadataProvider: the vtable of an app's own provider (an IXamlType it answers crosses as
+    // IInspectable), and the implementation a native provider's RCW is cast to.
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("4e449b33-9801-4b5c-8339-e2843eb66976")]
+    internal unsafe interface IXamlMetadataProvider : global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider
+    {
+        public static readonly global::System.IntPtr AbiToProjectionVftablePtr = global::WinRT.GenericVtable.Create(typeof(IXamlMetadataProvider), true, null,
+            (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, IXamlMetadataProviderMethods.TypeName, global::System.IntPtr*, int>)&Do_Abi_GetXamlType_0,
+            (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>)&Do_Abi_GetXamlType_1,
+            (global::System.IntPtr)(delegate* unmanaged[Stdcall]<global::System.IntPtr, uint*, IXamlMetadataProviderMethods.XmlnsDefinitionAbi**, int>)&Do_Abi_GetXmlnsDefinitions_2);
+
+        private static global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider Provider(global::System.IntPtr thisPtr)
+            => global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider>(thisPtr);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_GetXamlType_0(global::System.IntPtr thisPtr, IXamlMetadataProviderMethods.TypeName type, global::System.IntPtr* result)
+            => global::WinRT.GenericVtable.Run(() => *result = global::WinRT.MarshalInspectable<object>.FromManaged(Provider(thisPtr).GetXamlType(type.ToManaged())));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_GetXamlType_1(global::System.IntPtr thisPtr, global::System.IntPtr fullName, global::System.IntPtr* result)
+            => global::WinRT.GenericVtable.Run(() => *result = global::WinRT.MarshalInspectable<object>.FromManaged(Provider(thisPtr).GetXamlType(global::WinRT.MarshalString.FromAbi(fullName))));
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_GetXmlnsDefinitions_2(global::System.IntPtr thisPtr, uint* length, IXamlMetadataProviderMethods.XmlnsDefinitionAbi** data)
+            => global::WinRT.GenericVtable.Run(() => IXamlMetadataProviderMethods.XmlnsDefinitionAbi.FromManagedArray(Provider(thisPtr).GetXmlnsDefinitions(), length, data));
+
+        global::Microsoft.UI.Xaml.Markup.IXamlType global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider.GetXamlType(global::System.Type type)
+            => IXamlMetadataProviderMethods.GetXamlType(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider).TypeHandle), type);
+
+        global::Microsoft.UI.Xaml.Markup.IXamlType global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider.GetXamlType(string fullName)
+            => IXamlMetadataProviderMethods.GetXamlType(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider).TypeHandle), fullName);
+
+        global::Microsoft.UI.Xaml.Markup.XmlnsDefinition[] global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider.GetXmlnsDefinitions()
+            => IXamlMetadataProviderMethods.GetXmlnsDefinitions(((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider).TypeHandle));
     }
 }
 
