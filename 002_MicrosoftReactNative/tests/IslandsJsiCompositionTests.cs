@@ -47,6 +47,19 @@ namespace Microsoft.ReactNative.Tests
             public void GetData(JsiByteArrayUser useBytes) => useBytes(_bytes);
         }
 
+        // The app's own Xaml metadata: one type, by name and by type, and one namespace.
+        private sealed class CardType : Microsoft.UI.Xaml.Markup.IXamlType
+        {
+        }
+
+        private sealed class AppMetadata : Microsoft.UI.Xaml.Markup.IXamlMetadataProvider
+        {
+            public readonly CardType Card = new CardType();
+            public Microsoft.UI.Xaml.Markup.IXamlType GetXamlType(Type type) => type == typeof(CardType) ? Card : null;
+            public Microsoft.UI.Xaml.Markup.IXamlType GetXamlType(string fullName) => fullName == "App.Card" ? Card : null;
+            public Microsoft.UI.Xaml.Markup.XmlnsDefinition[] GetXmlnsDefinitions() => new[] { new Microsoft.UI.Xaml.Markup.XmlnsDefinition { XmlNamespace = "using:App", Namespace = "App" } };
+        }
+
         [Fact]
         public void JsiInitializerPutsHostFunctionAndHostObjectOnTheGlobalObject()
         {
@@ -177,9 +190,14 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal(XamlUIService.FromContext(context), XamlUIService.FromContext(context));
 
             var application = new XamlApplication();
+            var metadata = new AppMetadata();
             application.AddMetadataProvider(new XamlMetaDataProvider());
+            application.AddMetadataProvider(metadata);
             Assert.Same(application, XamlApplication.Current);
             Assert.Null(application.GetXamlType("Microsoft.UI.Xaml.Controls.Button"));
+            Assert.Same(metadata.Card, application.GetXamlType("App.Card"));
+            Assert.Same(metadata.Card, application.GetXamlType(typeof(CardType)));
+            Assert.Equal(metadata.GetXmlnsDefinitions(), application.GetXmlnsDefinitions());
             Assert.Empty(new XamlMetaDataProvider().GetXmlnsDefinitions());
         }
 
@@ -190,7 +208,17 @@ namespace Microsoft.ReactNative.Tests
             var app = new ReactNativeAppBuilder().SetAppWindow(window).Build();
             var loaded = new TaskCompletionSource<IReactContext>();
             app.ReactNativeHost.InstanceSettings.InstanceLoaded += (sender, args) => loaded.TrySetResult(args.Context);
-            app.ReactNativeHost.PackageProviders.Add(new Package(p => p.AddModule("Greeter", b => null)));
+            var views = new Dictionary<int, ComponentView>();
+            var focused = new List<int>();
+            app.ReactNativeHost.PackageProviders.Add(new Package(p =>
+            {
+                p.AddModule("Greeter", b => null);
+                ((IReactPackageBuilderFabric)p).AddViewComponent("Panel", b => b.SetComponentViewInitializer(view =>
+                {
+                    views[view.Tag] = view;
+                    view.GotFocus += (sender, args) => focused.Add(args.OriginalSource);
+                }));
+            }));
             app.ReactViewOptions.ComponentName = "App";
             app.ReactViewOptions.InitialProps = w => { w.WriteObjectBegin(); w.WritePropertyName("greeting"); w.WriteString("hi"); w.WriteObjectEnd(); };
 
@@ -214,7 +242,16 @@ namespace Microsoft.ReactNative.Tests
             island.SizeChanged += (sender, args) => arranged = args.Size;
             island.Arrange(constraints, default);
             Assert.Equal(island.Size, arranged);
+            Assert.False(island.NavigateFocus(new FocusNavigationRequest(FocusNavigationReason.First)).WasFocusMoved);
+            int panel = engine.Render("Panel", "{}"), first = engine.Render("Panel", "{}"), last = engine.Render("Panel", "{}");
+            engine.Mount(panel, first, 0);
+            engine.Mount(panel, last, 1);
+            engine.MountInSurface(island.RootTag, panel, 0);
+            Assert.True(island.NavigateFocus(new FocusNavigationRequest(FocusNavigationReason.Last)).WasFocusMoved);
             Assert.True(island.NavigateFocus(new FocusNavigationRequest(FocusNavigationReason.First)).WasFocusMoved);
+            Assert.Equal(new[] { Composition.FocusManager.FindLastFocusableElement(views[panel]).Tag, panel }, focused);
+            Assert.Equal(first, Composition.FocusManager.FindFirstFocusableElement(views[panel]).Tag);
+            Assert.Null(Composition.FocusManager.FindFirstFocusableElement(views[last]));
             Assert.Throws<InvalidOperationException>(() => new ReactNativeIsland().SetProperties(w => w.WriteNull()));
 
             window.Destroy();
