@@ -17,7 +17,13 @@ namespace Microsoft.ReactNative.Tests
         public SliderProps(ViewProps viewProps) => ViewProps = viewProps;
         public ViewProps ViewProps { get; }
         public Dictionary<string, string> Values { get; } = new Dictionary<string, string>();
-        public void SetProp(uint hash, string propName, IJSValueReader value) => Values[propName] = value.ValueType == JSValueType.String ? value.GetString() : value.GetDouble().ToString();
+        public Color Color { get; private set; }
+
+        public void SetProp(uint hash, string propName, IJSValueReader value)
+        {
+            if (propName == "color") Color = Color.ReadValue(value);
+            else Values[propName] = value.ValueType == JSValueType.String ? value.GetString() : value.GetDouble().ToString();
+        }
     }
 
     // The app's theme resources: named colors, an alias, and a ResourcesChanged it raises.
@@ -87,11 +93,15 @@ namespace Microsoft.ReactNative.Tests
                 });
             }));
 
-            int tag = engine.Render("Slider", "{\"value\":0.5,\"testID\":\"volume\",\"opacity\":0.25}");
+            int tag = engine.Render("Slider", "{\"value\":0.5,\"testID\":\"volume\",\"opacity\":0.25,\"color\":\"Highlight\",\"backgroundColor\":4281558681}");
 
             Assert.Equal("0.5", props.Values["value"]);
             Assert.Equal("volume", props.Values["testID"]);
             Assert.Equal(0.25f, props.ViewProps.Opacity);
+            var color = props.Color.AsWindowsColor(new Theme(null, new Resources()));
+            Assert.Equal((255, 0, 120, 215), (color.A, color.R, color.G, color.B));
+            color = props.ViewProps.BackgroundColor.AsWindowsColor(null);
+            Assert.Equal((255, 0x33, 0x66, 0x99), (color.A, color.R, color.G, color.B));
             Assert.Equal(new[] { "initialized 1", "view props volume", "visual for 1 with the compositor" }, calls);
             Assert.True(engine.DispatchCommand(tag, "setValue", "[0.75]"));
             Assert.Equal(new[] { "1.onChange[0.75]" }, engine.JSCalls);

@@ -172,9 +172,10 @@ namespace ReactNative.Engine
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_AccessibilityLabel_0(IntPtr thisPtr, IntPtr* result) => Projected.ReturnString(result, () => This(thisPtr).Prop("accessibilityLabel")?.GetString());
 
-        // The stand-in engine parses no colors: a background color is reported as none.
+        // The Color of the props' backgroundColor (Color.cs), null when there is none.
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_BackgroundColor_1(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
+        private static int Do_Abi_get_BackgroundColor_1(IntPtr thisPtr, IntPtr* result)
+            => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(This(thisPtr).Prop("backgroundColor") is JsonElement value ? EngineColor.FromJson(value) : null));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_Opacity_2(IntPtr thisPtr, float* result) => Abi.Return(result, () => (float)(This(thisPtr).Prop("opacity")?.GetDouble() ?? 1));

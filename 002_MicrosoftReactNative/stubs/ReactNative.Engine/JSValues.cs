@@ -132,5 +132,39 @@ namespace ReactNative.Engine
             writer.WriteArrayEnd();
             return writer.ToJson();
         }
+
+        // The value a reader of the app is at, read to its end, as JSON.
+        public static string FromReader(IJSValueReader reader)
+        {
+            var writer = new JsonValueWriter();
+            writer.Copy(reader);
+            return writer.ToJson();
+        }
+
+        private void Copy(IJSValueReader reader)
+        {
+            switch (reader.ValueType)
+            {
+                case JSValueType.Object:
+                    WriteObjectBegin();
+                    while (reader.GetNextObjectProperty(out var name))
+                    {
+                        WritePropertyName(name);
+                        Copy(reader);
+                    }
+                    WriteObjectEnd();
+                    break;
+                case JSValueType.Array:
+                    WriteArrayBegin();
+                    while (reader.GetNextArrayItem()) Copy(reader);
+                    WriteArrayEnd();
+                    break;
+                case JSValueType.String: WriteString(reader.GetString()); break;
+                case JSValueType.Boolean: WriteBoolean(reader.GetBoolean()); break;
+                case JSValueType.Int64: WriteInt64(reader.GetInt64()); break;
+                case JSValueType.Double: WriteDouble(reader.GetDouble()); break;
+                default: WriteNull(); break;
+            }
+        }
     }
 }

@@ -66,7 +66,7 @@ namespace ReactNative.Engine
         }
 
         // Asks the app's loader for a resource; an alternate id it answers is resolved in turn. Answers the resource's pointer.
-        private IntPtr Resolve(string resourceId, ResourceType type)
+        internal IntPtr Resolve(string resourceId, ResourceType type)
         {
             for (int depth = 0; _loader != null && depth < 8; depth++)
             {
@@ -100,22 +100,30 @@ namespace ReactNative.Engine
         private static int Do_Abi_PlatformBrush_0(IntPtr thisPtr, IntPtr platformColor, IntPtr* result)
             => Abi.Return(result, () => This(thisPtr).Resolve(MarshalString.FromAbi(platformColor), (ResourceType)1));
 
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_TryGetPlatformColor_1(IntPtr thisPtr, IntPtr platformColor, Windows.UI.Color* color, byte* result) => Abi.Return(result, () =>
+        // A platform color by name, when the loader answers a color for it.
+        internal bool TryGetPlatformColor(string platformColor, out Windows.UI.Color color)
         {
-            *color = default;
-            var resource = This(thisPtr).Resolve(MarshalString.FromAbi(platformColor), (ResourceType)0);
-            if (resource == IntPtr.Zero) return (byte)0;
+            color = default;
+            var resource = Resolve(platformColor, (ResourceType)0);
+            if (resource == IntPtr.Zero) return false;
             try
             {
-                if (!(MarshalInspectable<object>.FromAbi(resource) is Windows.UI.Color value)) return (byte)0;
-                *color = value;
-                return (byte)1;
+                if (!(MarshalInspectable<object>.FromAbi(resource) is Windows.UI.Color value)) return false;
+                color = value;
+                return true;
             }
             finally
             {
                 MarshalInspectable<object>.DisposeAbi(resource);
             }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_TryGetPlatformColor_1(IntPtr thisPtr, IntPtr platformColor, Windows.UI.Color* color, byte* result) => Abi.Return(result, () =>
+        {
+            var found = This(thisPtr).TryGetPlatformColor(MarshalString.FromAbi(platformColor), out var value);
+            *color = value;
+            return (byte)(found ? 1 : 0);
         });
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
