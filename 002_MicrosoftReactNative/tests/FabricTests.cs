@@ -56,19 +56,26 @@ namespace Microsoft.ReactNative.Tests
 
     public class FabricTests
     {
-        private static ReactEngine Load(Action<IReactPackageBuilderFabric> register)
+        // The app's package in the instance its ReactNativeHost loads, the app's compositor set for the host's settings.
+        private static async Task<ReactEngine> Load(Action<IReactPackageBuilderFabric> register, Microsoft.UI.Composition.Compositor compositor = null)
         {
-            var engine = new ReactEngine();
-            engine.AddPackageProvider(new Package(builder => register((IReactPackageBuilderFabric)builder)));
-            return engine;
+            var host = new ReactNativeHost();
+            if (compositor != null) CompositionUIService.SetCompositor(host.InstanceSettings, compositor);
+            IReactContext context = null;
+            host.InstanceSettings.InstanceLoaded += (sender, args) => context = args.Context;
+            host.PackageProviders.Add(new Package(builder => register((IReactPackageBuilderFabric)builder)));
+            await host.LoadInstance();
+            return ReactEngine.FromContext(context);
         }
 
         [Fact]
-        public void ViewComponentIsRenderedWithPropsAndReachesJS()
+        public async Task ViewComponentIsRenderedWithPropsAndReachesJS()
         {
             SliderProps props = null;
+            IReactContext context = null;
             var calls = new List<string>();
-            var engine = Load(fabric => fabric.AddViewComponent("Slider", builder =>
+            var compositor = new Microsoft.UI.Composition.Compositor();
+            var engine = await Load(fabric => fabric.AddViewComponent("Slider", builder =>
             {
                 builder.SetCreateProps(viewProps => props = new SliderProps(viewProps));
                 builder.SetComponentViewInitializer(view =>
@@ -80,7 +87,8 @@ namespace Microsoft.ReactNative.Tests
                 composition.SetViewComponentViewInitializer(view => calls.Add("view props " + view.ViewProps.TestId));
                 composition.SetCreateVisualHandler(view =>
                 {
-                    calls.Add("visual for " + view.Tag + (((Composition.ComponentView)view).Compositor is Microsoft.UI.Composition.Compositor ? " with the compositor" : ""));
+                    context = view.ReactContext;
+                    calls.Add("visual for " + view.Tag + (((Composition.ComponentView)view).Compositor == compositor ? " with the app's compositor" : ""));
                     return new Microsoft.UI.Composition.Visual();
                 });
                 EventEmitter emitter = null;
@@ -91,7 +99,7 @@ namespace Microsoft.ReactNative.Tests
                     emitter.DispatchEvent("onChange", w => w.WriteDouble(args.CommandArgs.GetDouble()));
                     args.Handled = args.CommandName == "setValue";
                 });
-            }));
+            }), compositor);
 
             int tag = engine.Render("Slider", "{\"value\":0.5,\"testID\":\"volume\",\"opacity\":0.25,\"color\":\"Highlight\",\"backgroundColor\":4281558681}");
 
@@ -102,7 +110,8 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal((255, 0, 120, 215), (color.A, color.R, color.G, color.B));
             color = props.ViewProps.BackgroundColor.AsWindowsColor(null);
             Assert.Equal((255, 0x33, 0x66, 0x99), (color.A, color.R, color.G, color.B));
-            Assert.Equal(new[] { "initialized 1", "view props volume", "visual for 1 with the compositor" }, calls);
+            Assert.Equal(new[] { "initialized 1", "view props volume", "visual for 1 with the app's compositor" }, calls);
+            Assert.Equal(tag, CompositionUIService.ComponentFromReactTag(context, tag).Tag);
             Assert.True(engine.DispatchCommand(tag, "setValue", "[0.75]"));
             Assert.Equal(new[] { "1.onChange[0.75]" }, engine.JSCalls);
             Assert.True(engine.RaisePointerEvent(tag, "PointerPressed"));
@@ -110,11 +119,11 @@ namespace Microsoft.ReactNative.Tests
         }
 
         [Fact]
-        public void ViewsAreLaidOutMountedAndGetInput()
+        public async Task ViewsAreLaidOutMountedAndGetInput()
         {
             var calls = new List<string>();
             var views = new Dictionary<int, ComponentView>();
-            var engine = Load(fabric => fabric.AddViewComponent("Panel", builder =>
+            var engine = await Load(fabric => fabric.AddViewComponent("Panel", builder =>
             {
                 builder.SetInitialStateDataFactory(props => 1.0);
                 builder.SetCreateShadowNode(node => node.Tag = "panel");
@@ -162,7 +171,7 @@ namespace Microsoft.ReactNative.Tests
         [Fact]
         public async Task ImageProvidersResponsesReachJS()
         {
-            var engine = Load(fabric => fabric.AddUriImageProvider(new Images()));
+            var engine = await Load(fabric => fabric.AddUriImageProvider(new Images()));
 
             foreach (var uri in new[] { "app://logo", "app://accent", "app://missing", "http://elsewhere" })
                 await engine.RenderImageAsync("{\"source\":{\"uri\":\"" + uri + "\"}}");
@@ -193,9 +202,9 @@ namespace Microsoft.ReactNative.Tests
         }
 
         [Fact]
-        public void ComponentNobodyRegisteredIsRefused()
+        public async Task ComponentNobodyRegisteredIsRefused()
         {
-            var engine = Load(fabric => fabric.AddViewComponent("Slider", builder => { }));
+            var engine = await Load(fabric => fabric.AddViewComponent("Slider", builder => { }));
             Assert.Contains("Switch", Assert.Throws<KeyNotFoundException>(() => engine.Render("Switch", "{}")).Message);
         }
     }

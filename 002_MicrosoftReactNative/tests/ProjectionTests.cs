@@ -164,7 +164,7 @@ namespace Microsoft.ReactNative.Tests
         [Fact]
         public void ClassThatNothingServesIsNotRegistered()
         {
-            var e = Assert.ThrowsAny<COMException>(() => Microsoft.ReactNative.Composition.CompositionUIService.GetCompositor(ReactPropertyBagHelper.CreatePropertyBag()));
+            var e = Assert.ThrowsAny<COMException>(() => global::WinRT.ActivationFactory.Get("Microsoft.ReactNative.ShadowNode"));
             Assert.Equal(unchecked((int)0x80040154), e.HResult);
             Assert.Contains("not registered", e.Message, StringComparison.OrdinalIgnoreCase);
         }

@@ -36,7 +36,7 @@ namespace ReactNative.Engine
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_ReadValue_2(IntPtr thisPtr, IntPtr reader, IntPtr* result) => Abi.Return(result, () =>
-            MarshalInspectable<object>.FromManaged(EngineColor.FromJson(JsonDocument.Parse(JsonValueWriter.FromReader(MarshalInterface<IJSValueReader>.FromAbi(reader))).RootElement)));
+            MarshalInspectable<object>.FromManaged(EngineColor.FromJson(JsonValueWriter.ValueOf(MarshalInterface<IJSValueReader>.FromAbi(reader)))));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_WriteValue_3(IntPtr thisPtr, IntPtr writer, IntPtr color)

@@ -40,8 +40,9 @@ namespace ReactNative.Engine
             return view.Tag;
         }
 
-        internal EngineComponentView View(int tag)
-            => _views.TryGetValue(tag, out var view) ? view : throw new KeyNotFoundException("no view with tag " + tag);
+        internal EngineComponentView View(int tag) => FindView(tag) ?? throw new KeyNotFoundException("no view with tag " + tag);
+
+        internal EngineComponentView FindView(long tag) => _views.TryGetValue((int)tag, out var view) ? view : null;
 
         // A custom command from JS with its JSON args; answers whether the component handled it.
         public bool DispatchCommand(int tag, string commandName, string argsJson)

@@ -133,12 +133,12 @@ namespace ReactNative.Engine
             return writer.ToJson();
         }
 
-        // The value a reader of the app is at, read to its end, as JSON.
-        public static string FromReader(IJSValueReader reader)
+        // The value a reader of the app is at, read to its end, as a JSON element.
+        public static JsonElement ValueOf(IJSValueReader reader)
         {
             var writer = new JsonValueWriter();
             writer.Copy(reader);
-            return writer.ToJson();
+            return JsonDocument.Parse(writer.ToJson()).RootElement;
         }
 
         private void Copy(IJSValueReader reader)
