@@ -140,6 +140,7 @@ namespace Microsoft.ReactNative.Tests
                 builder.SetComponentViewInitializer(view =>
                 {
                     views[view.Tag] = view;
+                    view.Mounted += (sender, mounted) => calls.Add("mounted " + mounted.Tag);
                     view.KeyDown += (sender, args) => { calls.Add($"key {(int)args.Key} on {args.OriginalSource}"); args.Handled = true; };
                     view.CharacterReceived += (sender, args) => calls.Add("char " + (char)args.KeyCode);
                     view.GotFocus += (sender, args) => calls.Add("focus " + args.OriginalSource);
@@ -164,7 +165,7 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal(new[]
             {
                 "measure panel state 1 at 2x", "layout panel", "metrics 200x40", "measure panel state 2 at 2x", "layout panel", "metrics 200x40",
-                "mount 2 at 0", "unmount 2", "key 65 on 2", "char a", "focus 2",
+                "mount 2 at 0", "mounted 2", "unmount 2", "key 65 on 2", "char a", "focus 2",
             }, calls);
         }
 

@@ -1,8 +1,9 @@
 // Stand-in for the native engine's Fabric layout, mounting and view input: the JS side lays a rendered view out
 // within constraints (shadow node, initial state, measure and layout handlers with the engine's LayoutContext, update
-// layout metrics, update state with the engine's ComponentState), mounts and unmounts children in the engine's view
-// tree, and raises key, character and focus events with the engine's event args. No layout engine: the measured size
-// is clamped into the constraints and placed at the origin.
+// layout metrics, update state with the engine's ComponentState; the view's LayoutMetricsChanged), mounts and unmounts
+// children in the engine's view tree (the child's Mounted and Unmounted), and raises key, character and focus events
+// with the engine's event args. No layout engine: the measured size is clamped into the constraints and placed at the
+// origin.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -37,6 +38,8 @@ namespace ReactNative.Engine
             var oldMetrics = view.LayoutMetrics;
             view.LayoutMetrics = new LayoutMetrics(new Rect { Width = size.Width, Height = size.Height }, context.PointScaleFactor);
             component.UpdateLayoutMetricsHandler?.Invoke(view.AsComponentView, view.LayoutMetrics, oldMetrics);
+            view.Raise(Array.IndexOf(EngineComponentView.EventNames, "LayoutMetricsChanged"),
+                Projected.Of<LayoutMetricsChangedArgs>(new EngineLayoutMetricsChangedArgs(view.LayoutMetrics, oldMetrics)));
             var updated = ComponentViewUpdateMask.LayoutMetrics;
             if (shadowNode.StateData != null && component.UpdateStateHandler != null)
             {
@@ -54,6 +57,7 @@ namespace ReactNative.Engine
             parent.Children.Insert((int)index, child);
             child.Parent = parent;
             parent.Component.MountChildHandler?.Invoke(parent.AsComponentView, Projected.Of<MountChildComponentViewArgs>(new EngineMountChildArgs(child, index)));
+            child.Raise(Array.IndexOf(EngineComponentView.EventNames, "Mounted"), child.AsComponentView);
         }
 
         public void Unmount(int parentTag, int childTag)
@@ -64,6 +68,7 @@ namespace ReactNative.Engine
             parent.Component.UnmountChildHandler?.Invoke(parent.AsComponentView, Projected.Of<UnmountChildComponentViewArgs>(new EngineUnmountChildArgs(child, (uint)index)));
             parent.Children.RemoveAt(index);
             child.Parent = null;
+            child.Raise(Array.IndexOf(EngineComponentView.EventNames, "Unmounted"), child.AsComponentView);
         }
 
         // Key (KeyDown, KeyUp), character and focus (GotFocus, LostFocus) events the engine's input raises on a view;
@@ -203,6 +208,36 @@ namespace ReactNative.Engine
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_put_ViewportOffset_7(IntPtr thisPtr, Point value) => Abi.Call(() => This(thisPtr).ViewportOffset = value);
+    }
+
+    // LayoutMetricsChangedArgs (NewLayoutMetrics 6, OldLayoutMetrics 7), raised with the view's LayoutMetricsChanged.
+    [WinRTRuntimeClassName("Microsoft.ReactNative.LayoutMetricsChangedArgs")]
+    [WinRTExposedType(typeof(EngineLayoutMetricsChangedArgs))]
+    internal sealed unsafe class EngineLayoutMetricsChangedArgs
+    {
+        private readonly LayoutMetrics _newMetrics;
+        private readonly LayoutMetrics _oldMetrics;
+
+        public EngineLayoutMetricsChangedArgs(LayoutMetrics newMetrics, LayoutMetrics oldMetrics)
+        {
+            _newMetrics = newMetrics;
+            _oldMetrics = oldMetrics;
+        }
+
+        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
+        {
+            Vtable.Entry(global::ABI.Microsoft.ReactNative.ILayoutMetricsChangedArgsMethods.IID,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, LayoutMetrics*, int>)&Do_Abi_get_NewLayoutMetrics_0,
+                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, LayoutMetrics*, int>)&Do_Abi_get_OldLayoutMetrics_1),
+        };
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_NewLayoutMetrics_0(IntPtr thisPtr, LayoutMetrics* result)
+            => Abi.Return(result, () => ComWrappersSupport.FindObject<EngineLayoutMetricsChangedArgs>(thisPtr)._newMetrics);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_OldLayoutMetrics_1(IntPtr thisPtr, LayoutMetrics* result)
+            => Abi.Return(result, () => ComWrappersSupport.FindObject<EngineLayoutMetricsChangedArgs>(thisPtr)._oldMetrics);
     }
 
     // MountChildComponentViewArgs and UnmountChildComponentViewArgs (Child 6, Index 7).
