@@ -81,7 +81,12 @@ namespace Microsoft.ReactNative.Tests
                 builder.SetComponentViewInitializer(view =>
                 {
                     calls.Add("initialized " + view.Tag);
-                    view.PointerPressed += (sender, args) => { calls.Add("pressed " + ((ComponentView)sender).Tag); args.Handled = true; };
+                    view.PointerPressed += (sender, args) =>
+                    {
+                        var point = args.GetCurrentPoint(view.Tag).Position;
+                        calls.Add($"pressed {((ComponentView)sender).Tag} at {point.X},{point.Y}");
+                        args.Handled = true;
+                    };
                 });
                 var composition = (IReactCompositionViewComponentBuilder)builder;
                 composition.SetViewComponentViewInitializer(view => calls.Add("view props " + view.ViewProps.TestId));
@@ -114,8 +119,8 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal(tag, CompositionUIService.ComponentFromReactTag(context, tag).Tag);
             Assert.True(engine.DispatchCommand(tag, "setValue", "[0.75]"));
             Assert.Equal(new[] { "1.onChange[0.75]" }, engine.JSCalls);
-            Assert.True(engine.RaisePointerEvent(tag, "PointerPressed"));
-            Assert.Equal("pressed 1", calls[3]);
+            Assert.True(engine.RaisePointerEvent(tag, "PointerPressed", "{\"clientX\":10,\"clientY\":20,\"pointerId\":1,\"buttons\":1,\"button\":0}"));
+            Assert.Equal("pressed 1 at 10,20", calls[3]);
         }
 
         [Fact]

@@ -53,14 +53,6 @@ namespace ReactNative.Engine
             return args.Handled;
         }
 
-        // A pointer event the engine's input raises on a view (PointerPressed, PointerMoved, ...); answers Handled.
-        public bool RaisePointerEvent(int tag, string eventName)
-        {
-            var args = new EngineRoutedEventArgs(tag);
-            View(tag).Raise<PointerRoutedEventArgs>(Array.IndexOf(EngineComponentView.EventNames, eventName), Projected.Of<PointerRoutedEventArgs>(args));
-            return args.Handled;
-        }
-
         private sealed partial class PackageBuilder : IReactPackageBuilderFabric
         {
             public void AddViewComponent(string componentName, ReactViewComponentProvider componentProvider)
@@ -252,50 +244,5 @@ namespace ReactNative.Engine
             var argWriter = MarshalInterface<JSValueArgWriter>.FromAbi(args);
             emitter._engine.RecordJS(emitter._tag + "." + MarshalString.FromAbi(eventName) + JsonValueWriter.FromArgWriter(argWriter));
         });
-    }
-
-    // RoutedEventArgs (OriginalSource 6) and PointerRoutedEventArgs (GetCurrentPoint 6, Handled 7 and 8, KeyModifiers 9,
-    // Pointer 10): the stand-in engine's input has no pointer device or points.
-    [WinRTRuntimeClassName("Microsoft.ReactNative.Composition.Input.PointerRoutedEventArgs")]
-    [WinRTExposedType(typeof(EngineRoutedEventArgs))]
-    internal sealed unsafe class EngineRoutedEventArgs
-    {
-        private readonly int _originalSource;
-
-        public EngineRoutedEventArgs(int originalSource) => _originalSource = originalSource;
-
-        public bool Handled { get; private set; }
-
-        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
-        {
-            Vtable.Entry(global::ABI.Microsoft.ReactNative.Composition.Input.RoutedEventArgsMethods.IID,
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int*, int>)&Do_Abi_get_OriginalSource_0),
-            Vtable.Entry(typeof(IPointerRoutedEventArgs).GUID,
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int, IntPtr*, int>)&Do_Abi_GetCurrentPoint_0,
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_Handled_1,
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte, int>)&Do_Abi_put_Handled_2,
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int*, int>)&Do_Abi_get_KeyModifiers_3,
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_Pointer_4),
-        };
-
-        private static EngineRoutedEventArgs This(IntPtr thisPtr) => ComWrappersSupport.FindObject<EngineRoutedEventArgs>(thisPtr);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_OriginalSource_0(IntPtr thisPtr, int* result) => Abi.Return(result, () => This(thisPtr)._originalSource);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_GetCurrentPoint_0(IntPtr thisPtr, int tag, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_Handled_1(IntPtr thisPtr, byte* result) => Abi.Return(result, () => (byte)(This(thisPtr).Handled ? 1 : 0));
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_put_Handled_2(IntPtr thisPtr, byte value) => Abi.Call(() => This(thisPtr).Handled = value != 0);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_KeyModifiers_3(IntPtr thisPtr, int* result) => Abi.Return(result, () => 0);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_Pointer_4(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
     }
 }

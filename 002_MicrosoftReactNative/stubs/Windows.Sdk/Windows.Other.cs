@@ -9,9 +9,14 @@ namespace Windows.System
     {
     }
 
+    // Read from a pointer event's modifier keys (the engine's PointerRoutedEventArgs KeyModifiers).
     [global::System.Flags]
     public enum VirtualKeyModifiers : uint
     {
+        Control = 1,
+        Menu = 2,
+        Shift = 4,
+        Windows = 8,
     }
 }
 

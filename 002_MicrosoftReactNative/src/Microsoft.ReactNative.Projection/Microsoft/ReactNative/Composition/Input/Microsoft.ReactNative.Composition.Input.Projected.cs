@@ -6,12 +6,26 @@ namespace Microsoft.ReactNative.Composition.Input
     [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
     public enum PointerDeviceType : int
     {
+        Touch = 0,
+        Pen = 1,
+        Mouse = 2,
     }
 
     // Passed by value across the ABI (IPointerPointPropertiesMethods get_PointerUpdateKind).
     [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
     public enum PointerUpdateKind : int
     {
+        Other = 0,
+        LeftButtonPressed = 1,
+        LeftButtonReleased = 2,
+        RightButtonPressed = 3,
+        RightButtonReleased = 4,
+        MiddleButtonPressed = 5,
+        MiddleButtonReleased = 6,
+        XButton1Pressed = 7,
+        XButton1Released = 8,
+        XButton2Pressed = 9,
+        XButton2Released = 10,
     }
 
     [global::WinRT.WindowsRuntimeType("Microsoft.ReactNative")]
