@@ -215,14 +215,9 @@ namespace ReactNative.Engine
     [WinRTExposedType(typeof(EngineLayoutMetricsChangedArgs))]
     internal sealed unsafe class EngineLayoutMetricsChangedArgs
     {
-        private readonly LayoutMetrics _newMetrics;
-        private readonly LayoutMetrics _oldMetrics;
+        private readonly (LayoutMetrics New, LayoutMetrics Old) _metrics;
 
-        public EngineLayoutMetricsChangedArgs(LayoutMetrics newMetrics, LayoutMetrics oldMetrics)
-        {
-            _newMetrics = newMetrics;
-            _oldMetrics = oldMetrics;
-        }
+        public EngineLayoutMetricsChangedArgs(LayoutMetrics newMetrics, LayoutMetrics oldMetrics) => _metrics = (newMetrics, oldMetrics);
 
         internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
         {
@@ -233,11 +228,11 @@ namespace ReactNative.Engine
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_NewLayoutMetrics_0(IntPtr thisPtr, LayoutMetrics* result)
-            => Abi.Return(result, () => ComWrappersSupport.FindObject<EngineLayoutMetricsChangedArgs>(thisPtr)._newMetrics);
+            => Abi.Return(result, () => ComWrappersSupport.FindObject<EngineLayoutMetricsChangedArgs>(thisPtr)._metrics.New);
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_OldLayoutMetrics_1(IntPtr thisPtr, LayoutMetrics* result)
-            => Abi.Return(result, () => ComWrappersSupport.FindObject<EngineLayoutMetricsChangedArgs>(thisPtr)._oldMetrics);
+            => Abi.Return(result, () => ComWrappersSupport.FindObject<EngineLayoutMetricsChangedArgs>(thisPtr)._metrics.Old);
     }
 
     // MountChildComponentViewArgs and UnmountChildComponentViewArgs (Child 6, Index 7).
