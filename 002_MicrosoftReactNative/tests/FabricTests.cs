@@ -17,7 +17,13 @@ namespace Microsoft.ReactNative.Tests
         public SliderProps(ViewProps viewProps) => ViewProps = viewProps;
         public ViewProps ViewProps { get; }
         public Dictionary<string, string> Values { get; } = new Dictionary<string, string>();
-        public void SetProp(uint hash, string propName, IJSValueReader value) => Values[propName] = value.ValueType == JSValueType.String ? value.GetString() : value.GetDouble().ToString();
+        public Color Color { get; private set; }
+
+        public void SetProp(uint hash, string propName, IJSValueReader value)
+        {
+            if (propName == "color") Color = Color.ReadValue(value);
+            else Values[propName] = value.ValueType == JSValueType.String ? value.GetString() : value.GetDouble().ToString();
+        }
     }
 
     // The app's theme resources: named colors, an alias, and a ResourcesChanged it raises.
@@ -50,32 +56,45 @@ namespace Microsoft.ReactNative.Tests
 
     public class FabricTests
     {
-        private static ReactEngine Load(Action<IReactPackageBuilderFabric> register)
+        // The app's package in the instance its ReactNativeHost loads, the app's compositor set for the host's settings.
+        private static async Task<ReactEngine> Load(Action<IReactPackageBuilderFabric> register, Microsoft.UI.Composition.Compositor compositor = null)
         {
-            var engine = new ReactEngine();
-            engine.AddPackageProvider(new Package(builder => register((IReactPackageBuilderFabric)builder)));
-            return engine;
+            var host = new ReactNativeHost();
+            if (compositor != null) CompositionUIService.SetCompositor(host.InstanceSettings, compositor);
+            IReactContext context = null;
+            host.InstanceSettings.InstanceLoaded += (sender, args) => context = args.Context;
+            host.PackageProviders.Add(new Package(builder => register((IReactPackageBuilderFabric)builder)));
+            await host.LoadInstance();
+            return ReactEngine.FromContext(context);
         }
 
         [Fact]
-        public void ViewComponentIsRenderedWithPropsAndReachesJS()
+        public async Task ViewComponentIsRenderedWithPropsAndReachesJS()
         {
             SliderProps props = null;
+            IReactContext context = null;
             var calls = new List<string>();
-            var engine = Load(fabric => fabric.AddViewComponent("Slider", builder =>
+            var compositor = new Microsoft.UI.Composition.Compositor();
+            var engine = await Load(fabric => fabric.AddViewComponent("Slider", builder =>
             {
                 builder.SetCreateProps(viewProps => props = new SliderProps(viewProps));
                 builder.SetUpdatePropsHandler((view, newProps, oldProps) => calls.Add("props " + ((SliderProps)newProps).Values["value"]));
                 builder.SetComponentViewInitializer(view =>
                 {
                     calls.Add("initialized " + view.Tag);
-                    view.PointerPressed += (sender, args) => { calls.Add("pressed " + ((ComponentView)sender).Tag); args.Handled = true; };
+                    view.PointerPressed += (sender, args) =>
+                    {
+                        var point = args.GetCurrentPoint(view.Tag).Position;
+                        calls.Add($"pressed {((ComponentView)sender).Tag} at {point.X},{point.Y}");
+                        args.Handled = true;
+                    };
                 });
                 var composition = (IReactCompositionViewComponentBuilder)builder;
                 composition.SetViewComponentViewInitializer(view => calls.Add("view props " + view.ViewProps.TestId));
                 composition.SetCreateVisualHandler(view =>
                 {
-                    calls.Add("visual for " + view.Tag + (((Composition.ComponentView)view).Compositor is Microsoft.UI.Composition.Compositor ? " with the compositor" : ""));
+                    context = view.ReactContext;
+                    calls.Add("visual for " + view.Tag + (((Composition.ComponentView)view).Compositor == compositor ? " with the app's compositor" : ""));
                     return new Microsoft.UI.Composition.Visual();
                 });
                 EventEmitter emitter = null;
@@ -86,26 +105,31 @@ namespace Microsoft.ReactNative.Tests
                     emitter.DispatchEvent("onChange", w => w.WriteDouble(args.CommandArgs.GetDouble()));
                     args.Handled = args.CommandName == "setValue";
                 });
-            }));
+            }), compositor);
 
-            int tag = engine.Render("Slider", "{\"value\":0.5,\"testID\":\"volume\",\"opacity\":0.25}");
+            int tag = engine.Render("Slider", "{\"value\":0.5,\"testID\":\"volume\",\"opacity\":0.25,\"color\":\"Highlight\",\"backgroundColor\":4281558681}");
 
             Assert.Equal("0.5", props.Values["value"]);
             Assert.Equal("volume", props.Values["testID"]);
             Assert.Equal(0.25f, props.ViewProps.Opacity);
-            Assert.Equal(new[] { "initialized 1", "view props volume", "visual for 1 with the compositor", "props 0.5" }, calls);
+            var color = props.Color.AsWindowsColor(new Theme(null, new Resources()));
+            Assert.Equal((255, 0, 120, 215), (color.A, color.R, color.G, color.B));
+            color = props.ViewProps.BackgroundColor.AsWindowsColor(null);
+            Assert.Equal((255, 0x33, 0x66, 0x99), (color.A, color.R, color.G, color.B));
+            Assert.Equal(new[] { "initialized 1", "view props volume", "visual for 1 with the app's compositor", "props 0.5" }, calls);
+            Assert.Equal(tag, CompositionUIService.ComponentFromReactTag(context, tag).Tag);
             Assert.True(engine.DispatchCommand(tag, "setValue", "[0.75]"));
             Assert.Equal(new[] { "1.onChange[0.75]" }, engine.JSCalls);
-            Assert.True(engine.RaisePointerEvent(tag, "PointerPressed"));
-            Assert.Equal("pressed 1", calls[4]);
+            Assert.True(engine.RaisePointerEvent(tag, "PointerPressed", "{\"clientX\":10,\"clientY\":20,\"pointerId\":1,\"buttons\":1,\"button\":0}"));
+            Assert.Equal("pressed 1 at 10,20", calls[4]);
         }
 
         [Fact]
-        public void ViewsAreLaidOutMountedAndGetInput()
+        public async Task ViewsAreLaidOutMountedAndGetInput()
         {
             var calls = new List<string>();
             var views = new Dictionary<int, ComponentView>();
-            var engine = Load(fabric => fabric.AddViewComponent("Panel", builder =>
+            var engine = await Load(fabric => fabric.AddViewComponent("Panel", builder =>
             {
                 builder.SetInitialStateDataFactory(props => 1.0);
                 builder.SetCreateShadowNode(node => node.Tag = "panel");
@@ -122,6 +146,7 @@ namespace Microsoft.ReactNative.Tests
                 builder.SetComponentViewInitializer(view =>
                 {
                     views[view.Tag] = view;
+                    view.Mounted += (sender, mounted) => calls.Add("mounted " + mounted.Tag);
                     view.KeyDown += (sender, args) => { calls.Add($"key {(int)args.Key} on {args.OriginalSource}"); args.Handled = true; };
                     view.CharacterReceived += (sender, args) => calls.Add("char " + (char)args.KeyCode);
                     view.GotFocus += (sender, args) => calls.Add("focus " + args.OriginalSource);
@@ -146,14 +171,14 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal(new[]
             {
                 "measure panel state 1 at 2x", "layout panel", "metrics 200x40", "measure panel state 2 at 2x", "layout panel", "metrics 200x40",
-                "mount 2 at 0", "unmount 2", "key 65 on 2", "char a", "focus 2",
+                "mount 2 at 0", "mounted 2", "unmount 2", "key 65 on 2", "char a", "focus 2",
             }, calls);
         }
 
         [Fact]
         public async Task ImageProvidersResponsesReachJS()
         {
-            var engine = Load(fabric => fabric.AddUriImageProvider(new Images()));
+            var engine = await Load(fabric => fabric.AddUriImageProvider(new Images()));
 
             foreach (var uri in new[] { "app://logo", "app://accent", "app://missing", "http://elsewhere" })
                 await engine.RenderImageAsync("{\"source\":{\"uri\":\"" + uri + "\"}}");
@@ -184,9 +209,9 @@ namespace Microsoft.ReactNative.Tests
         }
 
         [Fact]
-        public void ComponentNobodyRegisteredIsRefused()
+        public async Task ComponentNobodyRegisteredIsRefused()
         {
-            var engine = Load(fabric => fabric.AddViewComponent("Slider", builder => { }));
+            var engine = await Load(fabric => fabric.AddViewComponent("Slider", builder => { }));
             Assert.Contains("Switch", Assert.Throws<KeyNotFoundException>(() => engine.Render("Switch", "{}")).Message);
         }
     }

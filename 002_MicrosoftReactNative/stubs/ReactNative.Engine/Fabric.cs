@@ -40,8 +40,9 @@ namespace ReactNative.Engine
             return view.Tag;
         }
 
-        internal EngineComponentView View(int tag)
-            => _views.TryGetValue(tag, out var view) ? view : throw new KeyNotFoundException("no view with tag " + tag);
+        internal EngineComponentView View(int tag) => FindView(tag) ?? throw new KeyNotFoundException("no view with tag " + tag);
+
+        internal EngineComponentView FindView(long tag) => _views.TryGetValue((int)tag, out var view) ? view : null;
 
         // A custom command from JS with its JSON args; answers whether the component handled it.
         public bool DispatchCommand(int tag, string commandName, string argsJson)
@@ -49,14 +50,6 @@ namespace ReactNative.Engine
             var view = View(tag);
             var args = Projected.Of<HandleCommandArgs>(new EngineHandleCommandArgs(commandName, argsJson));
             view.Component.CustomCommandHandler?.Invoke(view.AsComponentView, args);
-            return args.Handled;
-        }
-
-        // A pointer event the engine's input raises on a view (PointerPressed, PointerMoved, ...); answers Handled.
-        public bool RaisePointerEvent(int tag, string eventName)
-        {
-            var args = new EngineRoutedEventArgs(tag);
-            View(tag).Raise<PointerRoutedEventArgs>(Array.IndexOf(EngineComponentView.EventNames, eventName), Projected.Of<PointerRoutedEventArgs>(args));
             return args.Handled;
         }
 
@@ -172,9 +165,10 @@ namespace ReactNative.Engine
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_AccessibilityLabel_0(IntPtr thisPtr, IntPtr* result) => Projected.ReturnString(result, () => This(thisPtr).Prop("accessibilityLabel")?.GetString());
 
-        // The stand-in engine parses no colors: a background color is reported as none.
+        // The Color of the props' backgroundColor (Color.cs), null when there is none.
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_BackgroundColor_1(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
+        private static int Do_Abi_get_BackgroundColor_1(IntPtr thisPtr, IntPtr* result)
+            => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(This(thisPtr).Prop("backgroundColor") is JsonElement value ? EngineColor.FromJson(value) : null));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_Opacity_2(IntPtr thisPtr, float* result) => Abi.Return(result, () => (float)(This(thisPtr).Prop("opacity")?.GetDouble() ?? 1));
@@ -250,50 +244,5 @@ namespace ReactNative.Engine
             var argWriter = MarshalInterface<JSValueArgWriter>.FromAbi(args);
             emitter._engine.RecordJS(emitter._tag + "." + MarshalString.FromAbi(eventName) + JsonValueWriter.FromArgWriter(argWriter));
         });
-    }
-
-    // RoutedEventArgs (OriginalSource 6) and PointerRoutedEventArgs (GetCurrentPoint 6, Handled 7 and 8, KeyModifiers 9,
-    // Pointer 10): the stand-in engine's input has no pointer device or points.
-    [WinRTRuntimeClassName("Microsoft.ReactNative.Composition.Input.PointerRoutedEventArgs")]
-    [WinRTExposedType(typeof(EngineRoutedEventArgs))]
-    internal sealed unsafe class EngineRoutedEventArgs
-    {
-        private readonly int _originalSource;
-
-        public EngineRoutedEventArgs(int originalSource) => _originalSource = originalSource;
-
-        public bool Handled { get; private set; }
-
-        internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
-        {
-            Vtable.Entry(global::ABI.Microsoft.ReactNative.Composition.Input.RoutedEventArgsMethods.IID,
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int*, int>)&Do_Abi_get_OriginalSource_0),
-            Vtable.Entry(typeof(IPointerRoutedEventArgs).GUID,
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int, IntPtr*, int>)&Do_Abi_GetCurrentPoint_0,
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_Handled_1,
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, byte, int>)&Do_Abi_put_Handled_2,
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, int*, int>)&Do_Abi_get_KeyModifiers_3,
-                (IntPtr)(delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_Pointer_4),
-        };
-
-        private static EngineRoutedEventArgs This(IntPtr thisPtr) => ComWrappersSupport.FindObject<EngineRoutedEventArgs>(thisPtr);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_OriginalSource_0(IntPtr thisPtr, int* result) => Abi.Return(result, () => This(thisPtr)._originalSource);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_GetCurrentPoint_0(IntPtr thisPtr, int tag, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_Handled_1(IntPtr thisPtr, byte* result) => Abi.Return(result, () => (byte)(This(thisPtr).Handled ? 1 : 0));
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_put_Handled_2(IntPtr thisPtr, byte value) => Abi.Call(() => This(thisPtr).Handled = value != 0);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_KeyModifiers_3(IntPtr thisPtr, int* result) => Abi.Return(result, () => 0);
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_Pointer_4(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
     }
 }
