@@ -7,7 +7,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ITimer = Microsoft.ReactNative.ITimer;
-using System.Threading.Tasks;
 using Microsoft.ReactNative;
 using WinRT;
 
@@ -114,7 +113,7 @@ namespace ReactNative.Engine
             return ReloadViewInstance();
         }
 
-        public Windows.Foundation.IAsyncAction UnloadViewInstance() => AsyncAbi.Action(Task.Run(UninitRootView));
+        public Windows.Foundation.IAsyncAction UnloadViewInstance() => AsyncAbi.Action(_host.Then(UninitRootView));
 
         public Windows.Foundation.IAsyncAction AttachViewInstance(IReactViewInstance viewInstance) => AsyncAbi.Action(_host.Then(() =>
         {
