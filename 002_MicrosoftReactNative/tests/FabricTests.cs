@@ -72,13 +72,18 @@ namespace Microsoft.ReactNative.Tests
         public async Task ViewComponentIsRenderedWithPropsAndReachesJS()
         {
             SliderProps props = null;
+            IComponentProps previous = null;
             IReactContext context = null;
             var calls = new List<string>();
             var compositor = new Microsoft.UI.Composition.Compositor();
             var engine = await Load(fabric => fabric.AddViewComponent("Slider", builder =>
             {
                 builder.SetCreateProps(viewProps => props = new SliderProps(viewProps));
-                builder.SetUpdatePropsHandler((view, newProps, oldProps) => calls.Add("props " + ((SliderProps)newProps).Values["value"]));
+                builder.SetUpdatePropsHandler((view, newProps, oldProps) =>
+                {
+                    previous = oldProps;
+                    calls.Add("props " + ((SliderProps)newProps).Values["value"]);
+                });
                 builder.SetComponentViewInitializer(view =>
                 {
                     calls.Add("initialized " + view.Tag);
@@ -122,6 +127,10 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal(new[] { "1.onChange[0.75]" }, engine.JSCalls);
             Assert.True(engine.RaisePointerEvent(tag, "PointerPressed", "{\"clientX\":10,\"clientY\":20,\"pointerId\":1,\"buttons\":1,\"button\":0}"));
             Assert.Equal("pressed 1 at 10,20", calls[4]);
+            var first = props;
+            engine.Render(tag, "{\"value\":0.75}");
+            Assert.Same(first, previous);
+            Assert.Equal("props 0.75", calls[5]);
         }
 
         [Fact]
@@ -133,6 +142,7 @@ namespace Microsoft.ReactNative.Tests
             {
                 builder.SetInitialStateDataFactory(props => 1.0);
                 builder.SetCreateShadowNode(node => node.Tag = "panel");
+                builder.SetShadowNodeCloner((node, source) => calls.Add($"clone {source.Tag} to {node.Tag += " clone"}"));
                 builder.SetMeasureContentHandler((node, context, constraints) =>
                 {
                     calls.Add($"measure {node.Tag} state {node.StateData} at {context.PointScaleFactor}x");
@@ -156,6 +166,7 @@ namespace Microsoft.ReactNative.Tests
             var constraints = new LayoutConstraints { MaximumSize = new Windows.Foundation.Size { Width = 200, Height = 100 } };
 
             engine.Layout(panel, constraints, 2);
+            engine.Render(panel, "{}");
             var metrics = engine.Layout(panel, constraints, 2);
             engine.Mount(panel, child, 0);
             Assert.Equal(new[] { child }, views[panel].Children.Select(view => view.Tag));
@@ -170,7 +181,8 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal((200f, 40f, 2f), (metrics.Frame.Width, metrics.Frame.Height, metrics.PointScaleFactor));
             Assert.Equal(new[]
             {
-                "measure panel state 1 at 2x", "layout panel", "metrics 200x40", "measure panel state 2 at 2x", "layout panel", "metrics 200x40",
+                "measure panel state 1 at 2x", "layout panel", "metrics 200x40", "clone panel to panel clone",
+                "measure panel clone state 2 at 2x", "layout panel clone", "metrics 200x40",
                 "mount 2 at 0", "mounted 2", "unmount 2", "key 65 on 2", "char a", "focus 2",
             }, calls);
         }

@@ -1,7 +1,8 @@
 // Stand-in for the native engine's Fabric view components: the package builder's IReactPackageBuilderFabric, the
 // view component builder (IReactViewComponentBuilder, IReactCompositionViewComponentBuilder), and the engine's view
 // tree, with ViewProps, ComponentView / ViewComponentView, EventEmitter, HandleCommandArgs, mount arguments and
-// routed event args served with vtables of its own. No renderer or layout engine: what the JS side renders is
+// routed event args served with vtables of its own. The JS side renders a view by name and renders it again with new
+// props, as a React re-render does. No renderer or layout engine: what the JS side renders is
 // computed from its props and constraints, and what reaches JS is recorded on the engine's JS side.
 using System;
 using System.Collections.Generic;
@@ -38,6 +39,22 @@ namespace ReactNative.Engine
             _views[view.Tag] = view;
             view.Render(propsJson);
             return view.Tag;
+        }
+
+        // The JS side renders an existing view again with new props, as a React re-render does: new props, a clone of
+        // its shadow node when it has one (keeping its state data and tag) that takes its place for later layouts,
+        // then the update props handler with the previous props.
+        public void Render(int tag, string propsJson)
+        {
+            var view = View(tag);
+            var oldProps = view.SetProps(propsJson);
+            if (_shadowNodes.TryGetValue(tag, out var source))
+            {
+                var shadowNode = new EngineShadowNode(this, tag) { StateData = source.StateData, Tag = source.Tag };
+                view.Component.ShadowNodeCloner?.Invoke(shadowNode.AsShadowNode, source.AsShadowNode);
+                _shadowNodes[tag] = shadowNode;
+            }
+            view.UpdateProps(oldProps);
         }
 
         internal EngineComponentView View(int tag) => FindView(tag) ?? throw new KeyNotFoundException("no view with tag " + tag);

@@ -64,12 +64,7 @@ namespace ReactNative.Engine
         // update props and event emitter handlers and the finalizer, as Fabric creates a view.
         internal void Render(string propsJson)
         {
-            Props = JsonDocument.Parse(string.IsNullOrEmpty(propsJson) ? "{}" : propsJson).RootElement;
-            AppProps = Component.CreateProps?.Invoke(Projected.Of<ViewProps>(new EngineViewProps(Props)));
-            if (AppProps != null && Props.ValueKind == JsonValueKind.Object)
-            {
-                foreach (var prop in Props.EnumerateObject()) AppProps.SetProp(Hash(prop.Name), prop.Name, new JsonValueReader(prop.Value.GetRawText()));
-            }
+            SetProps(propsJson);
             var view = AsComponentView;
             Component.ComponentViewInitializer?.Invoke(view);
             Component.ViewComponentViewInitializer?.Invoke((ViewComponentView)view);
@@ -77,6 +72,27 @@ namespace ReactNative.Engine
             Component.UpdatePropsHandler?.Invoke(view, AppProps, null);
             Component.UpdateEventEmitterHandler?.Invoke(view, Projected.Of<EventEmitter>(new EngineEventEmitter(_engine, Tag)));
             Component.FinalizeUpdateHandler?.Invoke(view, ComponentViewUpdateMask.Props | ComponentViewUpdateMask.EventEmitter);
+        }
+
+        // New props from the props factory with the engine's ViewProps over the JSON props, SetProp for each prop;
+        // answers the previous ones.
+        internal IComponentProps SetProps(string propsJson)
+        {
+            var oldProps = AppProps;
+            Props = JsonDocument.Parse(string.IsNullOrEmpty(propsJson) ? "{}" : propsJson).RootElement;
+            AppProps = Component.CreateProps?.Invoke(Projected.Of<ViewProps>(new EngineViewProps(Props)));
+            if (AppProps != null && Props.ValueKind == JsonValueKind.Object)
+            {
+                foreach (var prop in Props.EnumerateObject()) AppProps.SetProp(Hash(prop.Name), prop.Name, new JsonValueReader(prop.Value.GetRawText()));
+            }
+            return oldProps;
+        }
+
+        // A re-render's props: the update props handler with the new props and the previous ones, then the finalizer.
+        internal void UpdateProps(IComponentProps oldProps)
+        {
+            Component.UpdatePropsHandler?.Invoke(AsComponentView, AppProps, oldProps);
+            Component.FinalizeUpdateHandler?.Invoke(AsComponentView, ComponentViewUpdateMask.Props);
         }
 
         // Fabric's prop name hash (FNV-1a).
