@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Numerics;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Microsoft.ReactNative;
 using Microsoft.ReactNative.Composition.Experimental;
@@ -210,6 +211,8 @@ namespace Microsoft.ReactNative.Tests
             app.ReactNativeHost.InstanceSettings.InstanceLoaded += (sender, args) => loaded.TrySetResult(args.Context);
             var views = new Dictionary<int, ComponentView>();
             var focused = new List<int>();
+            Composition.PortalComponentView portal = null;
+            Composition.ContentIslandComponentView embedded = null;
             app.ReactNativeHost.PackageProviders.Add(new Package(p =>
             {
                 p.AddModule("Greeter", b => null);
@@ -217,6 +220,12 @@ namespace Microsoft.ReactNative.Tests
                 {
                     views[view.Tag] = view;
                     view.GotFocus += (sender, args) => focused.Add(args.OriginalSource);
+                }));
+                ((IReactPackageBuilderFabric)p).AddViewComponent("Popup", b => ((Composition.IReactCompositionViewComponentBuilder)b).SetPortalComponentViewInitializer(view => portal = view));
+                ((IReactPackageBuilderFabric)p).AddViewComponent("Embed", b => ((Composition.IReactCompositionViewComponentBuilder)b).SetContentIslandComponentViewInitializer(view =>
+                {
+                    view.Connect(new Microsoft.UI.Content.ContentIsland());
+                    embedded = view;
                 }));
             }));
             app.ReactViewOptions.ComponentName = "App";
@@ -252,12 +261,26 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal(new[] { Composition.FocusManager.FindLastFocusableElement(views[panel]).Tag, panel }, focused);
             Assert.Equal(first, Composition.FocusManager.FindFirstFocusableElement(views[panel]).Tag);
             Assert.Null(Composition.FocusManager.FindFirstFocusableElement(views[last]));
+            var root = ((Composition.ComponentView)views[first]).Root;
+            Assert.Equal(island, root.ReactNativeIsland);
+            Assert.Equal(panel, root.GetFocusedComponent().Tag);
+            Assert.Equal(engine.Render("Popup", "{}"), portal.Tag);
+            Assert.Equal(portal, portal.ContentRoot.Portal);
+            Assert.Equal(engine.Render("Embed", "{}"), embedded.Tag);
             Assert.Throws<InvalidOperationException>(() => new ReactNativeIsland().SetProperties(w => w.WriteNull()));
+
+            loaded = new TaskCompletionSource<IReactContext>();
+            await app.ReactNativeHost.ReloadInstance();
+            var reloaded = ReactEngine.FromContext(await loaded.Task);
+            var unmount = "AppRegistry.unmountApplicationComponentAtRootTag[" + Regex.Match(engine.JSCalls[0], "\\d+").Value + "]";
+            Assert.Equal(engine.JSCalls[0], reloaded.JSCalls[0]);
+            Assert.Contains(unmount, engine.JSCalls);
 
             window.Destroy();
             await started.WaitAsync(TimeSpan.FromSeconds(5));
             Assert.False(window.IsVisible);
-            Assert.StartsWith("AppRegistry.unmountApplicationComponentAtRootTag[", engine.JSCalls[engine.JSCalls.Count - 1]);
+            Assert.Contains(unmount, reloaded.JSCalls);
+            Assert.Single(engine.JSCalls, call => call == unmount);
         }
     }
 }

@@ -32,10 +32,14 @@ namespace ReactNative.Engine
         {
             if (!_components.TryGetValue(componentName, out var component))
                 throw new KeyNotFoundException("no view component registered as " + componentName);
-            var view = component.ViewComponentViewInitializer != null
-                ? new EngineViewComponentView(this, component, _views.Count + 1)
-                : new EngineComponentView(this, component, _views.Count + 1);
+            int tag = _views.Count + 1;
+            var view = component.ContentIslandComponentViewInitializer != null ? new EngineContentIslandComponentView(this, component, tag)
+                : component.PortalComponentViewInitializer != null ? new EnginePortalComponentView(this, component, tag)
+                : component.ViewComponentViewInitializer != null ? new EngineViewComponentView(this, component, tag)
+                : new EngineComponentView(this, component, tag);
             _views[view.Tag] = view;
+            if (view.AsComponentView is ContentIslandComponentView contentIsland) component.ContentIslandComponentViewInitializer(contentIsland);
+            else if (view.AsComponentView is PortalComponentView portal) component.PortalComponentViewInitializer(portal);
             view.Render(propsJson);
             return view.Tag;
         }

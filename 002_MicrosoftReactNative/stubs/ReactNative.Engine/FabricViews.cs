@@ -257,9 +257,10 @@ namespace ReactNative.Engine
         private static int Do_Abi_get_Compositor_4(IntPtr thisPtr, IntPtr* result)
             => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(This(thisPtr)._engine.Compositor));
 
-        // Views rendered by the engine's JS side are not in an island, so they have no root view.
+        // The root view of the island's surface the view is mounted in, or its parent is; null for a view in none.
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_Root_5(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
+        private static int Do_Abi_get_Root_5(IntPtr thisPtr, IntPtr* result)
+            => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(This(thisPtr)._engine.RootOf(This(thisPtr))));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_Theme_6(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => Give(This(thisPtr)._theme));
@@ -276,7 +277,7 @@ namespace ReactNative.Engine
     // A view of a component whose builder set a ViewComponentView initializer (IViewComponentView: ViewProps 6).
     [WinRTRuntimeClassName("Microsoft.ReactNative.Composition.ViewComponentView")]
     [WinRTExposedType(typeof(EngineViewComponentView))]
-    internal sealed unsafe class EngineViewComponentView : EngineComponentView
+    internal unsafe class EngineViewComponentView : EngineComponentView
     {
         public EngineViewComponentView(ReactEngine engine, ViewComponentBuilder component, int tag) : base(engine, component, tag)
         {

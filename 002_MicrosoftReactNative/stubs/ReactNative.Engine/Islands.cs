@@ -3,9 +3,10 @@
 // CompositionHwndHost and FocusManager, with vtables of their own in the slot order of the projection's *Methods.
 // Headless: an island shows its component by running it on its instance's JS side (AppRegistry.runApplication with
 // its root tag and initial properties, setSurfaceProps for later ones) and fills the space its constraints allow;
-// its content is the views the JS side mounts in its surface, among which focus moves and key messages go to the
-// focused one. Start shows the host's window, loads the instance, shows the options' component and returns when the
-// window is destroyed.
+// its content is a root view (FabricRootViews.cs) whose children are the views the JS side mounts in its surface,
+// among which focus moves and key messages go to the focused one. Start shows the host's window, loads the instance,
+// attaches a view host over the host and the options to its island, so that the component follows the host's
+// reloads and unloads, and returns when the window is destroyed, detaching it.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -22,16 +23,23 @@ namespace ReactNative.Engine
 {
     public sealed partial class ReactEngine
     {
-        private readonly Dictionary<long, List<EngineComponentView>> _surfaces = new Dictionary<long, List<EngineComponentView>>();
+        private readonly Dictionary<long, EngineRootComponentView> _surfaces = new Dictionary<long, EngineRootComponentView>();
+
+        // An island that shows its component on this instance has a surface here: a root view, empty until the JS side mounts.
+        internal void AddSurface(Island island) => _surfaces[island.RootTag] = new EngineRootComponentView(this, (int)island.RootTag, island, null);
 
         // The JS side mounts a rendered view at an index of the surface of the island with that root tag: its content.
-        public void MountInSurface(long rootTag, int childTag, uint index)
-        {
-            if (!_surfaces.TryGetValue(rootTag, out var views)) _surfaces[rootTag] = views = new List<EngineComponentView>();
-            views.Insert((int)index, View(childTag));
-        }
+        public void MountInSurface(long rootTag, int childTag, uint index) => _surfaces[rootTag].Children.Insert((int)index, View(childTag));
 
-        internal List<EngineComponentView> SurfaceViews(long rootTag) => _surfaces.TryGetValue(rootTag, out var views) ? views : new List<EngineComponentView>();
+        internal List<EngineComponentView> SurfaceViews(long rootTag) => _surfaces.TryGetValue(rootTag, out var root) ? root.Children : new List<EngineComponentView>();
+
+        // The root view of the surface a view is mounted in, itself or through its parents; null when it is in none.
+        internal EngineRootComponentView RootOf(EngineComponentView view)
+        {
+            while (view.Parent != null) view = view.Parent;
+            foreach (var root in _surfaces.Values) if (root.Children.Contains(view)) return root;
+            return null;
+        }
     }
 
     internal static class ViewsAbi
@@ -65,11 +73,13 @@ namespace ReactNative.Engine
 
         public long RootTag { get; } = Interlocked.Increment(ref s_lastTag);
         internal object Content { get; set; } // the compositor or portal it was made for
+        internal EngineComponentView Focused => _focused;
 
         // Runs the component on the instance's JS side with its root tag and initial properties.
         public void Show(ReactEngine engine, string componentName, JSValueArgWriter initialProps)
         {
             _engine = engine;
+            engine.AddSurface(this);
             engine.RecordJS("AppRegistry.runApplication" + JsonValueWriter.FromArgWriter(w =>
             {
                 w.WriteString(componentName);
@@ -150,10 +160,10 @@ namespace ReactNative.Engine
         internal IntPtr ViewHost => MarshalInterface<IReactViewHost>.FromManaged(_viewHost);
 
         // A view host set on the island attaches it, which shows the host's component.
-        internal void SetViewHost(IntPtr value)
+        internal void SetViewHost(IReactViewHost viewHost)
         {
             _viewHost?.DetachViewInstance().AsTask().Wait();
-            _viewHost = MarshalInterface<IReactViewHost>.FromAbi(value);
+            _viewHost = viewHost;
             _viewHost?.AttachViewInstance(this).AsTask().Wait();
         }
 
@@ -216,7 +226,7 @@ namespace ReactNative.Engine
         private static int Do_Abi_get_ReactViewHost_9(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => Of(thisPtr).ViewHost);
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_put_ReactViewHost_10(IntPtr thisPtr, IntPtr value) => Abi.Call(() => Of(thisPtr).SetViewHost(value));
+        private static int Do_Abi_put_ReactViewHost_10(IntPtr thisPtr, IntPtr value) => Abi.Call(() => Of(thisPtr).SetViewHost(MarshalInterface<IReactViewHost>.FromAbi(value)));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_Resources_11(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => MarshalInspectable<object>.FromManaged(Of(thisPtr)._resources));
@@ -410,9 +420,9 @@ namespace ReactNative.Engine
             {
                 _window.Show();
                 _host.LoadInstance().Wait();
-                _island.Show(_host.Instance, _options.ComponentName, _options.InitialProps);
+                _island.SetViewHost(new ViewHost(_host, Projected.Of<ReactNativeHost>(_host), Projected.Of<ReactViewOptions>(_options)));
                 destroyed.Wait();
-                _island.UninitRootView();
+                _island.SetViewHost(null);
                 _host.UnloadInstance().Wait();
             }
             finally
@@ -483,7 +493,7 @@ namespace ReactNative.Engine
         private static int Do_Abi_get_ReactViewHost_3(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => Of(thisPtr)._island.ViewHost);
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_put_ReactViewHost_4(IntPtr thisPtr, IntPtr value) => Abi.Call(() => Of(thisPtr)._island.SetViewHost(value));
+        private static int Do_Abi_put_ReactViewHost_4(IntPtr thisPtr, IntPtr value) => Abi.Call(() => Of(thisPtr)._island.SetViewHost(MarshalInterface<IReactViewHost>.FromAbi(value)));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_UiaProvider_5(IntPtr thisPtr, IntPtr* result) => Abi.Return(result, () => IntPtr.Zero);
