@@ -2,8 +2,8 @@
 // view component builder (IReactViewComponentBuilder, IReactCompositionViewComponentBuilder), and the engine's view
 // tree, with ViewProps, ComponentView / ViewComponentView, EventEmitter, HandleCommandArgs, mount arguments and
 // routed event args served with vtables of its own. The JS side renders a view by name and renders it again with new
-// props, as a React re-render does. No renderer or layout engine: what the JS side renders is
-// computed from its props and constraints, and what reaches JS is recorded on the engine's JS side.
+// props, as a React re-render does. No renderer or layout engine: what the JS side renders is computed from its props
+// and constraints, and what reaches JS is recorded on the engine's JS side.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -39,8 +39,6 @@ namespace ReactNative.Engine
                 : component.ViewComponentViewInitializer != null ? new EngineViewComponentView(this, component, tag)
                 : new EngineComponentView(this, component, tag);
             _views[view.Tag] = view;
-            if (view.AsComponentView is ContentIslandComponentView contentIsland) component.ContentIslandComponentViewInitializer(contentIsland);
-            else if (view.AsComponentView is PortalComponentView portal) component.PortalComponentViewInitializer(portal);
             view.Render(propsJson);
             return view.Tag;
         }

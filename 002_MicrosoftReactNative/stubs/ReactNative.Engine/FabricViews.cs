@@ -1,6 +1,7 @@
 // Stand-in for the native engine's component views: one per view the JS side renders, a node of the engine's view
 // tree, served as Microsoft.ReactNative.Composition.ComponentView, or ViewComponentView when the component's builder
-// set a ViewComponentView initializer, with vtables of its own for IComponentView (Microsoft.ReactNative and
+// set a ViewComponentView initializer (a ContentIslandComponentView or PortalComponentView for those initializers,
+// FabricRootViews.cs), with vtables of its own for IComponentView (Microsoft.ReactNative and
 // .Composition) and IViewComponentView. It calls the app's handlers at the points where Fabric calls them.
 using System;
 using System.Collections.Generic;
@@ -68,6 +69,8 @@ namespace ReactNative.Engine
             var view = AsComponentView;
             Component.ComponentViewInitializer?.Invoke(view);
             Component.ViewComponentViewInitializer?.Invoke((ViewComponentView)view);
+            if (view is ContentIslandComponentView contentIsland) Component.ContentIslandComponentViewInitializer(contentIsland);
+            if (view is PortalComponentView portal) Component.PortalComponentViewInitializer(portal);
             if (Component.CreateVisualHandler != null) Visual = CreateVisual(Component.CreateVisualHandler);
             Component.UpdatePropsHandler?.Invoke(view, AppProps, null);
             Component.UpdateEventEmitterHandler?.Invoke(view, Projected.Of<EventEmitter>(new EngineEventEmitter(_engine, Tag)));

@@ -101,6 +101,7 @@ namespace ReactNative.Engine
         {
             _engine?.RecordJS("AppRegistry.unmountApplicationComponentAtRootTag[" + RootTag + "]");
             _engine = null;
+            _focused = null;
         }
 
         private void SetProperties(JSValueArgWriter props)
