@@ -266,6 +266,9 @@ namespace Microsoft.ReactNative.Tests
             Assert.Equal(panel, root.GetFocusedComponent().Tag);
             Assert.Equal(engine.Render("Popup", "{}"), portal.Tag);
             Assert.Equal(portal, portal.ContentRoot.Portal);
+            Assert.True(views[last].TryFocus());
+            Assert.Equal(last, root.GetFocusedComponent().Tag);
+            Assert.False(portal.TryFocus());
             Assert.Equal(engine.Render("Embed", "{}"), embedded.Tag);
             Assert.Throws<InvalidOperationException>(() => new ReactNativeIsland().SetProperties(w => w.WriteNull()));
 

@@ -27,6 +27,9 @@ namespace ReactNative.Engine
             _portal = portal;
         }
 
+        // The island whose content this is, null for a portal's content root.
+        public Island Island => _island;
+
         internal static new ComWrappers.ComInterfaceEntry[] GetExposedInterfaces()
         {
             var entries = new List<ComWrappers.ComInterfaceEntry>(EngineViewComponentView.GetExposedInterfaces());

@@ -236,9 +236,11 @@ namespace ReactNative.Engine
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })] private static int Do_Abi_add_18(IntPtr t, IntPtr h, EventRegistrationToken* k) => AddHandler(t, 18, h, k);
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })] private static int Do_Abi_add_19(IntPtr t, IntPtr h, EventRegistrationToken* k) => AddHandler(t, 19, h, k);
 
-        // The stand-in engine has no focus manager: a view takes focus when asked.
+        // A view in an island's content takes focus when asked (every view of the stand-in engine is focusable); one in
+        // no island can't.
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_TryFocus_0(IntPtr thisPtr, byte* result) => Abi.Return(result, () => (byte)1);
+        private static int Do_Abi_TryFocus_0(IntPtr thisPtr, byte* result)
+            => Abi.Return(result, () => This(thisPtr)._engine.RootOf(This(thisPtr))?.Island?.Focus(This(thisPtr)) == true ? (byte)1 : (byte)0);
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_get_Children_1(IntPtr thisPtr, IntPtr* result)

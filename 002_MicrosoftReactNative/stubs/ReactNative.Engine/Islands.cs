@@ -133,11 +133,16 @@ namespace ReactNative.Engine
                 FocusNavigationReason.Last => views.Count > 0 ? views[^1] : null,
                 _ => views.Contains(_focused) ? _focused : null,
             };
-            if (target == null) return new FocusResult(false);
+            return new FocusResult(target != null && Focus(target));
+        }
+
+        // Moves focus to a view of the content: LostFocus on the one that had it, GotFocus on the new one.
+        internal bool Focus(EngineComponentView target)
+        {
             if (_focused != null && _focused != target) _engine.RaiseFocusEvent(_focused.Tag, "LostFocus");
             _focused = target;
             _engine.RaiseFocusEvent(target.Tag, "GotFocus");
-            return new FocusResult(true);
+            return true;
         }
 
         // WM_KEYDOWN, WM_KEYUP and WM_CHAR reach the focused view; answers whether it handled them.
