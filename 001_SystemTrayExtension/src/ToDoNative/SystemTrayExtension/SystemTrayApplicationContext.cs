@@ -20,6 +20,7 @@ namespace Microsoft.Todos.SystemTrayExtension
         private AppServiceConnection _connection;
         private NotifyIcon _notifyIcon;
         private ConfigForm _configWindow = new ConfigForm();
+        private Task<bool> _setupTask;
 
         public SystemTrayApplicationContext()
         {
@@ -67,6 +68,11 @@ namespace Microsoft.Todos.SystemTrayExtension
 
         private void OpenConfig(object sender, EventArgs e)
         {
+            if (_configWindow.IsDisposed)
+            {
+                _configWindow = new ConfigForm();
+            }
+
             _configWindow.Show();
         }
 
@@ -202,18 +208,20 @@ namespace Microsoft.Todos.SystemTrayExtension
                 sendMessage.Add(kvp);
             }
 
-            if (_connection == null)
+            if (_setupTask == null)
             {
                 // When the app opens for the first time, the connection doesn't exist.
                 // We need to establish the connection with ToDoNative.
-                var result = await SetupConnection();
+                _setupTask = SetupConnection();
+            }
 
-                if (!result)
-                {
-                    // Connection failed to be established.
-                    // Ignore the message, return null.
-                    return null;
-                }
+            var result = await _setupTask;
+
+            if (!result)
+            {
+                // Connection failed to be established.
+                // Ignore the message, return null.
+                return null;
             }
 
             // We have a connected state
@@ -238,7 +246,13 @@ namespace Microsoft.Todos.SystemTrayExtension
 
             var result = await _connection.OpenAsync();
 
-            return result == AppServiceConnectionStatus.Success;
+            if (result != AppServiceConnectionStatus.Success)
+            {
+                UnregisterConnection();
+                return false;
+            }
+
+            return true;
         }
     
     private async void Connection_RequestReceived(AppServiceConnection sender, AppServiceRequestReceivedEventArgs args)
@@ -290,6 +304,7 @@ namespace Microsoft.Todos.SystemTrayExtension
                 _connection.RequestReceived -= Connection_RequestReceived;
                 _connection.Dispose();
                 _connection = null;
+                _setupTask = null;
             }
         }
     }
