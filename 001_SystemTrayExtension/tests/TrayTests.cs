@@ -68,11 +68,14 @@ public class TrayTests : IDisposable
     }
 
     [Fact]
-    public void Start_WithoutToDoApp_ShowsOpenAndQuit()
+    public void Start_WithoutToDoApp_ShowsOpenAndQuit_ThenConnectsOnceToDoRuns()
     {
         Start(withToDo: false);
         Assert.True(_tray.Icon.Visible);
         Assert.Equal(new[] { "Open", "Config", "Quit" }, _tray.MenuLabels);
+        _todo = new ToDoApp(_log);
+        _tray.ClickIcon(MouseButtons.Right);
+        Saw("telemetry: right-click");
     }
 
     [Fact]
@@ -126,5 +129,9 @@ public class TrayTests : IDisposable
         Start();
         _tray.Click("Config");
         Tray.Until(() => ((Form)_tray.Field("_configWindow")).Visible, "config window shown");
+        var closed = (Form)_tray.Field("_configWindow");
+        closed.Invoke(new Action(closed.Close));
+        _tray.Click("Config");
+        Tray.Until(() => ((Form)_tray.Field("_configWindow")).Visible, "config window shown again");
     }
 }
