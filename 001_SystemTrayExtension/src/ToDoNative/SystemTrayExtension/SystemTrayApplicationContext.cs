@@ -186,7 +186,7 @@ namespace Microsoft.Todos.SystemTrayExtension
         {
             try
             {
-				bool op = await Launcher.LaunchUriAsync(new Uri("ms-to-do:"));
+				await Launcher.LaunchUriAsync(new Uri("ms-to-do:"));
             }
             catch (Exception)
             {
