@@ -168,7 +168,7 @@ namespace ReactNative.Engine
 
         public EngineViewProps(JsonElement props) => _props = props;
 
-        private JsonElement? Prop(string name) => _props.ValueKind == JsonValueKind.Object && _props.TryGetProperty(name, out var value) ? value : (JsonElement?)null;
+        private JsonElement? Prop(string name) => _props.ValueKind == JsonValueKind.Object && _props.TryGetProperty(name, out var value) ? value : null;
 
         internal static ComWrappers.ComInterfaceEntry[] GetExposedInterfaces() => new[]
         {

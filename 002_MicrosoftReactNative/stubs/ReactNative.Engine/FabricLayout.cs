@@ -366,7 +366,7 @@ namespace ReactNative.Engine
         };
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        private static int Do_Abi_get_KeyCode_3(IntPtr thisPtr, int* result) => Abi.Return(result, () => (int)((EngineCharacterReceivedRoutedEventArgs)This(thisPtr))._character);
+        private static int Do_Abi_get_KeyCode_3(IntPtr thisPtr, int* result) => Abi.Return(result, () => ((EngineCharacterReceivedRoutedEventArgs)This(thisPtr))._character);
     }
 
     // The RoutedEventArgs of GotFocus and LostFocus.

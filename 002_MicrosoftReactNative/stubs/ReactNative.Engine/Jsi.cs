@@ -589,7 +589,7 @@ namespace ReactNative.Engine
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_LockWeakObject_48(IntPtr thisPtr, W weakObject, V* result)
-            => Run(thisPtr, result, h => h.Out(h.Get<WeakReference<JsObject>>(weakObject.Data).TryGetTarget(out var o) ? (object)o : Undefined));
+            => Run(thisPtr, result, h => h.Out(h.Get<WeakReference<JsObject>>(weakObject.Data).TryGetTarget(out var o) ? o : Undefined));
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_CreateArray_49(IntPtr thisPtr, uint size, O* result)
