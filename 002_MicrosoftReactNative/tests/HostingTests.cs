@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Microsoft.ReactNative.Tests
 {
-    // Hosting (R4), RedBox (R8), core injection and settings (R9), as an app starts its instance.
+    // Hosting, RedBox, core injection and settings, as an app starts its instance.
     public class HostingTests
     {
         // A host with one module ("Echo") and handlers that record the instance events; the loaded context is kept.
